@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+
+namespace CALLAZA.Messenger.Client
+{
+    public class MessageDataEqualityComparer : IEqualityComparer<MessageData>
+    {
+        public bool Equals(MessageData x, MessageData y)
+        {
+            // A zero Id or an empty MessageGuid never counts as a match, so messages without a
+            // server id can still be matched by their local guid.
+            return x.Id == y.Id && x.Id != 0 || x.MessageGuid == y.MessageGuid && x.MessageGuid != System.Guid.Empty;
+        }
+
+        public int GetHashCode(MessageData obj)
+        {
+            return obj.Id.GetHashCode() + obj.MessageGuid.GetHashCode();
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System.Collections.Immutable;
+using System.Reactive.Linq;
+using Windows.Storage;
+using Windows.System.Profile;
+using Microsoft.Extensions.Logging;
+using velneNex.Umbrella.Concurrency;
+using velneNex.Umbrella.Persistence;
+using velneNex.Umbrella.Presentation;
+using velneNex.Umbrella.Presentation.Light;
+using velneNex.Umbrella.Query;
+using velneNex.Umbrella.Storage;
+using velneNex.Umbrella.Storage.Filepaths;
+using Uno.Extensions;
+using Uno.Threading;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Navigation;
+using Uno.Logging;
+using Umbrella.Feeds;
+
+namespace CALLAZA.Messenger.Presentation
+{
+    [Bindable]
+    [GeneratedFeeds]
+    public partial class UnoDiagnosticsViewModel : ViewModelBase
+    {
+        /// <summary>
+        /// The screen keeps no fields of its own; construction needs no arguments.
+        /// </summary>
+        public UnoDiagnosticsViewModel()
+        {
+            // Initialize runs here, at creation, so its setup is done before any binding reads the
+            // screen.
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace CALLAZA.Messenger.Views.Content
+{
+	partial class ContactDetailsPage : global::Windows.UI.Xaml.Controls.Page
+	{
+	}
+}

@@ -1,0 +1,116 @@
+using System;
+
+using System.Collections.Generic;
+using System.Collections.Immutable;
+
+using Uno;
+using Uno.Extensions;
+using Uno.Serialization.Json;
+using Uno.Serialization.Json.Internal;
+
+namespace Umbrella.Modules.Serialization
+{
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("StaticSerializerGenerator", "0.0.0.0")]
+	public sealed class CALLAZACloudAPIClientsMobileClientEntitiesEMR_SuggestedAnatomicStructure_StaticJsonSerializer : StaticJsonSerializerBase<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.SuggestedAnatomicStructure>
+	{
+		private static IStaticSerializer<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.SuggestedAnatomicStructure> _instance;
+		
+		private static readonly Dictionary<string, int> _propertyMap 
+			= new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase)
+			{
+				{"ID", 0},
+				{"NAME", 1},
+				{"ISBILATERAL", 2},
+				{"SEXID", 3},
+				{"RANK", 4},
+			};
+		
+		public CALLAZACloudAPIClientsMobileClientEntitiesEMR_SuggestedAnatomicStructure_StaticJsonSerializer()
+		: base(false) // Explicit declaration of 'UseJsonSerializable' as 'false'
+		{
+		}
+		
+		public static IStaticSerializer<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.SuggestedAnatomicStructure> Instance
+		{
+			get
+			{
+				return _instance ?? (_instance = new CALLAZACloudAPIClientsMobileClientEntitiesEMR_SuggestedAnatomicStructure_StaticJsonSerializer());
+			}
+		}
+		
+		protected override void ReadProperty(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.SuggestedAnatomicStructure entity, string propertyName, JsonReader reader, out char? overChar)
+		{
+			switch(_propertyMap.UnoGetValueOrDefault(propertyName, -1))
+			{
+				case 0: ReadIdValue(entity, reader, out overChar); break;
+
+				case 1: ReadNameValue(entity, reader, out overChar); break;
+
+				case 2: ReadIsBilateralValue(entity, reader, out overChar); break;
+
+				case 3: ReadSexIdValue(entity, reader, out overChar); break;
+
+				case 4: ReadRankValue(entity, reader, out overChar); break;
+
+				default: reader.SkipItem(out overChar); break;
+			}
+		}
+		
+		private void ReadIdValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.SuggestedAnatomicStructure entity, JsonReader reader, out char? overChar)
+		{
+			entity.Id = reader.ReadInteger(reader.ReadNonWhiteSpaceChar(), out overChar);
+		}
+		
+		private void ReadNameValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.SuggestedAnatomicStructure entity, JsonReader reader, out char? overChar)
+		{
+			entity.Name = reader.ReadString(reader.ReadNonWhiteSpaceChar(), out overChar);
+		}
+		
+		private void ReadIsBilateralValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.SuggestedAnatomicStructure entity, JsonReader reader, out char? overChar)
+		{
+			entity.IsBilateral = reader.ReadBoolean(reader.ReadNonWhiteSpaceChar(), out overChar);
+		}
+		
+		private void ReadSexIdValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.SuggestedAnatomicStructure entity, JsonReader reader, out char? overChar)
+		{
+			entity.SexId = reader.ReadNullableInteger(reader.ReadNonWhiteSpaceChar(), out overChar);
+		}
+		
+		private void ReadRankValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.SuggestedAnatomicStructure entity, JsonReader reader, out char? overChar)
+		{
+			entity.Rank = reader.ReadInteger(reader.ReadNonWhiteSpaceChar(), out overChar);
+		}
+		
+		protected override void SerializeCore(JsonWriter writer, global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.SuggestedAnatomicStructure entity)
+		{
+			if (entity == null)
+			{
+				writer.WriteNullValue();
+			}
+			else
+			{
+				using (var jsonObjectWriter = writer.OpenObject())
+				{
+					jsonObjectWriter.WritePropertyName("Id");
+					writer.Write((long)entity.Id);
+					global::System.String entityName = entity.Name;
+					if (entityName != null)
+					{
+						jsonObjectWriter.WritePropertyName("Name");
+						writer.WriteStringValue(entityName);
+					}
+					jsonObjectWriter.WritePropertyName("IsBilateral");
+					writer.Write(entity.IsBilateral);
+					System.Nullable<global::System.Int32> entitySexId = entity.SexId;
+					if (entitySexId != null)
+					{
+						jsonObjectWriter.WritePropertyName("SexId");
+						writer.Write((long)entitySexId.Value);
+					}
+					jsonObjectWriter.WritePropertyName("Rank");
+					writer.Write((long)entity.Rank);
+				}
+			}
+		}
+	}
+}

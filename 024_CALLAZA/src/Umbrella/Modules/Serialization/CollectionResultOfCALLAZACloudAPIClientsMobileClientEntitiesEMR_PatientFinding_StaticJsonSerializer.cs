@@ -1,0 +1,133 @@
+using System;
+using System.Collections.Generic;
+using Uno.Extensions;
+using Uno.Serialization.Json;
+
+namespace Umbrella.Modules.Serialization
+{
+	/// <summary>
+	/// Static Serializer for type `CALLAZACloudAPIClientsMobileClientEntitiesCollectionResult`1OfClrListOfCALLAZACloudAPIClientsMobileClientEntitiesEMRPatientFinding`.
+	/// </summary>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("StaticSerializerGenerator", "0.0.0.0")]
+	public sealed class CollectionResultOfCALLAZACloudAPIClientsMobileClientEntitiesEMR_PatientFinding_StaticJsonSerializer : StaticJsonSerializerBase<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CollectionResult<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientFinding>>
+	{
+		private static IStaticSerializer<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CollectionResult<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientFinding>> _instance = null;
+		private static readonly Dictionary<string, int> _propertyMap = new Dictionary<string, int>(1, StringComparer.OrdinalIgnoreCase)
+		{
+			{ "ITEMS", 0 },
+		};
+
+		#region Constructors
+
+		/// <summary>
+		/// Creates a new instance of the `CollectionResultOfCALLAZACloudAPIClientsMobileClientEntitiesEMR_PatientFinding_StaticJsonSerializer` class.
+		/// </summary>
+		public CollectionResultOfCALLAZACloudAPIClientsMobileClientEntitiesEMR_PatientFinding_StaticJsonSerializer() : base(false)
+		{
+		}
+
+		#endregion
+
+		#region Static Apis
+
+		/// <summary>
+		/// Gets the singleton instance.
+		/// </summary>
+		public static IStaticSerializer<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CollectionResult<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientFinding>> Instance => _instance ?? (_instance = new CollectionResultOfCALLAZACloudAPIClientsMobileClientEntitiesEMR_PatientFinding_StaticJsonSerializer());
+
+		#endregion
+
+		#region Serializer Overriden Members
+
+		protected override void ReadProperty( global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CollectionResult<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientFinding> entity, string propertyName, JsonReader  reader, out char? overChar)
+		{
+			var index = _propertyMap.UnoGetValueOrDefault(propertyName, -1);
+
+			switch (index)
+			{
+				case 0: ReadItemsValue(entity, reader, out overChar); break;
+
+				default:
+					reader.SkipItem(out overChar);
+					break;
+			}
+		}
+
+		private void ReadItemsValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CollectionResult<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientFinding> entity, JsonReader  reader, out char? overChar)
+		{
+			var collectionType = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
+			switch(collectionType)
+			{
+				case  JsonReaderExtension.CollectionType.SingleItem:
+				{
+					var list = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientFinding>();
+					var item = default(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientFinding);
+					item = CALLAZACloudAPIClientsMobileClientEntitiesEMR_PatientFinding_StaticJsonSerializer.Instance.Deserialize(reader, overChar.Value, out overChar);
+					list.Add(item);
+					entity.Items = list;
+					break;
+				}
+
+				case  JsonReaderExtension.CollectionType.Array:
+				{
+					var list = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientFinding>();
+					var item = default(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientFinding);
+					while (reader.MoveToNextCollectionItem(ref overChar))
+					{
+						item = CALLAZACloudAPIClientsMobileClientEntitiesEMR_PatientFinding_StaticJsonSerializer.Instance.Deserialize(reader, overChar ?? reader.ReadNonWhiteSpaceChar(), out overChar);
+						list.Add(item);
+					}
+					entity.Items = list;
+				}
+				break;
+			}
+		}
+
+		protected override void SerializeCore(JsonWriter writer, global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CollectionResult<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientFinding> entity)
+		{
+			if (entity == null)
+			{
+				writer.WriteNullValue();
+				return;
+			}
+
+			using(var objectWriter = writer.OpenObject())
+			{
+				var __items = entity.Items;
+				if( __items != null)
+				{
+					objectWriter.WritePropertyName("Items");
+					writer.Write((global::System.Char)'[');
+					var e = __items.GetEnumerator();
+					if (e.MoveNext())
+					{
+						if(e.Current == null)
+						{
+							writer.WriteNullValue();
+						}
+						else
+						{
+							CALLAZACloudAPIClientsMobileClientEntitiesEMR_PatientFinding_StaticJsonSerializer.Instance.Serialize(writer, e.Current);
+						}
+
+						while (e.MoveNext())
+						{
+							writer.Write((global::System.Char)',');
+							if(e.Current == null)
+							{
+								writer.WriteNullValue();
+							}
+							else
+							{
+								CALLAZACloudAPIClientsMobileClientEntitiesEMR_PatientFinding_StaticJsonSerializer.Instance.Serialize(writer, e.Current);
+							}
+						}
+					}
+					writer.Write((global::System.Char)']');
+				}
+			}
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,44 @@
+using System.CodeDom.Compiler;
+using Uno.Serialization.Json;
+using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits;
+
+namespace Umbrella.Modules.Serialization
+{
+	[GeneratedCode("StaticSerializerGenerator", "0.0.0.0")]
+	internal sealed class Nullable_CALLAZACloudAPIClientsMobileClientEntitiesVisits_DisplayCategory_StaticSerializer : IStaticSerializer<DisplayCategory?>
+	{
+		private static IStaticSerializer<DisplayCategory?> _instance;
+
+		public static IStaticSerializer<DisplayCategory?> Instance => _instance ?? (_instance = new Nullable_CALLAZACloudAPIClientsMobileClientEntitiesVisits_DisplayCategory_StaticSerializer());
+
+		private Nullable_CALLAZACloudAPIClientsMobileClientEntitiesVisits_DisplayCategory_StaticSerializer() { }
+		void IStaticSerializer.Serialize(JsonWriter writer, object value)
+		{
+			Serialize(writer, (DisplayCategory?)value);
+		}
+		public void Serialize(JsonWriter writer, DisplayCategory? value)
+		{
+			if(value.HasValue)
+			{
+				writer.WriteStringValue(CALLAZACloudAPIClientsMobileClientEntitiesVisits_DisplayCategory_StaticConverter.ToString(value));
+			}
+			else
+			{
+				writer.WriteNullValue();
+			}
+		}
+		object IStaticSerializer.Deserialize(JsonReader reader, char firstChar, out char? overChar)
+		{
+			return Deserialize(reader, firstChar, out overChar);
+		}
+
+		public DisplayCategory? Deserialize(JsonReader reader, char firstChar, out char? overChar)
+		{
+			var value = JsonReaderExtension.ReadString(reader, firstChar, out overChar);
+			if(!string.IsNullOrEmpty(value)) {
+				return CALLAZACloudAPIClientsMobileClientEntitiesVisits_DisplayCategory_StaticConverter.FromString(value);
+			}
+			return default(DisplayCategory?);
+		}
+	}
+}
