@@ -1,5 +1,7 @@
 // Stand-in for Xamarin.Android's AndroidClientHandler: the device's network. Every request goes to the
 // host named by the setting CALLAZA_HOSTS (this machine's "hosts file"), keeping its path and query.
+// It hands on to an HttpClientHandler rather than deriving from it, so that `Proxy` in a subclass names
+// Java.Net.Proxy as on the device.
 using System;
 using System.Net.Http;
 using System.Threading;
@@ -8,8 +10,12 @@ using Java.Net;
 
 namespace Xamarin.Android.Net
 {
-	public class AndroidClientHandler : HttpClientHandler
+	public class AndroidClientHandler : DelegatingHandler
 	{
+		public AndroidClientHandler() : base(new HttpClientHandler())
+		{
+		}
+
 		public const string HostsSetting = "CALLAZA_HOSTS";
 
 		protected virtual Task<Proxy> GetJavaProxy(Uri destination, CancellationToken cancellationToken)
