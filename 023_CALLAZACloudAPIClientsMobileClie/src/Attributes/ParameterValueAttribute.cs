@@ -4,7 +4,7 @@ using Uno.Extensions;
 
 namespace CALLAZA.CloudAPI.Clients.Mobile.Client.Attributes
 {
-	[AttributeUsage(AttributeTargets.Parameter)]
+	[AttributeUsage(AttributeTargets.Field)]
     public class ParameterValueAttribute : Attribute
     {
         public string ParameterValue { get; set; }

@@ -1,9 +1,6 @@
 using Uno.Extensions;
 using CALLAZA.CloudAPI.Clients.Mobile.Framework;
 
-using Microsoft.Practices.ServiceLocation;
-using CALLAZA.CloudAPI.Clients.Mobile.Client.Localization;
-using Windows.UI.Xaml.Media;
 using CALLAZA.CloudAPI.Clients.Mobile.Client.Extensions;
 using CALLAZA.CloudAPI.Clients.Mobile.Client.Helpers;
 using Windows.UI.Xaml.Data;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Windows.UI.Xaml.Data;
 
 using CALLAZA.CloudAPI.Clients.Mobile.Client.Serializers;
-using CALLAZA.CloudAPI.Clients.Mobile.Client.ViewModels;
 
 
 
