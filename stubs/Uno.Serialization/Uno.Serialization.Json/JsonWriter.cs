@@ -1,5 +1,6 @@
 // Stand-in for Uno.Serialization.Json.JsonWriter, StringJsonWriter and StreamJsonWriter: a TextWriter of JSON text
-// (the generated serializers write punctuation and numbers with Write, and cast the writer to TextWriter).
+// (the generated serializers write punctuation and numbers with Write, and cast the writer to TextWriter), with its
+// string and null values, property names and objects.
 using System;
 using System.Globalization;
 using System.IO;
@@ -14,6 +15,51 @@ namespace Uno.Serialization.Json
 		}
 
 		public override void Write(bool value) => Write(value ? "true" : "false");
+
+		public void WriteNullValue() => Write("null");
+
+		/// <summary>A quoted, escaped string, or null.</summary>
+		public void WriteStringValue(string value)
+		{
+			if (value == null)
+			{
+				WriteNullValue();
+				return;
+			}
+			Write('"');
+			foreach (var c in value)
+			{
+				switch (c)
+				{
+					case '"': Write("\\\""); break;
+					case '\\': Write("\\\\"); break;
+					case '\n': Write("\\n"); break;
+					case '\r': Write("\\r"); break;
+					case '\t': Write("\\t"); break;
+					default:
+						if (c < ' ')
+						{
+							Write("\\u" + ((int)c).ToString("x4", CultureInfo.InvariantCulture));
+						}
+						else
+						{
+							Write(c);
+						}
+						break;
+				}
+			}
+			Write('"');
+		}
+
+		/// <summary>A property name and its ':' (the caller writes the ',' between properties).</summary>
+		public void WritePropertyName(string name)
+		{
+			WriteStringValue(name);
+			Write(':');
+		}
+
+		/// <summary>Writes '{' now and '}' when disposed.</summary>
+		public JsonWriterExtensions.JsonObjectWriter OpenObject() => new JsonWriterExtensions.JsonObjectWriter(this);
 	}
 
 	public class StringJsonWriter : JsonWriter

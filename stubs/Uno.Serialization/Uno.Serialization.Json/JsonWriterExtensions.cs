@@ -1,59 +1,21 @@
-// Stand-in for Uno.Serialization.Json.JsonWriterExtension and JsonWriterExtensions: string and null values, property
-// names and objects, written as JSON text.
+// Stand-in for Uno.Serialization.Json.JsonWriterExtension and JsonWriterExtensions: the static forms of the JsonWriter
+// writes that the generated serializers call, and the writer of one JSON object.
 using System;
-using System.Globalization;
 
 namespace Uno.Serialization.Json
 {
 	public static class JsonWriterExtension
 	{
-		public static void WriteNullValue(this JsonWriter writer) => writer.Write("null");
+		public static void WriteNullValue(JsonWriter writer) => writer.WriteNullValue();
 
-		/// <summary>A quoted, escaped string, or null.</summary>
-		public static void WriteStringValue(this JsonWriter writer, string value)
-		{
-			if (value == null)
-			{
-				writer.WriteNullValue();
-				return;
-			}
-			writer.Write('"');
-			foreach (var c in value)
-			{
-				switch (c)
-				{
-					case '"': writer.Write("\\\""); break;
-					case '\\': writer.Write("\\\\"); break;
-					case '\n': writer.Write("\\n"); break;
-					case '\r': writer.Write("\\r"); break;
-					case '\t': writer.Write("\\t"); break;
-					default:
-						if (c < ' ')
-						{
-							writer.Write("\\u" + ((int)c).ToString("x4", CultureInfo.InvariantCulture));
-						}
-						else
-						{
-							writer.Write(c);
-						}
-						break;
-				}
-			}
-			writer.Write('"');
-		}
+		public static void WriteStringValue(JsonWriter writer, string value) => writer.WriteStringValue(value);
 	}
 
 	public static class JsonWriterExtensions
 	{
-		/// <summary>Writes '{' now and '}' when disposed.</summary>
-		public static JsonObjectWriter OpenObject(this JsonWriter writer) => new JsonObjectWriter(writer);
+		public static JsonObjectWriter OpenObject(JsonWriter writer) => writer.OpenObject();
 
-		/// <summary>A property name and its ':' (the caller writes the ',' between properties).</summary>
-		public static void WritePropertyName(this JsonWriter writer, string name)
-		{
-			writer.WriteStringValue(name);
-			writer.Write(':');
-		}
+		public static void WritePropertyName(JsonWriter writer, string name) => writer.WritePropertyName(name);
 
 		public sealed class JsonObjectWriter : IDisposable
 		{
