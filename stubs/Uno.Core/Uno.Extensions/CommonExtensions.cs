@@ -12,6 +12,8 @@ namespace Uno.Extensions
 	{
 		public static bool HasValue(this string value) => !string.IsNullOrEmpty(value);
 
+		public static bool IsNullOrEmpty(this string value) => string.IsNullOrEmpty(value);
+
 		public static bool HasValueTrimmed(this string value) => !string.IsNullOrWhiteSpace(value);
 
 		/// <summary>True when the text is made of digits only (and is not empty).</summary>
@@ -31,12 +33,37 @@ namespace Uno.Extensions
 	{
 		/// <summary>The sequence, or an empty one for null.</summary>
 		public static IEnumerable<T> Safe<T>(this IEnumerable<T> source) => source ?? Enumerable.Empty<T>();
+
+		/// <summary>The sequence without its leading and trailing default (null) items.</summary>
+		public static IEnumerable<T> Trim<T>(this IEnumerable<T> source)
+		{
+			var items = source.SkipWhile(IsDefault).ToList();
+			var end = items.FindLastIndex(item => !IsDefault(item));
+			return items.Take(end + 1);
+		}
+
+		private static bool IsDefault<T>(T item) => EqualityComparer<T>.Default.Equals(item, default(T));
 	}
 
 	public static class DictionaryExtensions
 	{
 		public static TValue UnoGetValueOrDefault<TKey, TValue>(this IDictionary<TKey, TValue> dictionary, TKey key, TValue defaultValue = default(TValue))
 			=> dictionary.TryGetValue(key, out var value) ? value : defaultValue;
+	}
+
+	public static class UriExtensions
+	{
+		/// <summary>The query's parameters, decoded; a name given twice keeps its last value.</summary>
+		public static IDictionary<string, string> GetParameters(this Uri uri)
+		{
+			var parameters = new Dictionary<string, string>();
+			foreach (var pair in uri.Query.TrimStart('?').Split('&', StringSplitOptions.RemoveEmptyEntries))
+			{
+				var parts = pair.Split('=', 2);
+				parameters[Uri.UnescapeDataString(parts[0].Replace('+', ' '))] = parts.Length > 1 ? Uri.UnescapeDataString(parts[1].Replace('+', ' ')) : string.Empty;
+			}
+			return parameters;
+		}
 	}
 
 	public static class StreamExtensions

@@ -1,5 +1,6 @@
 // Stand-in for Uno's Equality() extension point: Equals and GetHashCode over a list of fields.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 
 namespace Uno.Extensions
@@ -19,7 +20,7 @@ namespace Uno.Extensions
 		}
 
 		/// <summary>Equal when <paramref name="other"/> is of the same type and every field is equal.</summary>
-		public bool Equal(object other, Func<T, object[]> fields)
+		public bool Equal(object other, Func<T, IEnumerable<object>> fields)
 		{
 			if (ReferenceEquals(_instance, other))
 			{
@@ -32,7 +33,7 @@ namespace Uno.Extensions
 			return fields(_instance).SequenceEqual(fields((T)other));
 		}
 
-		public int GetHashCode(Func<T, object[]> fields)
+		public int GetHashCode(Func<T, IEnumerable<object>> fields)
 		{
 			var hash = new HashCode();
 			foreach (var field in fields(_instance))

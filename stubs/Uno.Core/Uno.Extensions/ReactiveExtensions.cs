@@ -22,6 +22,10 @@ namespace Uno.Extensions
 		public static IObservable<T> ReplayOneRefCount<T>(this IObservable<T> source, IScheduler scheduler)
 			=> source.Replay(1, scheduler).RefCount();
 
+		/// <summary>The values without the default (null) ones.</summary>
+		public static IObservable<T> Trim<T>(this IObservable<T> source)
+			=> source.Where(value => !EqualityComparer<T>.Default.Equals(value, default(T)));
+
 		public static IObservable<Unit> SelectUnit<T>(this IObservable<T> source) => source.Select(_ => Unit.Default);
 
 		/// <summary>Runs the asynchronous function on the scheduler and gives back its result.</summary>
