@@ -40,6 +40,8 @@ namespace velneNex.Umbrella.Presentation.Feeds
         /// Value 3; combine flags to treat both empty cases as errors.
         /// </summary>
         SomeOrNoneOverridesError = SomeOverridesError | NoneOverridesError,
+        Append = 4,
+        Prepend = 8,
 
         Default = None
     }

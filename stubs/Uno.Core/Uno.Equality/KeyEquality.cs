@@ -11,11 +11,9 @@ namespace Uno.Equality
 		bool KeyEquals(object other);
 	}
 
+	/// <summary>Marks a type whose instances have a key; the generated code calls its members directly.</summary>
 	public interface IKeyEquatable<in T>
 	{
-		int GetKeyHashCode();
-
-		bool KeyEquals(T other);
 	}
 
 	public enum KeyEqualityMode

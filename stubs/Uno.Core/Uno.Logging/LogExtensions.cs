@@ -8,8 +8,6 @@ namespace Uno.Logging
 {
 	public static class LogExtensions
 	{
-		public static bool IsDebugEnabled(this ILogger log) => log.IsEnabled(LogLevel.Debug);
-
 		public static bool IsInfoEnabled(this ILogger log) => log.IsEnabled(LogLevel.Information);
 
 		public static void Debug(this ILogger log, string message, Exception exception = null) => Write(log, LogLevel.Debug, message, exception);

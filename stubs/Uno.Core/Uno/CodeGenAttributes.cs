@@ -26,9 +26,9 @@ namespace Uno
 		public Type BuilderType { get; }
 	}
 
+	/// <summary>Marks the generated builder of an immutable type.</summary>
 	public interface IImmutableBuilder<out T>
 	{
-		T ToImmutable();
 	}
 
 	[AttributeUsage(AttributeTargets.Class, Inherited = false)]

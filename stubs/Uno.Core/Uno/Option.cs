@@ -17,8 +17,6 @@ namespace Uno
 		public abstract bool MatchSome();
 
 		public bool MatchNone() => !MatchSome();
-
-		public abstract bool MatchSome(out object value);
 	}
 
 	public sealed class Option<T> : Option, IEquatable<Option<T>>
@@ -42,12 +40,6 @@ namespace Uno
 			return _hasValue;
 		}
 
-		public override bool MatchSome(out object value)
-		{
-			value = _value;
-			return _hasValue;
-		}
-
 		public T SomeOrDefault(T defaultValue = default(T)) => _hasValue ? _value : defaultValue;
 
 		public bool Equals(Option<T> other)
@@ -56,7 +48,5 @@ namespace Uno
 		public override bool Equals(object obj) => Equals(obj as Option<T>);
 
 		public override int GetHashCode() => _hasValue ? HashCode.Combine(true, _value) : 0;
-
-		public override string ToString() => _hasValue ? $"Some({_value})" : "None";
 	}
 }
