@@ -67,7 +67,7 @@ namespace CALLAZA.CloudAPI.Clients.Mobile.Client.Queries
 		{
 			// FromAsync starts Execute on each Subscribe, so every subscriber sends its own
 			// request; disposing the subscription cancels ct.
-			return ObservableEx.FromAsync(Execute)
+			return Observable.FromAsync(Execute)
 				.Subscribe(observer.Validation().NotNull("observer"));
 		}
 

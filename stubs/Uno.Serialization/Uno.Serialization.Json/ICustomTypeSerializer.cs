@@ -8,11 +8,4 @@ namespace Uno.Serialization.Json
 
 		void Write(JsonWriter writer, T value, IStaticSerializerProvider staticSerializerProvider);
 	}
-
-	public static class CustomTypeSerializerExtensions
-	{
-		/// <summary>The form some generated wrappers call, with the over-read char passed by ref.</summary>
-		public static T Read<T>(this ICustomTypeSerializer<T> serializer, JsonReader reader, char firstChar, ref char? overChar, IStaticSerializerProvider staticSerializerProvider)
-			=> serializer.Read(reader, firstChar, out overChar, staticSerializerProvider);
-	}
 }

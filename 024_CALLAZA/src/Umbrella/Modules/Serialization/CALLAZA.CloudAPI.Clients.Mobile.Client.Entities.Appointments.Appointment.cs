@@ -86,7 +86,7 @@ namespace Umbrella.Modules.Serialization
 
 		private void ReadExpirationDateValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.Appointment entity, global::Uno.Serialization.Json.JsonReader reader, out char? overChar)
 		{
-			entity.ExpirationDate = global::CALLAZACloudAPIClientsMobileClientSerializers_NullableDateTimeOffsetSerializer_CustomSerializer.Instance.Deserialize(reader, reader.ReadNonWhiteSpaceChar(), out overChar);
+			entity.ExpirationDate = CALLAZACloudAPIClientsMobileClientSerializers_NullableDateTimeOffsetSerializer_CustomSerializer.Instance.Deserialize(reader, reader.ReadNonWhiteSpaceChar(), out overChar);
 		}
 
 		private void ReadAppointmentPatientsValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.Appointment entity, global::Uno.Serialization.Json.JsonReader reader, out char? overChar)
@@ -98,7 +98,7 @@ namespace Umbrella.Modules.Serialization
 					{
 						var list = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.AppointmentPatient>();
 						global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.AppointmentPatient item = null;
-						item = global::CALLAZACloudAPIClientsMobileClientEntitiesAppointments_AppointmentPatient_StaticJsonSerializer.Instance.Deserialize(reader, overChar!.Value, out overChar);
+						item = CALLAZACloudAPIClientsMobileClientEntitiesAppointments_AppointmentPatient_StaticJsonSerializer.Instance.Deserialize(reader, overChar!.Value, out overChar);
 						list.Add(item);
 						entity.AppointmentPatients = list;
 						break;
@@ -109,7 +109,7 @@ namespace Umbrella.Modules.Serialization
 						global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.AppointmentPatient item = null;
 						while (reader.MoveToNextCollectionItem(ref overChar))
 						{
-							item = global::CALLAZACloudAPIClientsMobileClientEntitiesAppointments_AppointmentPatient_StaticJsonSerializer.Instance.Deserialize(reader, overChar ?? reader.ReadNonWhiteSpaceChar(), out overChar);
+							item = CALLAZACloudAPIClientsMobileClientEntitiesAppointments_AppointmentPatient_StaticJsonSerializer.Instance.Deserialize(reader, overChar ?? reader.ReadNonWhiteSpaceChar(), out overChar);
 							list.Add(item);
 						}
 						entity.AppointmentPatients = list;
@@ -176,7 +176,7 @@ namespace Umbrella.Modules.Serialization
 				if (expirationDate != null)
 				{
 					scope.WritePropertyName("ExpirationDate");
-					global::CALLAZACloudAPIClientsMobileClientSerializers_NullableDateTimeOffsetSerializer_CustomSerializer.Instance.Serialize(writer, expirationDate);
+					CALLAZACloudAPIClientsMobileClientSerializers_NullableDateTimeOffsetSerializer_CustomSerializer.Instance.Serialize(writer, expirationDate);
 
 				}
 
@@ -196,7 +196,7 @@ namespace Umbrella.Modules.Serialization
 							}
 							else
 							{
-								global::CALLAZACloudAPIClientsMobileClientEntitiesAppointments_AppointmentPatient_StaticJsonSerializer.Instance.Serialize(writer, first);
+								CALLAZACloudAPIClientsMobileClientEntitiesAppointments_AppointmentPatient_StaticJsonSerializer.Instance.Serialize(writer, first);
 							}
 
 							while (enumerator.MoveNext())
@@ -209,7 +209,7 @@ namespace Umbrella.Modules.Serialization
 								}
 								else
 								{
-									global::CALLAZACloudAPIClientsMobileClientEntitiesAppointments_AppointmentPatient_StaticJsonSerializer.Instance.Serialize(writer, subsequent);
+									CALLAZACloudAPIClientsMobileClientEntitiesAppointments_AppointmentPatient_StaticJsonSerializer.Instance.Serialize(writer, subsequent);
 								}
 							}
 						}

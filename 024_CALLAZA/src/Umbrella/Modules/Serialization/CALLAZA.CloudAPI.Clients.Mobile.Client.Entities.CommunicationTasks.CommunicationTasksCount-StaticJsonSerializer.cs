@@ -10,8 +10,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using Uno.Collections;
-using Uno.Diagnostics;
-using Uno.Diagnostics.Eventing;
 using Uno.Equality;
 using Uno.Extensions;
 using Uno.Serialization.Json;

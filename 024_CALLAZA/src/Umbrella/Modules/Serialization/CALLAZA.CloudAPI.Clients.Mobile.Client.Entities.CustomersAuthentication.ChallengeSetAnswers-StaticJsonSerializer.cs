@@ -9,8 +9,6 @@ using System.Diagnostics.Contracts;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using Uno.Collections;
-using Uno.Diagnostics;
-using Uno.Diagnostics.Eventing;
 using Uno.Equality;
 using Uno.Extensions;
 using Uno.Serialization.Json;

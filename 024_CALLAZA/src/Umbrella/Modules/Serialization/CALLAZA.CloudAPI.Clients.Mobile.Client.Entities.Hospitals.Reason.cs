@@ -6,11 +6,7 @@ using global::System.Collections.Generic;
 using global::System.Globalization;
 using global::System.Runtime.CompilerServices;
 using global::Windows.UI.Xaml;
-using global::Windows.UI.Xaml.Controls;
-using global::Windows.UI.Xaml.Controls.Primitives;
-using global::Windows.UI.Xaml.Media;
 using global::Windows.UI.Xaml.Data;
-using global::Windows.UI.Text;
 using global::Uno.Extensions;
 using global::Uno.Serialization.Json;
 

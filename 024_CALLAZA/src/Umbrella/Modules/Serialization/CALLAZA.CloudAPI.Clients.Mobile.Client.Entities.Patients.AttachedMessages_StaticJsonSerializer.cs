@@ -42,7 +42,6 @@ namespace Umbrella.Modules.Serialization
 			{
 				case JsonReaderExtension.CollectionType.Null:
 					return;
-				case JsonReaderExtension.CollectionType.Empty:
 					return;
 				case JsonReaderExtension.CollectionType.Start:
 					{

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Collections.Immutable;
 
 using Uno.Serialization.Json;
-using Uno.Serialization.Json.Parsing;
 using Uno.Extensions;
 
 using Umbrella.Modules.Serialization;

@@ -1,11 +1,8 @@
 using Uno.Serialization.Json;
-using Uno.Serialization.Json.Internal;
-using Uno.Serialization.Converters;
 using Uno.Extensions;
 using System;
 using System.Collections.Generic;
 using System.CodeDom.Compiler;
-using Umbrella.Patterns;
 
 namespace Umbrella.Modules.Serialization
 {

@@ -1,7 +1,5 @@
 using Uno;
-using Uno.UI;
 using Windows.UI.Xaml;
-using Windows.UI.Xaml.Controls;
 using Uno.Extensions;
 using System.Collections.Generic;
 using System.Collections.Immutable;

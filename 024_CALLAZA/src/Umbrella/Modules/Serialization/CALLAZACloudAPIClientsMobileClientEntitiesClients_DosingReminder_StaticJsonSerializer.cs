@@ -171,7 +171,7 @@ namespace Umbrella.Modules.Serialization
 			global::Uno.Serialization.Json.JsonReaderExtension.CollectionType elementReaderType = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
 			switch (elementReaderType)
 			{
-				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array:
+				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single:
 				{
 					var list = new global::System.Collections.Generic.List<global::System.TimeSpan>();
 					global::System.TimeSpan item = default(global::System.TimeSpan);

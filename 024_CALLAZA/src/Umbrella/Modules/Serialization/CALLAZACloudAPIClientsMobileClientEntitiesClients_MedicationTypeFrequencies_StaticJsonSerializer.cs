@@ -2,20 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.CodeDom.Compiler;
 using Uno.Extensions;
-using Umbrella.Util.Json;
 using Uno.Serialization.Json;
 using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients;
-using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.AccountingIntegrations;
-using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.ClientsSearch;
 using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments;
-using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.VetPayPaymentGateways;
 using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients;
-using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.ValueListItems;
 using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Hospitals;
-using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Mappings;
-using Umbrella.Util.DataConverts;
-using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Providers;
-using Umbrella.Modules.Caching;
 using CALLAZA.CloudAPI.Clients.Mobile.Client;
 
 namespace Umbrella.Modules.Serialization

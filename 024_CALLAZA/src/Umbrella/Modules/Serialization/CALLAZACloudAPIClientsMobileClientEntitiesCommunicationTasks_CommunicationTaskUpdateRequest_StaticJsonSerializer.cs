@@ -1,3 +1,4 @@
+using Uno.Extensions;
 namespace Umbrella.Modules.Serialization
 {
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("StaticSerializerGenerator", "0.0.0.0")]
@@ -93,13 +94,13 @@ namespace Umbrella.Modules.Serialization
 			var value = reader.ReadString(reader.ReadNonWhiteSpaceChar(), out overChar);
 			if (!string.IsNullOrEmpty(value))
 			{
-				entity.Status = global::CALLAZACloudAPIClientsMobileClientEntitiesCommunicationTasks_CommunicationTaskStatus_StaticConverter.FromString(value);
+				entity.Status = CALLAZACloudAPIClientsMobileClientEntitiesCommunicationTasks_CommunicationTaskStatus_StaticConverter.FromString(value);
 			}
 		}
 
 		private void ReadDueDateValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CommunicationTasks.CommunicationTaskUpdateRequest entity, global::Uno.Serialization.Json.JsonReader reader, out char? overChar)
 		{
-			entity.DueDate = global::CALLAZACloudAPIClientsMobileClientSerializers_DateTimeSerializer_CustomSerializer.Instance.Deserialize(reader, reader.ReadNonWhiteSpaceChar(), out overChar);
+			entity.DueDate = CALLAZACloudAPIClientsMobileClientSerializers_DateTimeSerializer_CustomSerializer.Instance.Deserialize(reader, reader.ReadNonWhiteSpaceChar(), out overChar);
 		}
 
 		private void ReadIsUrgentValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CommunicationTasks.CommunicationTaskUpdateRequest entity, global::Uno.Serialization.Json.JsonReader reader, out char? overChar)
@@ -134,7 +135,7 @@ namespace Umbrella.Modules.Serialization
 
 		private void ReadCommunicationLogValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CommunicationTasks.CommunicationTaskUpdateRequest entity, global::Uno.Serialization.Json.JsonReader reader, out char? overChar)
 		{
-			entity.CommunicationLog = global::CALLAZACloudAPIClientsMobileClientEntitiesCommunicationTasks_CommunicationLog_StaticJsonSerializer.Instance.Deserialize(reader, reader.ReadNonWhiteSpaceChar(), out overChar);
+			entity.CommunicationLog = CALLAZACloudAPIClientsMobileClientEntitiesCommunicationTasks_CommunicationLog_StaticJsonSerializer.Instance.Deserialize(reader, reader.ReadNonWhiteSpaceChar(), out overChar);
 		}
 
 		protected override void SerializeCore(global::Uno.Serialization.Json.JsonWriter writer, global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CommunicationTasks.CommunicationTaskUpdateRequest entity)
@@ -168,7 +169,7 @@ namespace Umbrella.Modules.Serialization
 					writer.WriteStringValue(value_Instruction);
 				}
 
-				var value_Status = global::CALLAZACloudAPIClientsMobileClientEntitiesCommunicationTasks_CommunicationTaskStatus_StaticConverter.ToString(entity.Status);
+				var value_Status = CALLAZACloudAPIClientsMobileClientEntitiesCommunicationTasks_CommunicationTaskStatus_StaticConverter.ToString(entity.Status);
 				if (value_Status != null)
 				{
 					propertyWriter.WritePropertyName(@"Status");
@@ -177,7 +178,7 @@ namespace Umbrella.Modules.Serialization
 
 				var value_DueDate = entity.DueDate;
 				propertyWriter.WritePropertyName(@"DueDate");
-				global::CALLAZACloudAPIClientsMobileClientSerializers_DateTimeSerializer_CustomSerializer.Instance.Serialize(writer, value_DueDate);
+				CALLAZACloudAPIClientsMobileClientSerializers_DateTimeSerializer_CustomSerializer.Instance.Serialize(writer, value_DueDate);
 
 				var value_IsUrgent = entity.IsUrgent;
 				propertyWriter.WritePropertyName(@"IsUrgent");
@@ -213,7 +214,7 @@ namespace Umbrella.Modules.Serialization
 				if (value_CommunicationLog != null)
 				{
 					propertyWriter.WritePropertyName(@"CommunicationLog");
-					global::CALLAZACloudAPIClientsMobileClientEntitiesCommunicationTasks_CommunicationLog_StaticJsonSerializer.Instance.Serialize(writer, value_CommunicationLog);
+					CALLAZACloudAPIClientsMobileClientEntitiesCommunicationTasks_CommunicationLog_StaticJsonSerializer.Instance.Serialize(writer, value_CommunicationLog);
 				}
 			}
 		}

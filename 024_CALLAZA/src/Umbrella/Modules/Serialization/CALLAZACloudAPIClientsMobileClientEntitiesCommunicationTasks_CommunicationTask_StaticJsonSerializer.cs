@@ -1,3 +1,4 @@
+using Uno.Extensions;
 namespace Umbrella.Modules.Serialization
 {
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("StaticSerializerGenerator", "0.0.0.0")]
@@ -137,13 +138,13 @@ namespace Umbrella.Modules.Serialization
 			var value = reader.ReadString(reader.ReadNonWhiteSpaceChar(), out overChar);
 			if (!string.IsNullOrEmpty(value))
 			{
-				entity.Status = global::CALLAZACloudAPIClientsMobileClientEntitiesCommunicationTasks_CommunicationTaskStatus_StaticConverter.FromString(value);
+				entity.Status = CALLAZACloudAPIClientsMobileClientEntitiesCommunicationTasks_CommunicationTaskStatus_StaticConverter.FromString(value);
 			}
 		}
 
 		private void ReadDueDateValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CommunicationTasks.CommunicationTask entity, global::Uno.Serialization.Json.JsonReader reader, out char? overChar)
 		{
-			entity.DueDate = global::CALLAZACloudAPIClientsMobileClientSerializers_NullableDateTimeSerializer_CustomSerializer.Instance.Deserialize(reader, reader.ReadNonWhiteSpaceChar(), out overChar);
+			entity.DueDate = CALLAZACloudAPIClientsMobileClientSerializers_NullableDateTimeSerializer_CustomSerializer.Instance.Deserialize(reader, reader.ReadNonWhiteSpaceChar(), out overChar);
 		}
 
 		private void ReadIsUrgentValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CommunicationTasks.CommunicationTask entity, global::Uno.Serialization.Json.JsonReader reader, out char? overChar)
@@ -176,7 +177,7 @@ namespace Umbrella.Modules.Serialization
 			var value = reader.ReadString(reader.ReadNonWhiteSpaceChar(), out overChar);
 			if (!string.IsNullOrEmpty(value))
 			{
-				entity.LegendStatus = global::CALLAZACloudAPIClientsMobileClientEntitiesCommunicationTasks_CommunicationTaskLegendStatus_StaticConverter.FromString(value);
+				entity.LegendStatus = CALLAZACloudAPIClientsMobileClientEntitiesCommunicationTasks_CommunicationTaskLegendStatus_StaticConverter.FromString(value);
 			}
 		}
 
@@ -254,7 +255,7 @@ namespace Umbrella.Modules.Serialization
 					writer.WriteStringValue(value_Instruction);
 				}
 
-				var value_Status = global::CALLAZACloudAPIClientsMobileClientEntitiesCommunicationTasks_CommunicationTaskStatus_StaticConverter.ToString(entity.Status);
+				var value_Status = CALLAZACloudAPIClientsMobileClientEntitiesCommunicationTasks_CommunicationTaskStatus_StaticConverter.ToString(entity.Status);
 				if (value_Status != null)
 				{
 					propertyWriter.WritePropertyName(@"Status");
@@ -265,7 +266,7 @@ namespace Umbrella.Modules.Serialization
 				if (value_DueDate.HasValue)
 				{
 					propertyWriter.WritePropertyName(@"DueDate");
-					global::CALLAZACloudAPIClientsMobileClientSerializers_NullableDateTimeSerializer_CustomSerializer.Instance.Serialize(writer, value_DueDate);
+					CALLAZACloudAPIClientsMobileClientSerializers_NullableDateTimeSerializer_CustomSerializer.Instance.Serialize(writer, value_DueDate);
 				}
 
 				var value_IsUrgent = entity.IsUrgent;
@@ -297,7 +298,7 @@ namespace Umbrella.Modules.Serialization
 					writer.Write(value_CancelReasonId.Value);
 				}
 
-				var value_LegendStatus = global::CALLAZACloudAPIClientsMobileClientEntitiesCommunicationTasks_CommunicationTaskLegendStatus_StaticConverter.ToString(entity.LegendStatus);
+				var value_LegendStatus = CALLAZACloudAPIClientsMobileClientEntitiesCommunicationTasks_CommunicationTaskLegendStatus_StaticConverter.ToString(entity.LegendStatus);
 				if (value_LegendStatus != null)
 				{
 					propertyWriter.WritePropertyName(@"LegendStatus");

@@ -2,14 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Json = global::Uno.Serialization.Json;
-using NonUiJson = global::Uno.Serialization.Nonstandard.Json;
 using global::Uno.Serialization.Json;
-using global::Uno.Serialization.Json.Converters;
 using global::System.Runtime.CompilerServices;
 using Uno.Extensions;
-using Uno.Foundation.Internal;
-using Uno.Foundation;
-using Uno.Diagnostics.Eventing;
 using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR;
 
 namespace Umbrella.Modules.Serialization
@@ -94,7 +89,7 @@ namespace Umbrella.Modules.Serialization
 			var _collectionType = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
 			// A single bare number, not in brackets, is accepted as a one-element array; its first
 			// character is already held in overChar.
-			if (_collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			if (_collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var _items = new List<long>();
 				long _item = default(long);

@@ -5,23 +5,14 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Collections;
 using System.Linq;
-using Windows.UI.Xaml.Input;
-using Windows.UI.Xaml.Controls;
 
 using Uno.Extensions;
-using Uno.Converters;
-using Uno.Helpers;
 using Uno.Serialization;
 using System.ComponentModel.DataAnnotations;
 using Uno.Serialization.Json;
-using Uno.Serialization.Converters.Infrastructure;
-using Uno.Serialization.Converters.Reflection;
-using Uno.Serialization.Serializers;
-using Uno.Serialization.Validation;
 
 
 using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR;
-using CALLAZA.CloudAPI.Clients.Mobile.Serializers;
 
 
 namespace Umbrella.Modules.Serialization

@@ -6,8 +6,6 @@ namespace Umbrella.Modules.Serialization {
 	using System.Diagnostics.CodeAnalysis;
 	using Uno;
 	using Uno.Extensions;
-	using Uno.Foundation;
-	using Uno.Immutables;
 	using Uno.Serialization;
 	using Uno.Serialization.Json;
 	using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR;

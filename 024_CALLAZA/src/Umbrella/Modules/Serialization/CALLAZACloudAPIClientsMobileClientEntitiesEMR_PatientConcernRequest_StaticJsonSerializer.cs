@@ -1,17 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Immutable;
-using Windows.UI.Xaml.Markup;
 using Uno.Serialization;
 using Uno.Serialization.Json;
-using Uno.Serialization.Internal;
-using Uno.Unevaluated;
-using Uno.Extensions.Serialization;
 using Uno.Extensions;
 using Uno;
 using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR;
 using Uno.Logging;
-using Uno.Extensions.Specialized;
 
 #pragma warning disable CS0618 // Type or member is obsolete
 #pragma warning disable CS0169 // Field is never used

@@ -5,11 +5,8 @@ using Uno;
 using Uno.Equality;
 using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR;
 using Uno.Serialization.Json;
-using Uno.Serialization.Json.Metadata;
 using System.Linq;
 using Uno.Extensions;
-using Uno.Serialization.Json.Internal;
-using Uno.Serialization.Json.Converters;
 
 namespace Umbrella.Modules.Serialization
 {

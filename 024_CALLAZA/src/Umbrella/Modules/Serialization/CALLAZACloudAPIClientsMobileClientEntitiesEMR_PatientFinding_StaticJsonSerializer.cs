@@ -2,14 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Json = global::Uno.Serialization.Json;
-using NonUiJson = global::Uno.Serialization.Nonstandard.Json;
 using global::Uno.Serialization.Json;
-using global::Uno.Serialization.Json.Converters;
 using global::System.Runtime.CompilerServices;
 using Uno.Extensions;
-using Uno.Foundation.Internal;
-using Uno.Foundation;
-using Uno.Diagnostics.Eventing;
 using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR;
 
 namespace Umbrella.Modules.Serialization
@@ -233,7 +228,7 @@ namespace Umbrella.Modules.Serialization
 			var _collectionType = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
 			// Array here means one item not wrapped in brackets; its first character is already in
 			// overChar, hence overChar.Value, and the result is a one-element array.
-			if (_collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			if (_collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var _items = new List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientConcernDetail>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientConcernDetail _item = default(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientConcernDetail);

@@ -6,7 +6,6 @@ using System.Collections.Immutable;
 using Uno;
 using Uno.Extensions;
 using Uno.Serialization.Json;
-using Uno.Serialization.Json.Internal;
 
 namespace Umbrella.Modules.Serialization
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Umbrella.Modules.Serialization.Immutable;
 using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Hospitals;
 using Uno.Serialization.Json;
 

@@ -87,7 +87,7 @@ namespace Umbrella.Modules.Serialization
 
 		private void ReadRalnozaBreedValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.Breed entity, global::Uno.Serialization.Json.JsonReader reader, out char? overChar)
 		{
-			entity.RalnozaBreed = reader.ReadString(reader.ReadNonWhiteSpaceChar(), out overChar);
+			entity.ZoasisBreed = reader.ReadString(reader.ReadNonWhiteSpaceChar(), out overChar);
 		}
 
 		private void ReadNameValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.Breed entity, global::Uno.Serialization.Json.JsonReader reader, out char? overChar)
@@ -135,7 +135,7 @@ namespace Umbrella.Modules.Serialization
 				// SpeciesId is written even when it is 0, because int has no empty state.
 				jsonObjectWriter.WritePropertyName("SpeciesId");
 				writer.Write((long)entity.SpeciesId);
-				string ralnozaBreed = entity.RalnozaBreed;
+				string ralnozaBreed = entity.ZoasisBreed;
 				if (ralnozaBreed != null)
 				{
 					jsonObjectWriter.WritePropertyName("RalnozaBreed");

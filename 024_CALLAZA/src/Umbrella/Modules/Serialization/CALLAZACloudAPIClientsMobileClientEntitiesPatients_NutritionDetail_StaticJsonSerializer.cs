@@ -8,8 +8,6 @@ using System;
 using System.Collections.Generic;
 using Uno.Extensions;
 using Uno.Serialization.Json;
-using Uno.Serialization.Json.Converters;
-using Uno.Serialization.Json.Internal;
 
 namespace Umbrella.Modules.Serialization
 {

@@ -2,7 +2,6 @@ using global::System;
 using global::System.Collections.Generic;
 using global::System.Text;
 using global::System.Globalization;
-using global::Windows.Foundation;
 using global::Windows.UI.Xaml;
 using global::Uno.Extensions;
 using global::Uno.Serialization.Json;

@@ -2,7 +2,6 @@ using global::System;
 using global::System.Collections.Generic;
 using global::System.Text;
 using global::System.Globalization;
-using global::Windows.Foundation;
 using global::Windows.UI.Xaml;
 using global::Uno.Extensions;
 using global::Uno.Serialization.Json;
@@ -142,7 +141,7 @@ namespace Umbrella.Modules.Serialization
 		{
 			// Category travels as a plain integer and is cast to the enum without a range check,
 			// so an unlisted number becomes an undefined enum value.
-			entity.Category = (global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.WellnessCategory)global::Uno.Serialization.Json.JsonReaderExtension.ReadInteger(reader, global::Uno.Serialization.Json.JsonReaderExtension.ReadNonWhiteSpaceChar(reader), out overChar);
+			entity.Category = global::Uno.Serialization.Json.JsonReaderExtension.ReadInteger(reader, global::Uno.Serialization.Json.JsonReaderExtension.ReadNonWhiteSpaceChar(reader), out overChar);
 		}
 		private void ReadDueDateValue(CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.WellnessReminder entity, global::Uno.Serialization.Json.JsonReader reader, out global::System.Nullable<char> overChar)
 		{

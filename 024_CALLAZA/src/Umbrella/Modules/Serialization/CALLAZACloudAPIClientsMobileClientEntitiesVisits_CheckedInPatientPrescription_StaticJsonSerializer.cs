@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Immutable;
-using Windows.Foundation.Collections;
 using Uno.Extensions;
 using Uno.Serialization.Json;
 

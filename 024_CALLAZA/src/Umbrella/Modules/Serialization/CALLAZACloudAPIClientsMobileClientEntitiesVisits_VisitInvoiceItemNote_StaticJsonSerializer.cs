@@ -6,9 +6,6 @@ using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits;
 using Uno.Serialization.Json;
 using Uno;
 using Uno.Extensions;
-using Uno.Helpers;
-using Uno.Serialization.Json.Exceptions;
-using Uno.Extensions.Collections;
 
 namespace Umbrella.Modules.Serialization
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Uno.Extensions;
-using Uno.Foundation.Logging;
 using Windows.UI.Xaml;
 using Uno.Serialization.Json;
 namespace Umbrella.Modules.Serialization

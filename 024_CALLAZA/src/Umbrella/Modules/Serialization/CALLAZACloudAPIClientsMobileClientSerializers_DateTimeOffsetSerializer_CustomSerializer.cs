@@ -36,13 +36,13 @@ namespace Umbrella.Modules.Serialization
 		object global::Uno.Serialization.Json.IStaticSerializer.Deserialize(global::Uno.Serialization.Json.JsonReader reader, char firstChar, out char? overChar)
 		{
 			overChar = null;
-			return _serializer.Read(reader, firstChar, ref overChar, _staticSerializers);
+			return _serializer.Read(reader, firstChar, out overChar, _staticSerializers);
 		}
 
 		global::System.DateTimeOffset global::Uno.Serialization.Json.IStaticSerializer<global::System.DateTimeOffset>.Deserialize(global::Uno.Serialization.Json.JsonReader reader, char firstChar, out char? overChar)
 		{
 			overChar = null;
-			return _serializer.Read(reader, firstChar, ref overChar, _staticSerializers);
+			return _serializer.Read(reader, firstChar, out overChar, _staticSerializers);
 		}
 	}
 }

@@ -36,13 +36,13 @@ namespace Umbrella.Modules.Serialization
 		object global::Uno.Serialization.Json.IStaticSerializer.Deserialize(global::Uno.Serialization.Json.JsonReader reader, char firstChar, out char? overChar)
 		{
 			overChar = null;
-			return _serializer.Read(reader, firstChar, ref overChar, _staticSerializers);
+			return _serializer.Read(reader, firstChar, out overChar, _staticSerializers);
 		}
 
 		object global::Uno.Serialization.Json.IStaticSerializer<object>.Deserialize(global::Uno.Serialization.Json.JsonReader reader, char firstChar, out char? overChar)
 		{
 			overChar = null;
-			return _serializer.Read(reader, firstChar, ref overChar, _staticSerializers);
+			return _serializer.Read(reader, firstChar, out overChar, _staticSerializers);
 		}
 	}
 }

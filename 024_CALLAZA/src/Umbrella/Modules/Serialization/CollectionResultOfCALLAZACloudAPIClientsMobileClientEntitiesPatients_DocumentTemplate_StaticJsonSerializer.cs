@@ -1,11 +1,8 @@
 using System;
 using Uno;
-using Uno.Entities;
 using System.Collections.Generic;
 using Uno.Serialization;
-using Uno.Serialization.Binary;
 using Uno.Serialization.Json;
-using Uno.Serialization.Serializers.Primitives;
 using Uno.Extensions;
 
 namespace Umbrella.Modules.Serialization
@@ -59,7 +56,7 @@ namespace Umbrella.Modules.Serialization
 			var ct = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
 			switch (ct)
 			{
-				case JsonReaderExtension.CollectionType.Array:
+				case JsonReaderExtension.CollectionType.Single:
 				{
 					var value = new List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.DocumentTemplate>();
 					var item = (global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.DocumentTemplate)default;

@@ -153,7 +153,7 @@ namespace Umbrella.Modules.Serialization
 		{
 			var overCharInner1 = reader.ReadNonWhiteSpaceChar();
 			var result1 = global::Uno.Serialization.Json.JsonReaderExtension.OpenCollection(reader, overCharInner1, out overChar);
-			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var array1 = new global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Hospitals.Department>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Hospitals.Department value = null;
@@ -177,7 +177,7 @@ namespace Umbrella.Modules.Serialization
 		{
 			var overCharInner1 = reader.ReadNonWhiteSpaceChar();
 			var result1 = global::Uno.Serialization.Json.JsonReaderExtension.OpenCollection(reader, overCharInner1, out overChar);
-			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var array1 = new global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Hospitals.HospitalResource>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Hospitals.HospitalResource value = null;
@@ -201,7 +201,7 @@ namespace Umbrella.Modules.Serialization
 		{
 			var overCharInner1 = reader.ReadNonWhiteSpaceChar();
 			var result1 = global::Uno.Serialization.Json.JsonReaderExtension.OpenCollection(reader, overCharInner1, out overChar);
-			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var array1 = new global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Hospitals.Species>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Hospitals.Species value = null;
@@ -225,7 +225,7 @@ namespace Umbrella.Modules.Serialization
 		{
 			var overCharInner1 = reader.ReadNonWhiteSpaceChar();
 			var result1 = global::Uno.Serialization.Json.JsonReaderExtension.OpenCollection(reader, overCharInner1, out overChar);
-			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var array1 = new global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Hospitals.Reason>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Hospitals.Reason value = null;
@@ -249,7 +249,7 @@ namespace Umbrella.Modules.Serialization
 		{
 			var overCharInner1 = reader.ReadNonWhiteSpaceChar();
 			var result1 = global::Uno.Serialization.Json.JsonReaderExtension.OpenCollection(reader, overCharInner1, out overChar);
-			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var array1 = new global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Hospitals.TaskCancelReason>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Hospitals.TaskCancelReason value = null;
@@ -273,7 +273,7 @@ namespace Umbrella.Modules.Serialization
 		{
 			var overCharInner1 = reader.ReadNonWhiteSpaceChar();
 			var result1 = global::Uno.Serialization.Json.JsonReaderExtension.OpenCollection(reader, overCharInner1, out overChar);
-			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var array1 = new global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Hospitals.CallReminderType>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Hospitals.CallReminderType value = null;
@@ -297,7 +297,7 @@ namespace Umbrella.Modules.Serialization
 		{
 			var overCharInner1 = reader.ReadNonWhiteSpaceChar();
 			var result1 = global::Uno.Serialization.Json.JsonReaderExtension.OpenCollection(reader, overCharInner1, out overChar);
-			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var array1 = new global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Hospitals.ResourceProviderType>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Hospitals.ResourceProviderType value = null;
@@ -321,7 +321,7 @@ namespace Umbrella.Modules.Serialization
 		{
 			var overCharInner1 = reader.ReadNonWhiteSpaceChar();
 			var result1 = global::Uno.Serialization.Json.JsonReaderExtension.OpenCollection(reader, overCharInner1, out overChar);
-			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var array1 = new global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.AppointmentType>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.AppointmentType value = null;
@@ -345,7 +345,7 @@ namespace Umbrella.Modules.Serialization
 		{
 			var overCharInner1 = reader.ReadNonWhiteSpaceChar();
 			var result1 = global::Uno.Serialization.Json.JsonReaderExtension.OpenCollection(reader, overCharInner1, out overChar);
-			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var array1 = new global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.AppointmentReason>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.AppointmentReason value = null;
@@ -369,7 +369,7 @@ namespace Umbrella.Modules.Serialization
 		{
 			var overCharInner1 = reader.ReadNonWhiteSpaceChar();
 			var result1 = global::Uno.Serialization.Json.JsonReaderExtension.OpenCollection(reader, overCharInner1, out overChar);
-			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var array1 = new global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.AppointmentResource>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.AppointmentResource value = null;
@@ -393,7 +393,7 @@ namespace Umbrella.Modules.Serialization
 		{
 			var overCharInner1 = reader.ReadNonWhiteSpaceChar();
 			var result1 = global::Uno.Serialization.Json.JsonReaderExtension.OpenCollection(reader, overCharInner1, out overChar);
-			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var array1 = new global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.Breed>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.Breed value = null;
@@ -417,7 +417,7 @@ namespace Umbrella.Modules.Serialization
 		{
 			var overCharInner1 = reader.ReadNonWhiteSpaceChar();
 			var result1 = global::Uno.Serialization.Json.JsonReaderExtension.OpenCollection(reader, overCharInner1, out overChar);
-			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var array1 = new global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.Sex>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.Sex value = null;
@@ -441,7 +441,7 @@ namespace Umbrella.Modules.Serialization
 		{
 			var overCharInner1 = reader.ReadNonWhiteSpaceChar();
 			var result1 = global::Uno.Serialization.Json.JsonReaderExtension.OpenCollection(reader, overCharInner1, out overChar);
-			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var array1 = new global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.Gender>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.Gender value = null;
@@ -465,7 +465,7 @@ namespace Umbrella.Modules.Serialization
 		{
 			var overCharInner1 = reader.ReadNonWhiteSpaceChar();
 			var result1 = global::Uno.Serialization.Json.JsonReaderExtension.OpenCollection(reader, overCharInner1, out overChar);
-			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var array1 = new global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.Appearance>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.Appearance value = null;
@@ -489,7 +489,7 @@ namespace Umbrella.Modules.Serialization
 		{
 			var overCharInner1 = reader.ReadNonWhiteSpaceChar();
 			var result1 = global::Uno.Serialization.Json.JsonReaderExtension.OpenCollection(reader, overCharInner1, out overChar);
-			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var array1 = new global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ClientPhoneType>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ClientPhoneType value = null;
@@ -513,7 +513,7 @@ namespace Umbrella.Modules.Serialization
 		{
 			var overCharInner1 = reader.ReadNonWhiteSpaceChar();
 			var result1 = global::Uno.Serialization.Json.JsonReaderExtension.OpenCollection(reader, overCharInner1, out overChar);
-			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var array1 = new global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CommunicationTasks.CommunicationLogType>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CommunicationTasks.CommunicationLogType value = null;
@@ -537,7 +537,7 @@ namespace Umbrella.Modules.Serialization
 		{
 			var overCharInner1 = reader.ReadNonWhiteSpaceChar();
 			var result1 = global::Uno.Serialization.Json.JsonReaderExtension.OpenCollection(reader, overCharInner1, out overChar);
-			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var array1 = new global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CommunicationLogs.CommunicationLogSourceType>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CommunicationLogs.CommunicationLogSourceType value = null;
@@ -561,7 +561,7 @@ namespace Umbrella.Modules.Serialization
 		{
 			var overCharInner1 = reader.ReadNonWhiteSpaceChar();
 			var result1 = global::Uno.Serialization.Json.JsonReaderExtension.OpenCollection(reader, overCharInner1, out overChar);
-			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var array1 = new global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.MedicationTypeFrequencies>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.MedicationTypeFrequencies value = null;
@@ -585,7 +585,7 @@ namespace Umbrella.Modules.Serialization
 		{
 			var overCharInner1 = reader.ReadNonWhiteSpaceChar();
 			var result1 = global::Uno.Serialization.Json.JsonReaderExtension.OpenCollection(reader, overCharInner1, out overChar);
-			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			if(result1 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var array1 = new global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.Observation>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.Observation value = null;

@@ -140,7 +140,7 @@ namespace Umbrella.Modules.Serialization
 		private void ReadDetailsValue(CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CommunicationTasks.CommunicationSource entity, global::Uno.Serialization.Json.JsonReader reader, out global::System.Nullable<global::System.Char> overChar)
 		{
 			var type = global::Uno.Serialization.Json.JsonReaderExtension.OpenCollection(reader, global::Uno.Serialization.Json.JsonReaderExtension.ReadNonWhiteSpaceChar(reader), out overChar);
-			if (type == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			if (type == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var list = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CommunicationTasks.CommunicationSourceDetail>();
 
@@ -150,7 +150,7 @@ namespace Umbrella.Modules.Serialization
 
 				entity.Details = list.ToArray();
 			}
-			else if (type == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Object)
+			else if (type == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 			{
 				var list = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CommunicationTasks.CommunicationSourceDetail>();
 
@@ -375,7 +375,7 @@ namespace Umbrella.Modules.Serialization
 		private void ReadPatientConcernIdsValue(CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CommunicationTasks.CommunicationLog entity, global::Uno.Serialization.Json.JsonReader reader, out global::System.Nullable<global::System.Char> overChar)
 		{
 			var type = global::Uno.Serialization.Json.JsonReaderExtension.OpenCollection(reader, global::Uno.Serialization.Json.JsonReaderExtension.ReadNonWhiteSpaceChar(reader), out overChar);
-			if (type == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			if (type == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var list = new global::System.Collections.Generic.List<global::System.Int64>();
 
@@ -387,7 +387,7 @@ namespace Umbrella.Modules.Serialization
 
 				entity.PatientConcernIds = list.ToArray();
 			}
-			else if (type == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Object)
+			else if (type == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 			{
 				var list = new global::System.Collections.Generic.List<global::System.Int64>();
 

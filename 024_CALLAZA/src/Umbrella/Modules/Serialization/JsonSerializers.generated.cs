@@ -109,7 +109,7 @@ namespace Umbrella.Modules.Serialization
 			// OpenCollection reports whether the value opens a JSON list or something treated as a
 			// single array item. Any other result leaves Assessment unchanged.
 			var collection = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
-			if (collection == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			if (collection == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var array = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.Assessment>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.Assessment item = null;
@@ -362,7 +362,7 @@ namespace Umbrella.Modules.Serialization
 			// detail converter: one item for the single-array result, a loop for a list, and no
 			// change otherwise.
 			var collection = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
-			if (collection == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			if (collection == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var array = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientConcernDetail>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientConcernDetail item = null;

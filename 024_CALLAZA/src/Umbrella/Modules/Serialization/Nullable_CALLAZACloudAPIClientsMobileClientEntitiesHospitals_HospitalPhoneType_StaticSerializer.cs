@@ -1,5 +1,4 @@
 using System;
-using Umbrella.Modules.Serialization.Immutable;
 using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Hospitals;
 using Uno.Serialization.Json;
 

@@ -4,7 +4,6 @@ namespace Umbrella.Modules.Serialization {
     using System.CodeDom.Compiler;
     using Uno.Serialization.Json;
     using Uno.Extensions;
-    using Uno.UI.Extensions;
     using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Hospitals;
     using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities;
     

@@ -72,7 +72,7 @@ namespace Umbrella.Modules.Serialization
     	{
     		global::Uno.Serialization.Json.JsonReaderExtension.CollectionType collectionType_4 = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
     		
-    		if(collectionType_4 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+    		if(collectionType_4 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
     		{
     			var list_4 = new System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientConcernRequest>();
     			CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientConcernRequest obj_4 = null;
@@ -297,7 +297,7 @@ namespace Umbrella.Modules.Serialization
     	{
     		global::Uno.Serialization.Json.JsonReaderExtension.CollectionType collectionType_8 = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
     		
-    		if(collectionType_8 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+    		if(collectionType_8 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
     		{
     			var list_8 = new System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.MedicalPlanNote>();
     			CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.MedicalPlanNote obj_8 = null;
@@ -510,7 +510,7 @@ namespace Umbrella.Modules.Serialization
     	{
     		global::Uno.Serialization.Json.JsonReaderExtension.CollectionType collectionType_4 = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
     		
-    		if(collectionType_4 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+    		if(collectionType_4 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
     		{
     			var list_4 = new System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientConcernRequest>();
     			CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientConcernRequest obj_4 = null;

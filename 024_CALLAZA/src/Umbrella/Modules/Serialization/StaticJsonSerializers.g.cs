@@ -2,23 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
-using Uno.Core.Comparison;
 using Uno.Extensions;
-using Uno.Extensions.Reactive;
-using Uno.Extensions.Reactive.Core;
-using Uno.Extensions.Specialized;
-using Uno.UI.DataBinding;
 using Windows.UI.Xaml;
-using Windows.UI.Xaml.Controls;
-using Windows.UI.Xaml.Controls.Primitives;
 using Windows.UI.Xaml.Data;
-using Windows.Foundation;
-using Windows.UI.Xaml.Input;
-using Windows.UI.Xaml.Media;
-using Uno.UI.Xaml;
-using Uno.UI.Xaml.Data;
 using Uno.Serialization.Json;
-using Uno.Serialization.Json.Converters;
 
 #pragma warning disable 436
 #pragma warning disable 1591

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using Uno.Serialization.Json;
 using Uno.Extensions;
-using Uno.Extensions.Serialization.Json;
 
 namespace Umbrella.Modules.Serialization
 {

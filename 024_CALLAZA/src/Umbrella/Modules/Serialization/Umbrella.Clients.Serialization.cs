@@ -1,9 +1,9 @@
+using Uno.Extensions;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Uno.Serialization.Json;
 using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR;
-using Windows.Data.Json;
 
 namespace Umbrella.Modules.Serialization
 {

@@ -1,3 +1,4 @@
+using Uno.Extensions;
 namespace Umbrella.Modules.Serialization
 {
 	#pragma warning disable
@@ -124,7 +125,7 @@ namespace Umbrella.Modules.Serialization
 		{
 			// Both date fields go through the shared nullable DateTimeOffset serializer, so their
 			// wire format is set there and not here.
-			entity.CreatedDate = global::CALLAZACloudAPIClientsMobileClientSerializers_NullableDateTimeOffsetSerializer_CustomSerializer.Instance.Deserialize(reader, reader.ReadNonWhiteSpaceChar(), out overChar);
+			entity.CreatedDate = CALLAZACloudAPIClientsMobileClientSerializers_NullableDateTimeOffsetSerializer_CustomSerializer.Instance.Deserialize(reader, reader.ReadNonWhiteSpaceChar(), out overChar);
 		}
 		private void ReadMedicalNoteXmlValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.ExamDetails entity, global::Uno.Serialization.Json.JsonReader reader, out System.Nullable<char> overChar)
 		{
@@ -152,7 +153,7 @@ namespace Umbrella.Modules.Serialization
 		}
 		private void ReadEffectiveDateValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.ExamDetails entity, global::Uno.Serialization.Json.JsonReader reader, out System.Nullable<char> overChar)
 		{
-			entity.EffectiveDate = global::CALLAZACloudAPIClientsMobileClientSerializers_NullableDateTimeOffsetSerializer_CustomSerializer.Instance.Deserialize(reader, reader.ReadNonWhiteSpaceChar(), out overChar);
+			entity.EffectiveDate = CALLAZACloudAPIClientsMobileClientSerializers_NullableDateTimeOffsetSerializer_CustomSerializer.Instance.Deserialize(reader, reader.ReadNonWhiteSpaceChar(), out overChar);
 		}
 		private void ReadIsLockedValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.ExamDetails entity, global::Uno.Serialization.Json.JsonReader reader, out System.Nullable<char> overChar)
 		{
@@ -350,7 +351,7 @@ namespace Umbrella.Modules.Serialization
 				if (value_1 != null)
 				{
 					objectScope_0.WritePropertyName("CreatedDate");
-					global::CALLAZACloudAPIClientsMobileClientSerializers_NullableDateTimeOffsetSerializer_CustomSerializer.Instance.Serialize(writer, value_1) ;
+					CALLAZACloudAPIClientsMobileClientSerializers_NullableDateTimeOffsetSerializer_CustomSerializer.Instance.Serialize(writer, value_1) ;
 				}
 				var value_2 = entity.MedicalNoteXml;
 				if (value_2 != null)
@@ -380,7 +381,7 @@ namespace Umbrella.Modules.Serialization
 				if (value_5 != null)
 				{
 					objectScope_0.WritePropertyName("EffectiveDate");
-					global::CALLAZACloudAPIClientsMobileClientSerializers_NullableDateTimeOffsetSerializer_CustomSerializer.Instance.Serialize(writer, value_5) ;
+					CALLAZACloudAPIClientsMobileClientSerializers_NullableDateTimeOffsetSerializer_CustomSerializer.Instance.Serialize(writer, value_5) ;
 				}
 				// IsLocked is always written, so false is sent explicitly.
 				objectScope_0.WritePropertyName("IsLocked");

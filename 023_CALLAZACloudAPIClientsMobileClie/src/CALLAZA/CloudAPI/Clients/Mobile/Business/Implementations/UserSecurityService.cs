@@ -59,7 +59,7 @@ namespace CALLAZA.CloudAPI.Clients.Mobile.Business.Implementations
         /// the storage stream with its first value skipped, so the pre-removal snapshot is never
         /// emitted. This relies on the storage stream emitting its current set first.
         /// </summary>
-        public IObservable<IDictionary<string, AuthenticatedUser>> GetAndObserveLoggedInUsers() => ObservableEx.FromAsync(
+        public IObservable<IDictionary<string, AuthenticatedUser>> GetAndObserveLoggedInUsers() => Observable.FromAsync(
             async ct =>
             {
                 this.Log().DebugIfEnabled(() => "MobileClient GetAndObserveLoggedInUsers: Scavening.");
