@@ -1,0 +1,89 @@
+// Stand-in for Uno.UI.DataBinding: the bindable-type metadata the generated providers build (properties with
+// getters and setters, activators). Bindings of this stand-in read members by reflection; the metadata is kept.
+using System;
+using System.Collections.Generic;
+using Windows.UI.Xaml;
+
+namespace Uno.UI.DataBinding
+{
+	public delegate object ActivatorDelegate();
+
+	public interface IBindableType
+	{
+		Type Type { get; }
+		ActivatorDelegate CreateInstance();
+		IBindableProperty GetProperty(string name);
+	}
+
+	public interface IBindableProperty
+	{
+		string Name { get; }
+		Type PropertyType { get; }
+		object GetValue(object instance, DependencyPropertyValuePrecedences? precedence);
+		void SetValue(object instance, object value, DependencyPropertyValuePrecedences? precedence);
+	}
+
+	public interface IBindableMetadataProvider
+	{
+		IBindableType GetBindableTypeByFullName(string fullName);
+		IBindableType GetBindableTypeByType(Type type);
+	}
+
+	public delegate object PropertyGetterHandler(object instance, DependencyPropertyValuePrecedences? precedence);
+	public delegate void PropertySetterHandler(object instance, object value, DependencyPropertyValuePrecedences? precedence);
+
+	public class BindableType : IBindableType
+	{
+		private readonly Dictionary<string, IBindableProperty> _properties = new Dictionary<string, IBindableProperty>();
+		private ActivatorDelegate _activator;
+
+		public BindableType(int typeCode, Type clrType)
+		{
+			TypeCode = typeCode;
+			Type = clrType;
+		}
+
+		public int TypeCode { get; }
+		public Type Type { get; }
+
+		public void AddActivator(ActivatorDelegate activator) => _activator = activator;
+
+		public void AddProperty(string name, Type propertyType, PropertyGetterHandler getter, PropertySetterHandler setter = null)
+			=> _properties[name] = new BindableProperty(name, propertyType, getter, setter);
+
+		public void AddProperty(DependencyProperty property)
+			=> _properties[property.Name] = new BindableProperty(property.Name, property.Type,
+				(instance, precedence) => ((DependencyObject)instance).GetValue(property),
+				(instance, value, precedence) => ((DependencyObject)instance).SetValue(property, value));
+
+		public void AddIndexer(Func<object, string, object> getter, Action<object, string, object> setter) { }
+
+		public ActivatorDelegate CreateInstance() => _activator;
+
+		public IBindableProperty GetProperty(string name) => _properties.TryGetValue(name, out var property) ? property : null;
+
+		private sealed class BindableProperty : IBindableProperty
+		{
+			private readonly PropertyGetterHandler _getter;
+			private readonly PropertySetterHandler _setter;
+
+			public BindableProperty(string name, Type type, PropertyGetterHandler getter, PropertySetterHandler setter)
+			{
+				Name = name;
+				PropertyType = type;
+				_getter = getter;
+				_setter = setter;
+			}
+
+			public string Name { get; }
+			public Type PropertyType { get; }
+			public object GetValue(object instance, DependencyPropertyValuePrecedences? precedence) => _getter?.Invoke(instance, precedence);
+			public void SetValue(object instance, object value, DependencyPropertyValuePrecedences? precedence) => _setter?.Invoke(instance, value, precedence);
+		}
+	}
+
+	public static class BindableMetadata
+	{
+		public static IBindableMetadataProvider Provider { get; set; }
+	}
+}

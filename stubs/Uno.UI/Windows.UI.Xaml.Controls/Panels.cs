@@ -1,0 +1,140 @@
+// Stand-in for the panels and Border of Windows.UI.Xaml.Controls: they hold their children (and the grid's
+// attached cells); nothing is laid out.
+using System.Collections.Generic;
+using Windows.UI.Xaml.Media;
+
+namespace Windows.UI.Xaml.Controls
+{
+	public enum Orientation { Vertical = 0, Horizontal = 1 }
+
+	public sealed class UIElementCollection : OwnedCollection<UIElement>
+	{
+		internal UIElementCollection(DependencyObject owner) : base(owner) { }
+	}
+
+	public abstract class Panel : FrameworkElement
+	{
+		public static DependencyProperty ChildrenTransitionsProperty { get; } = Reg<Panel, Media.Animation.TransitionCollection>("ChildrenTransitions");
+
+		private UIElementCollection _children;
+
+		public UIElementCollection Children => _children ??= new UIElementCollection(this);
+
+		public Media.Animation.TransitionCollection ChildrenTransitions { get => (Media.Animation.TransitionCollection)GetValue(ChildrenTransitionsProperty); set => SetValue(ChildrenTransitionsProperty, value); }
+
+		internal override IEnumerable<UIElement> GetChildren() => Children;
+	}
+
+	public class RowDefinition : DependencyObjectBase
+	{
+		public static DependencyProperty HeightProperty { get; } = UIElement.Reg<RowDefinition>("Height", new GridLength(1, GridUnitType.Star));
+		public static DependencyProperty MinHeightProperty { get; } = UIElement.Reg<RowDefinition>("MinHeight", 0.0);
+		public static DependencyProperty MaxHeightProperty { get; } = UIElement.Reg<RowDefinition>("MaxHeight", double.PositiveInfinity);
+		public GridLength Height { get => (GridLength)GetValue(HeightProperty); set => SetValue(HeightProperty, value); }
+		public double MinHeight { get => (double)GetValue(MinHeightProperty); set => SetValue(MinHeightProperty, value); }
+		public double MaxHeight { get => (double)GetValue(MaxHeightProperty); set => SetValue(MaxHeightProperty, value); }
+	}
+
+	public class ColumnDefinition : DependencyObjectBase
+	{
+		public static DependencyProperty WidthProperty { get; } = UIElement.Reg<ColumnDefinition>("Width", new GridLength(1, GridUnitType.Star));
+		public static DependencyProperty MinWidthProperty { get; } = UIElement.Reg<ColumnDefinition>("MinWidth", 0.0);
+		public static DependencyProperty MaxWidthProperty { get; } = UIElement.Reg<ColumnDefinition>("MaxWidth", double.PositiveInfinity);
+		public GridLength Width { get => (GridLength)GetValue(WidthProperty); set => SetValue(WidthProperty, value); }
+		public double MinWidth { get => (double)GetValue(MinWidthProperty); set => SetValue(MinWidthProperty, value); }
+		public double MaxWidth { get => (double)GetValue(MaxWidthProperty); set => SetValue(MaxWidthProperty, value); }
+	}
+
+	public sealed class RowDefinitionCollection : DependencyObjectCollection<RowDefinition>
+	{
+		internal RowDefinitionCollection(DependencyObject owner) : base(owner) { }
+	}
+
+	public sealed class ColumnDefinitionCollection : DependencyObjectCollection<ColumnDefinition>
+	{
+		internal ColumnDefinitionCollection(DependencyObject owner) : base(owner) { }
+	}
+
+	public class Grid : Panel
+	{
+		public static DependencyProperty RowProperty { get; } = Attached<Grid, int>("Row", 0);
+		public static DependencyProperty ColumnProperty { get; } = Attached<Grid, int>("Column", 0);
+		public static DependencyProperty RowSpanProperty { get; } = Attached<Grid, int>("RowSpan", 1);
+		public static DependencyProperty ColumnSpanProperty { get; } = Attached<Grid, int>("ColumnSpan", 1);
+		public static DependencyProperty RowSpacingProperty { get; } = Reg<Grid>("RowSpacing", 0.0);
+		public static DependencyProperty ColumnSpacingProperty { get; } = Reg<Grid>("ColumnSpacing", 0.0);
+		public static DependencyProperty BorderBrushProperty { get; } = Reg<Grid, Brush>("BorderBrush");
+		public static DependencyProperty BorderThicknessProperty { get; } = Reg<Grid>("BorderThickness", default(Thickness));
+		public static DependencyProperty CornerRadiusProperty { get; } = Reg<Grid>("CornerRadius", default(CornerRadius));
+		public static DependencyProperty PaddingProperty { get; } = Reg<Grid>("Padding", default(Thickness));
+
+		private RowDefinitionCollection _rows;
+		private ColumnDefinitionCollection _columns;
+
+		public RowDefinitionCollection RowDefinitions => _rows ??= new RowDefinitionCollection(this);
+		public ColumnDefinitionCollection ColumnDefinitions => _columns ??= new ColumnDefinitionCollection(this);
+
+		public double RowSpacing { get => (double)GetValue(RowSpacingProperty); set => SetValue(RowSpacingProperty, value); }
+		public double ColumnSpacing { get => (double)GetValue(ColumnSpacingProperty); set => SetValue(ColumnSpacingProperty, value); }
+		public Brush BorderBrush { get => (Brush)GetValue(BorderBrushProperty); set => SetValue(BorderBrushProperty, value); }
+		public Thickness BorderThickness { get => (Thickness)GetValue(BorderThicknessProperty); set => SetValue(BorderThicknessProperty, value); }
+		public CornerRadius CornerRadius { get => (CornerRadius)GetValue(CornerRadiusProperty); set => SetValue(CornerRadiusProperty, value); }
+		public Thickness Padding { get => (Thickness)GetValue(PaddingProperty); set => SetValue(PaddingProperty, value); }
+
+		public static int GetRow(DependencyObject element) => (int)element.GetValue(RowProperty);
+		public static void SetRow(DependencyObject element, int value) => element.SetValue(RowProperty, value);
+		public static int GetColumn(DependencyObject element) => (int)element.GetValue(ColumnProperty);
+		public static void SetColumn(DependencyObject element, int value) => element.SetValue(ColumnProperty, value);
+		public static int GetRowSpan(DependencyObject element) => (int)element.GetValue(RowSpanProperty);
+		public static void SetRowSpan(DependencyObject element, int value) => element.SetValue(RowSpanProperty, value);
+		public static int GetColumnSpan(DependencyObject element) => (int)element.GetValue(ColumnSpanProperty);
+		public static void SetColumnSpan(DependencyObject element, int value) => element.SetValue(ColumnSpanProperty, value);
+	}
+
+	public class StackPanel : Panel
+	{
+		public static DependencyProperty OrientationProperty { get; } = Reg<StackPanel>("Orientation", Orientation.Vertical);
+		public static DependencyProperty SpacingProperty { get; } = Reg<StackPanel>("Spacing", 0.0);
+		public static DependencyProperty PaddingProperty { get; } = Reg<StackPanel>("Padding", default(Thickness));
+		public static DependencyProperty BorderBrushProperty { get; } = Reg<StackPanel, Brush>("BorderBrush");
+		public static DependencyProperty BorderThicknessProperty { get; } = Reg<StackPanel>("BorderThickness", default(Thickness));
+		public static DependencyProperty CornerRadiusProperty { get; } = Reg<StackPanel>("CornerRadius", default(CornerRadius));
+
+		public Orientation Orientation { get => (Orientation)GetValue(OrientationProperty); set => SetValue(OrientationProperty, value); }
+		public double Spacing { get => (double)GetValue(SpacingProperty); set => SetValue(SpacingProperty, value); }
+		public Thickness Padding { get => (Thickness)GetValue(PaddingProperty); set => SetValue(PaddingProperty, value); }
+		public Brush BorderBrush { get => (Brush)GetValue(BorderBrushProperty); set => SetValue(BorderBrushProperty, value); }
+		public Thickness BorderThickness { get => (Thickness)GetValue(BorderThicknessProperty); set => SetValue(BorderThicknessProperty, value); }
+		public CornerRadius CornerRadius { get => (CornerRadius)GetValue(CornerRadiusProperty); set => SetValue(CornerRadiusProperty, value); }
+	}
+
+	public class Canvas : Panel
+	{
+		public static DependencyProperty LeftProperty { get; } = Attached<Canvas, double>("Left", 0.0);
+		public static DependencyProperty TopProperty { get; } = Attached<Canvas, double>("Top", 0.0);
+		public static DependencyProperty ZIndexProperty { get; } = Attached<Canvas, int>("ZIndex", 0);
+		public static double GetLeft(DependencyObject element) => (double)element.GetValue(LeftProperty);
+		public static void SetLeft(DependencyObject element, double value) => element.SetValue(LeftProperty, value);
+		public static double GetTop(DependencyObject element) => (double)element.GetValue(TopProperty);
+		public static void SetTop(DependencyObject element, double value) => element.SetValue(TopProperty, value);
+		public static int GetZIndex(DependencyObject element) => (int)element.GetValue(ZIndexProperty);
+		public static void SetZIndex(DependencyObject element, int value) => element.SetValue(ZIndexProperty, value);
+	}
+
+	public class Border : FrameworkElement
+	{
+		public static DependencyProperty ChildProperty { get; } = Reg<Border, UIElement>("Child");
+		public static DependencyProperty BorderBrushProperty { get; } = Reg<Border, Brush>("BorderBrush");
+		public static DependencyProperty BorderThicknessProperty { get; } = Reg<Border>("BorderThickness", default(Thickness));
+		public static DependencyProperty CornerRadiusProperty { get; } = Reg<Border>("CornerRadius", default(CornerRadius));
+		public static DependencyProperty PaddingProperty { get; } = Reg<Border>("Padding", default(Thickness));
+		public static DependencyProperty ChildTransitionsProperty { get; } = Reg<Border, Media.Animation.TransitionCollection>("ChildTransitions");
+
+		public UIElement Child { get => (UIElement)GetValue(ChildProperty); set => SetValue(ChildProperty, value); }
+		public Brush BorderBrush { get => (Brush)GetValue(BorderBrushProperty); set => SetValue(BorderBrushProperty, value); }
+		public Thickness BorderThickness { get => (Thickness)GetValue(BorderThicknessProperty); set => SetValue(BorderThicknessProperty, value); }
+		public CornerRadius CornerRadius { get => (CornerRadius)GetValue(CornerRadiusProperty); set => SetValue(CornerRadiusProperty, value); }
+		public Thickness Padding { get => (Thickness)GetValue(PaddingProperty); set => SetValue(PaddingProperty, value); }
+		public Media.Animation.TransitionCollection ChildTransitions { get => (Media.Animation.TransitionCollection)GetValue(ChildTransitionsProperty); set => SetValue(ChildTransitionsProperty, value); }
+	}
+}

@@ -1,0 +1,27 @@
+// Stand-in for Windows.UI.Xaml.Markup: the name scope contract, the content property attribute, the XAML reader
+// and the value conversion the generated code calls.
+using System;
+
+namespace Windows.UI.Xaml.Markup
+{
+	public interface INameScope
+	{
+		object FindName(string name);
+	}
+
+	[AttributeUsage(AttributeTargets.Class, Inherited = true)]
+	public sealed class ContentPropertyAttribute : Attribute
+	{
+		public string Name { get; set; }
+	}
+
+	public static class XamlReader
+	{
+		public static object Load(string xaml) => Uno.UI.Xaml.XamlLoader.Load(xaml);
+	}
+
+	public static class XamlBindingHelper
+	{
+		public static object ConvertValue(Type type, object value) => Uno.UI.Xaml.XamlConverter.Convert(value, type);
+	}
+}
