@@ -72,7 +72,7 @@ namespace Windows.UI.Xaml.Controls
 		public static DependencyProperty CharacterSpacingProperty { get; } = Reg<Control>("CharacterSpacing", 0);
 		public static DependencyProperty HorizontalContentAlignmentProperty { get; } = Reg<Control>("HorizontalContentAlignment", HorizontalAlignment.Center);
 		public static DependencyProperty VerticalContentAlignmentProperty { get; } = Reg<Control>("VerticalContentAlignment", VerticalAlignment.Center);
-		public static DependencyProperty IsEnabledProperty { get; } = Reg<Control>("IsEnabled", true);
+		public static DependencyProperty IsTextScaleFactorEnabledProperty { get; } = Reg<Control>("IsTextScaleFactorEnabled", true);
 		public static DependencyProperty IsTabStopProperty { get; } = Reg<Control>("IsTabStop", true);
 		public static DependencyProperty TabIndexProperty { get; } = Reg<Control>("TabIndex", int.MaxValue);
 		public static DependencyProperty TabNavigationProperty { get; } = Reg<Control>("TabNavigation", Input.KeyboardNavigationMode.Local);
@@ -96,7 +96,7 @@ namespace Windows.UI.Xaml.Controls
 		public int CharacterSpacing { get => (int)GetValue(CharacterSpacingProperty); set => SetValue(CharacterSpacingProperty, value); }
 		public HorizontalAlignment HorizontalContentAlignment { get => (HorizontalAlignment)GetValue(HorizontalContentAlignmentProperty); set => SetValue(HorizontalContentAlignmentProperty, value); }
 		public VerticalAlignment VerticalContentAlignment { get => (VerticalAlignment)GetValue(VerticalContentAlignmentProperty); set => SetValue(VerticalContentAlignmentProperty, value); }
-		public bool IsEnabled { get => (bool)GetValue(IsEnabledProperty); set => SetValue(IsEnabledProperty, value); }
+		public bool IsTextScaleFactorEnabled { get => (bool)GetValue(IsTextScaleFactorEnabledProperty); set => SetValue(IsTextScaleFactorEnabledProperty, value); }
 		public bool IsTabStop { get => (bool)GetValue(IsTabStopProperty); set => SetValue(IsTabStopProperty, value); }
 		public int TabIndex { get => (int)GetValue(TabIndexProperty); set => SetValue(TabIndexProperty, value); }
 		public Input.KeyboardNavigationMode TabNavigation { get => (Input.KeyboardNavigationMode)GetValue(TabNavigationProperty); set => SetValue(TabNavigationProperty, value); }
@@ -173,6 +173,8 @@ namespace Windows.UI.Xaml.Controls
 		}
 
 		protected virtual void OnApplyTemplate() { }
+
+		public static void SetIsTemplateFocusTarget(FrameworkElement element, bool value) { }
 
 		protected DependencyObject GetTemplateChild(string childName)
 			=> _templateRoot == null ? null : NameScope.GetNameScope(_templateRoot)?.FindName(childName) as DependencyObject ?? FindInTree(_templateRoot, childName);

@@ -164,6 +164,7 @@ namespace Windows.UI.Xaml.Controls
 	{
 		public static DependencyProperty DateProperty { get; } = Reg<DatePicker>("Date", new DateTimeOffset(DateTime.Today));
 		public static DependencyProperty HeaderProperty { get; } = Reg<DatePicker, object>("Header");
+		public static DependencyProperty OrientationProperty { get; } = Reg<DatePicker>("Orientation", Orientation.Horizontal);
 		public DateTimeOffset Date { get => (DateTimeOffset)GetValue(DateProperty); set => SetValue(DateProperty, value); }
 		public object Header { get => GetValue(HeaderProperty); set => SetValue(HeaderProperty, value); }
 	}
@@ -199,5 +200,16 @@ namespace Windows.UI.Xaml.Controls
 		public bool AreTransportControlsEnabled { get => (bool)GetValue(AreTransportControlsEnabledProperty); set => SetValue(AreTransportControlsEnabledProperty, value); }
 		public bool AutoPlay { get => (bool)GetValue(AutoPlayProperty); set => SetValue(AutoPlayProperty, value); }
 		public Stretch Stretch { get => (Stretch)GetValue(StretchProperty); set => SetValue(StretchProperty, value); }
+	}
+}
+
+namespace Windows.UI.Xaml.Controls
+{
+	public class MediaPlayerPresenter : FrameworkElement
+	{
+		public static DependencyProperty StretchProperty { get; } = Reg<MediaPlayerPresenter>("Stretch", Stretch.Uniform);
+		public static DependencyProperty IsFullWindowProperty { get; } = Reg<MediaPlayerPresenter>("IsFullWindow", false);
+		public Stretch Stretch { get => (Stretch)GetValue(StretchProperty); set => SetValue(StretchProperty, value); }
+		public bool IsFullWindow { get => (bool)GetValue(IsFullWindowProperty); set => SetValue(IsFullWindowProperty, value); }
 	}
 }

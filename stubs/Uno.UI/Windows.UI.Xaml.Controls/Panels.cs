@@ -7,18 +7,34 @@ namespace Windows.UI.Xaml.Controls
 {
 	public enum Orientation { Vertical = 0, Horizontal = 1 }
 
-	public sealed class UIElementCollection : OwnedCollection<UIElement>
+	/// <summary>The native-view face of a panel's children.</summary>
+	public interface BatchCollection<T>
+	{
+		void Add(T item);
+	}
+
+	public class UIElementCollection : OwnedCollection<UIElement>, BatchCollection<Android.Views.View>
 	{
 		internal UIElementCollection(DependencyObject owner) : base(owner) { }
+
+		public void Add(Android.Views.View view) => Add((UIElement)view);
 	}
 
 	public abstract class Panel : FrameworkElement
 	{
 		public static DependencyProperty ChildrenTransitionsProperty { get; } = Reg<Panel, Media.Animation.TransitionCollection>("ChildrenTransitions");
+		public static DependencyProperty BorderBrushProperty { get; } = Reg<Panel, Brush>("BorderBrush");
+		public static DependencyProperty BorderThicknessProperty { get; } = Reg<Panel>("BorderThickness", default(Thickness));
+		public static DependencyProperty CornerRadiusProperty { get; } = Reg<Panel>("CornerRadius", default(CornerRadius));
+		public static DependencyProperty PaddingProperty { get; } = Reg<Panel>("Padding", default(Thickness));
 
 		private UIElementCollection _children;
 
 		public UIElementCollection Children => _children ??= new UIElementCollection(this);
+		public Brush BorderBrush { get => (Brush)GetValue(BorderBrushProperty); set => SetValue(BorderBrushProperty, value); }
+		public Thickness BorderThickness { get => (Thickness)GetValue(BorderThicknessProperty); set => SetValue(BorderThicknessProperty, value); }
+		public CornerRadius CornerRadius { get => (CornerRadius)GetValue(CornerRadiusProperty); set => SetValue(CornerRadiusProperty, value); }
+		public Thickness Padding { get => (Thickness)GetValue(PaddingProperty); set => SetValue(PaddingProperty, value); }
 
 		public Media.Animation.TransitionCollection ChildrenTransitions { get => (Media.Animation.TransitionCollection)GetValue(ChildrenTransitionsProperty); set => SetValue(ChildrenTransitionsProperty, value); }
 
@@ -63,10 +79,6 @@ namespace Windows.UI.Xaml.Controls
 		public static DependencyProperty ColumnSpanProperty { get; } = Attached<Grid, int>("ColumnSpan", 1);
 		public static DependencyProperty RowSpacingProperty { get; } = Reg<Grid>("RowSpacing", 0.0);
 		public static DependencyProperty ColumnSpacingProperty { get; } = Reg<Grid>("ColumnSpacing", 0.0);
-		public static DependencyProperty BorderBrushProperty { get; } = Reg<Grid, Brush>("BorderBrush");
-		public static DependencyProperty BorderThicknessProperty { get; } = Reg<Grid>("BorderThickness", default(Thickness));
-		public static DependencyProperty CornerRadiusProperty { get; } = Reg<Grid>("CornerRadius", default(CornerRadius));
-		public static DependencyProperty PaddingProperty { get; } = Reg<Grid>("Padding", default(Thickness));
 
 		private RowDefinitionCollection _rows;
 		private ColumnDefinitionCollection _columns;
@@ -76,10 +88,6 @@ namespace Windows.UI.Xaml.Controls
 
 		public double RowSpacing { get => (double)GetValue(RowSpacingProperty); set => SetValue(RowSpacingProperty, value); }
 		public double ColumnSpacing { get => (double)GetValue(ColumnSpacingProperty); set => SetValue(ColumnSpacingProperty, value); }
-		public Brush BorderBrush { get => (Brush)GetValue(BorderBrushProperty); set => SetValue(BorderBrushProperty, value); }
-		public Thickness BorderThickness { get => (Thickness)GetValue(BorderThicknessProperty); set => SetValue(BorderThicknessProperty, value); }
-		public CornerRadius CornerRadius { get => (CornerRadius)GetValue(CornerRadiusProperty); set => SetValue(CornerRadiusProperty, value); }
-		public Thickness Padding { get => (Thickness)GetValue(PaddingProperty); set => SetValue(PaddingProperty, value); }
 
 		public static int GetRow(DependencyObject element) => (int)element.GetValue(RowProperty);
 		public static void SetRow(DependencyObject element, int value) => element.SetValue(RowProperty, value);
@@ -95,17 +103,9 @@ namespace Windows.UI.Xaml.Controls
 	{
 		public static DependencyProperty OrientationProperty { get; } = Reg<StackPanel>("Orientation", Orientation.Vertical);
 		public static DependencyProperty SpacingProperty { get; } = Reg<StackPanel>("Spacing", 0.0);
-		public static DependencyProperty PaddingProperty { get; } = Reg<StackPanel>("Padding", default(Thickness));
-		public static DependencyProperty BorderBrushProperty { get; } = Reg<StackPanel, Brush>("BorderBrush");
-		public static DependencyProperty BorderThicknessProperty { get; } = Reg<StackPanel>("BorderThickness", default(Thickness));
-		public static DependencyProperty CornerRadiusProperty { get; } = Reg<StackPanel>("CornerRadius", default(CornerRadius));
 
 		public Orientation Orientation { get => (Orientation)GetValue(OrientationProperty); set => SetValue(OrientationProperty, value); }
 		public double Spacing { get => (double)GetValue(SpacingProperty); set => SetValue(SpacingProperty, value); }
-		public Thickness Padding { get => (Thickness)GetValue(PaddingProperty); set => SetValue(PaddingProperty, value); }
-		public Brush BorderBrush { get => (Brush)GetValue(BorderBrushProperty); set => SetValue(BorderBrushProperty, value); }
-		public Thickness BorderThickness { get => (Thickness)GetValue(BorderThicknessProperty); set => SetValue(BorderThicknessProperty, value); }
-		public CornerRadius CornerRadius { get => (CornerRadius)GetValue(CornerRadiusProperty); set => SetValue(CornerRadiusProperty, value); }
 	}
 
 	public class Canvas : Panel
@@ -136,5 +136,16 @@ namespace Windows.UI.Xaml.Controls
 		public CornerRadius CornerRadius { get => (CornerRadius)GetValue(CornerRadiusProperty); set => SetValue(CornerRadiusProperty, value); }
 		public Thickness Padding { get => (Thickness)GetValue(PaddingProperty); set => SetValue(PaddingProperty, value); }
 		public Media.Animation.TransitionCollection ChildTransitions { get => (Media.Animation.TransitionCollection)GetValue(ChildTransitionsProperty); set => SetValue(ChildTransitionsProperty, value); }
+	}
+}
+
+namespace Windows.UI.Xaml.Controls
+{
+	public class WrapPanel : Panel
+	{
+		public static DependencyProperty OrientationProperty { get; } = Reg<WrapPanel>("Orientation", Orientation.Horizontal);
+		public Orientation Orientation { get => (Orientation)GetValue(OrientationProperty); set => SetValue(OrientationProperty, value); }
+		public double ItemWidth { get; set; } = double.NaN;
+		public double ItemHeight { get; set; } = double.NaN;
 	}
 }

@@ -208,6 +208,7 @@ namespace Windows.UI.Xaml.Controls
 	{
 		public static DependencyProperty PasswordProperty { get; } = Reg<PasswordBox>("Password", string.Empty, (d, e) => ((PasswordBox)d).PasswordChanged?.Invoke(d, new RoutedEventArgs(d)));
 		public static DependencyProperty PlaceholderTextProperty { get; } = Reg<PasswordBox, string>("PlaceholderText");
+		public static DependencyProperty SelectionHighlightColorProperty { get; } = Reg<PasswordBox, SolidColorBrush>("SelectionHighlightColor");
 		public string Password { get => (string)GetValue(PasswordProperty); set => SetValue(PasswordProperty, value); }
 		public string PlaceholderText { get => (string)GetValue(PlaceholderTextProperty); set => SetValue(PlaceholderTextProperty, value); }
 		public event RoutedEventHandler PasswordChanged;

@@ -85,12 +85,13 @@ namespace Windows.UI.Xaml.Media.Animation
 		public static void SetTargetProperty(Timeline element, string path) => element.SetValue(TargetPropertyProperty, path);
 		public static string GetTargetProperty(Timeline element) => (string)element.GetValue(TargetPropertyProperty);
 		public static void SetTarget(Timeline timeline, DependencyObject target) => _targets.AddOrUpdate(timeline, target);
+		public static void SetTarget(Timeline timeline, Data.ElementNameSubject target) => _targets.AddOrUpdate(timeline, target);
 
 		internal static DependencyObject GetTarget(Timeline timeline, DependencyObject scope)
 		{
 			if (_targets.TryGetValue(timeline, out var target))
 			{
-				return target as DependencyObject;
+				return target as DependencyObject ?? (target as Data.ElementNameSubject)?.ElementInstance as DependencyObject;
 			}
 			var name = GetTargetName(timeline);
 			return name == null || scope == null ? null : NameScope.FindInScopes(scope, name) as DependencyObject;

@@ -58,6 +58,8 @@ namespace Windows.UI.Xaml.Media
 
 	public class ImageSource : DependencyObjectBase
 	{
+		public static implicit operator ImageSource(string uri) => new Imaging.BitmapImage(new Uri(uri, UriKind.RelativeOrAbsolute));
+		public static implicit operator ImageSource(Uri uri) => new Imaging.BitmapImage(uri);
 	}
 
 	public class FontFamily
@@ -120,6 +122,16 @@ namespace Windows.UI.Xaml.Media
 
 	public sealed class PointCollection : List<Point>
 	{
+		/// <summary>"x,y x,y ..." as in XAML.</summary>
+		public static implicit operator PointCollection(string points)
+		{
+			var collection = new PointCollection();
+			foreach (var pair in points.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
+			{
+				collection.Add((Point)Uno.UI.Xaml.XamlConverter.Convert(pair, typeof(Point)));
+			}
+			return collection;
+		}
 	}
 
 	public sealed class DoubleCollection : List<double>
@@ -219,6 +231,8 @@ namespace Uno.Media
 namespace Windows.UI.Xaml.Media
 {
 	public enum SweepDirection { Counterclockwise = 0, Clockwise = 1 }
+	public enum PenLineCap { Flat = 0, Square = 1, Round = 2, Triangle = 3 }
+	public enum PenLineJoin { Miter = 0, Bevel = 1, Round = 2 }
 }
 
 namespace Windows.UI.Xaml.Shapes
@@ -238,6 +252,13 @@ namespace Windows.UI.Xaml.Shapes
 		public double StrokeThickness { get => (double)GetValue(StrokeThicknessProperty); set => SetValue(StrokeThicknessProperty, value); }
 		public Stretch Stretch { get => (Stretch)GetValue(StretchProperty); set => SetValue(StretchProperty, value); }
 		public DoubleCollection StrokeDashArray { get => (DoubleCollection)GetValue(StrokeDashArrayProperty); set => SetValue(StrokeDashArrayProperty, value); }
+
+		public static DependencyProperty StrokeStartLineCapProperty { get; } = Reg<Shape>("StrokeStartLineCap", PenLineCap.Flat);
+		public static DependencyProperty StrokeEndLineCapProperty { get; } = Reg<Shape>("StrokeEndLineCap", PenLineCap.Flat);
+		public static DependencyProperty StrokeDashCapProperty { get; } = Reg<Shape>("StrokeDashCap", PenLineCap.Flat);
+		public static DependencyProperty StrokeLineJoinProperty { get; } = Reg<Shape>("StrokeLineJoin", PenLineJoin.Miter);
+		public static DependencyProperty StrokeMiterLimitProperty { get; } = Reg<Shape>("StrokeMiterLimit", 10.0);
+		public static DependencyProperty StrokeDashOffsetProperty { get; } = Reg<Shape>("StrokeDashOffset", 0.0);
 	}
 
 	public abstract class ArbitraryShapeBase : Shape
@@ -265,12 +286,16 @@ namespace Windows.UI.Xaml.Shapes
 	public class Polygon : ArbitraryShapeBase
 	{
 		public static DependencyProperty PointsProperty { get; } = Reg<Polygon, PointCollection>("Points");
+		public static DependencyProperty FillRuleProperty { get; } = Reg<Polygon>("FillRule", FillRule.EvenOdd);
+		public FillRule FillRule { get => (FillRule)GetValue(FillRuleProperty); set => SetValue(FillRuleProperty, value); }
 		public PointCollection Points { get => (PointCollection)GetValue(PointsProperty); set => SetValue(PointsProperty, value); }
 	}
 
 	public class Polyline : ArbitraryShapeBase
 	{
 		public static DependencyProperty PointsProperty { get; } = Reg<Polyline, PointCollection>("Points");
+		public static DependencyProperty FillRuleProperty { get; } = Reg<Polyline>("FillRule", FillRule.EvenOdd);
+		public FillRule FillRule { get => (FillRule)GetValue(FillRuleProperty); set => SetValue(FillRuleProperty, value); }
 		public PointCollection Points { get => (PointCollection)GetValue(PointsProperty); set => SetValue(PointsProperty, value); }
 	}
 

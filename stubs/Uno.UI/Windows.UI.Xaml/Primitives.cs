@@ -117,6 +117,8 @@ namespace Windows.UI.Xaml
 	{
 		public Thickness(double uniformLength) : this(uniformLength, uniformLength, uniformLength, uniformLength) { }
 
+		public Thickness(double leftRight, double topBottom) : this(leftRight, topBottom, leftRight, topBottom) { }
+
 		public Thickness(double left, double top, double right, double bottom)
 		{
 			Left = left;

@@ -186,7 +186,7 @@ namespace Windows.UI.Xaml
 		}
 	}
 
-	public class Style : DependencyObjectBase
+	public class Style : DependencyObjectBase, IEnumerable
 	{
 		private static readonly Dictionary<Type, IXamlResourceDictionaryProvider> _defaultStyles = new Dictionary<Type, IXamlResourceDictionaryProvider>();
 		private SetterBaseCollection _setters;
@@ -205,6 +205,10 @@ namespace Windows.UI.Xaml
 		}
 
 		public void Seal() => IsSealed = true;
+
+		public void Add(SetterBase setter) => Setters.Add(setter);
+
+		IEnumerator IEnumerable.GetEnumerator() => Setters.GetEnumerator();
 
 		public static void RegisterDefaultStyleForType(Type type, IXamlResourceDictionaryProvider dictionaryProvider, bool isNativeStyle)
 		{
@@ -245,13 +249,13 @@ namespace Windows.UI.Xaml
 
 	public class NameScope : Markup.INameScope
 	{
-		public static DependencyProperty NameScopeProperty { get; } = DependencyProperty.RegisterAttached("NameScope", typeof(NameScope), typeof(NameScope), new PropertyMetadata(null));
+		public static DependencyProperty NameScopeProperty { get; } = DependencyProperty.RegisterAttached("NameScope", typeof(Markup.INameScope), typeof(NameScope), new PropertyMetadata(null));
 
 		private readonly Dictionary<string, object> _names = new Dictionary<string, object>();
 
-		public static void SetNameScope(DependencyObject dependencyObject, NameScope nameScope) => dependencyObject.SetValue(NameScopeProperty, nameScope);
+		public static void SetNameScope(DependencyObject dependencyObject, Markup.INameScope nameScope) => dependencyObject.SetValue(NameScopeProperty, nameScope);
 
-		public static NameScope GetNameScope(DependencyObject dependencyObject) => (NameScope)dependencyObject.GetValue(NameScopeProperty);
+		public static Markup.INameScope GetNameScope(DependencyObject dependencyObject) => (Markup.INameScope)dependencyObject.GetValue(NameScopeProperty);
 
 		public void RegisterName(string name, object scopedElement) => _names[name] = scopedElement;
 
@@ -264,7 +268,7 @@ namespace Windows.UI.Xaml
 		{
 			foreach (var element in new[] { start }.Concat(start.Store.Ancestors()))
 			{
-				if (element.Store.ReadLocalValue(NameScopeProperty) is NameScope scope && scope.FindName(name) is object found)
+				if (element.Store.ReadLocalValue(NameScopeProperty) is Markup.INameScope scope && scope.FindName(name) is object found)
 				{
 					return found;
 				}

@@ -119,7 +119,19 @@ namespace Windows.UI.Xaml
 		private protected virtual void OnUnloaded() { }
 	}
 
-	public class FrameworkElement : UIElement
+	public interface IFrameworkElement : DependencyObject
+	{
+		string Name { get; set; }
+		double Width { get; set; }
+		double Height { get; set; }
+		Thickness Margin { get; set; }
+		HorizontalAlignment HorizontalAlignment { get; set; }
+		VerticalAlignment VerticalAlignment { get; set; }
+		Visibility Visibility { get; set; }
+		object DataContext { get; set; }
+	}
+
+	public class FrameworkElement : UIElement, IFrameworkElement
 	{
 		public static DependencyProperty WidthProperty { get; } = Reg<FrameworkElement>("Width", double.NaN);
 		public static DependencyProperty HeightProperty { get; } = Reg<FrameworkElement>("Height", double.NaN);
@@ -137,6 +149,7 @@ namespace Windows.UI.Xaml
 		public static DependencyProperty FlowDirectionProperty { get; } = Reg<FrameworkElement>("FlowDirection", FlowDirection.LeftToRight);
 		public static DependencyProperty RequestedThemeProperty { get; } = Reg<FrameworkElement>("RequestedTheme", ElementTheme.Default);
 		public static DependencyProperty LanguageProperty { get; } = Reg<FrameworkElement, string>("Language");
+		public static DependencyProperty IsEnabledProperty { get; } = Reg<FrameworkElement>("IsEnabled", true);
 
 		private ResourceDictionary _resources;
 		private Style _appliedImplicitStyle;
@@ -157,6 +170,7 @@ namespace Windows.UI.Xaml
 		public FlowDirection FlowDirection { get => (FlowDirection)GetValue(FlowDirectionProperty); set => SetValue(FlowDirectionProperty, value); }
 		public ElementTheme RequestedTheme { get => (ElementTheme)GetValue(RequestedThemeProperty); set => SetValue(RequestedThemeProperty, value); }
 		public string Language { get => (string)GetValue(LanguageProperty); set => SetValue(LanguageProperty, value); }
+		public bool IsEnabled { get => (bool)GetValue(IsEnabledProperty); set => SetValue(IsEnabledProperty, value); }
 
 		public double ActualWidth => 0;
 		public double ActualHeight => 0;
