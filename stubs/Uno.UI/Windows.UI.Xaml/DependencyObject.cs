@@ -255,11 +255,24 @@ namespace Windows.UI.Xaml
 					Changed(dp, old, now);
 				}
 			}
+			RefreshUnresolved();
+			(Owner as UIElement)?.OnParentChanged();
+		}
+
+		/// <summary>Bindings to named or templated-parent elements of this subtree that could not be found before.</summary>
+		private void RefreshUnresolved()
+		{
 			foreach (var expression in _bindings.Values.ToArray())
 			{
-				expression.Refresh();
+				if (expression.DataItem == null && (expression.ParentBinding.ElementName is string || expression.ParentBinding.RelativeSource != null))
+				{
+					expression.Refresh();
+				}
 			}
-			(Owner as UIElement)?.OnParentChanged();
+			foreach (var child in Children.ToArray())
+			{
+				child.Store.RefreshUnresolved();
+			}
 		}
 	}
 }
