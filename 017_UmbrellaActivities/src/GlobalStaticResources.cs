@@ -4,7 +4,6 @@ namespace Umbrella.Activities {
     using Uno.UI;
     using Uno.UI.Xaml;
     using Uno.Extensions;
-    using Windows.Storage;
     using Windows.UI.Xaml.Input;
     using Windows.UI.Xaml.Data;
     using Windows.UI.Xaml.Automation;

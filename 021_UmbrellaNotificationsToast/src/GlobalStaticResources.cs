@@ -10,7 +10,6 @@ using Windows.UI.Text;
 using Windows.UI;
 using Windows.UI.Core;
 using Windows.ApplicationModel;
-using Windows.Storage;
 
 namespace Umbrella.Notifications.Toast
 {

@@ -213,3 +213,42 @@ namespace Windows.UI.Xaml.Controls
 		public bool IsFullWindow { get => (bool)GetValue(IsFullWindowProperty); set => SetValue(IsFullWindowProperty, value); }
 	}
 }
+
+namespace Windows.UI.Xaml.Controls.Primitives
+{
+	using System.Collections.Generic;
+
+	/// <summary>Content shown above the window's content while open.</summary>
+	public class Popup : FrameworkElement
+	{
+		internal static readonly List<Popup> Open = new List<Popup>();
+
+		public static DependencyProperty ChildProperty { get; } = Reg<Popup, UIElement>("Child");
+		public static DependencyProperty IsOpenProperty { get; } = Reg<Popup>("IsOpen", false, (d, e) => ((Popup)d).OnIsOpenChanged((bool)e.NewValue));
+
+		public UIElement Child { get => (UIElement)GetValue(ChildProperty); set => SetValue(ChildProperty, value); }
+		public bool IsOpen { get => (bool)GetValue(IsOpenProperty); set => SetValue(IsOpenProperty, value); }
+		public bool IsLightDismissEnabled { get; set; }
+
+		public event EventHandler<object> Opened;
+		public event EventHandler<object> Closed;
+
+		private void OnIsOpenChanged(bool isOpen)
+		{
+			lock (Open)
+			{
+				if (isOpen) Open.Add(this); else Open.Remove(this);
+			}
+			if (isOpen)
+			{
+				RaiseLoaded();
+				Opened?.Invoke(this, null);
+			}
+			else
+			{
+				RaiseUnloaded();
+				Closed?.Invoke(this, null);
+			}
+		}
+	}
+}

@@ -145,6 +145,14 @@ namespace Windows.UI.Xaml.Media
 		public static int GetChildrenCount(DependencyObject reference) => (reference as UIElement)?.GetChildren().Count() ?? 0;
 
 		public static DependencyObject GetChild(DependencyObject reference, int childIndex) => ((UIElement)reference).GetChildren().ElementAt(childIndex);
+
+		public static IReadOnlyList<Controls.Primitives.Popup> GetOpenPopups(Window window)
+		{
+			lock (Controls.Primitives.Popup.Open)
+			{
+				return Controls.Primitives.Popup.Open.ToList();
+			}
+		}
 	}
 }
 
