@@ -17,7 +17,7 @@ namespace Windows.UI.Xaml.Controls
 	{
 		internal UIElementCollection(DependencyObject owner) : base(owner) { }
 
-		public void Add(Android.Views.View view) => Add((UIElement)view);
+		public void Add(Android.Views.View view) => base.Add((UIElement)view);
 	}
 
 	public abstract class Panel : FrameworkElement
