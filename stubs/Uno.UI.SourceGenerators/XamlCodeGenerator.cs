@@ -29,12 +29,16 @@ namespace Uno.UI.SourceGenerators
 			var files = context.AdditionalTextsProvider
 				.Where(f => f.Path.EndsWith(".xaml", System.StringComparison.OrdinalIgnoreCase))
 				.Select((f, ct) => (path: f.Path, text: f.GetText(ct)?.ToString()));
-			context.RegisterSourceOutput(files.Combine(context.CompilationProvider), (spc, pair) =>
+			context.RegisterSourceOutput(files.Collect().Combine(context.CompilationProvider), (spc, pair) =>
 			{
-				var ((path, text), compilation) = pair;
-				if (text != null && Generate(text, compilation) is (string hint, string source))
+				// One class per x:Class: a second XAML naming the same class is a copy and is skipped.
+				var done = new HashSet<string>();
+				foreach (var (path, text) in pair.Left.OrderBy(f => f.path, System.StringComparer.Ordinal))
 				{
-					spc.AddSource(hint, SourceText.From(source, Encoding.UTF8));
+					if (text != null && Generate(text, pair.Right) is (string hint, string source) && done.Add(hint))
+					{
+						spc.AddSource(hint, SourceText.From(source, Encoding.UTF8));
+					}
 				}
 			});
 		}
