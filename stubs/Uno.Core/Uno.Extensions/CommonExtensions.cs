@@ -109,5 +109,12 @@ namespace Uno.Extensions
 				action(typed);
 			}
 		}
+
+		/// <summary>Runs the action on the instance and returns the instance (object set-up in one expression).</summary>
+		public static T Apply<T>(this T instance, Action<T> apply)
+		{
+			apply(instance);
+			return instance;
+		}
 	}
 }

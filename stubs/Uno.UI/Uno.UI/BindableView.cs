@@ -39,3 +39,11 @@ namespace Uno.UI.Controls
 		}
 	}
 }
+
+namespace Uno.UI.Controls
+{
+	/// <summary>Stand-in for the native switch with a dependency object store (the toggle switch of the app's style).</summary>
+	public class BindableSwitchCompat : BindableView
+	{
+	}
+}

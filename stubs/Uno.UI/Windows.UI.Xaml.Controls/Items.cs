@@ -217,6 +217,9 @@ namespace Windows.UI.Xaml.Controls
 
 		public event SelectionChangedEventHandler SelectionChanged;
 
+		internal void RaiseSelectionChanged(IList<object> removedItems, IList<object> addedItems)
+			=> SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(removedItems, addedItems));
+
 		private void OnSelectedItemChanged(object oldItem, object newItem)
 		{
 			SelectedIndex = ShownItems.IndexOf(newItem);
@@ -266,6 +269,16 @@ namespace Windows.UI.Xaml.Controls
 			if (IsItemClickEnabled)
 			{
 				ItemClick?.Invoke(this, new ItemClickEventArgs(item));
+			}
+			else if (SelectionMode == ListViewSelectionMode.Multiple)
+			{
+				// A tap in multiple selection adds the item to the selection or takes it out.
+				var removed = SelectedItems.Remove(item);
+				if (!removed)
+				{
+					SelectedItems.Add(item);
+				}
+				RaiseSelectionChanged(removed ? new[] { item } : new object[0], removed ? new object[0] : new[] { item });
 			}
 			else if (SelectionMode != ListViewSelectionMode.None)
 			{

@@ -209,6 +209,7 @@ namespace Windows.UI.Xaml.Controls
 	{
 		public static DependencyProperty StretchProperty { get; } = Reg<MediaPlayerPresenter>("Stretch", Stretch.Uniform);
 		public static DependencyProperty IsFullWindowProperty { get; } = Reg<MediaPlayerPresenter>("IsFullWindow", false);
+		public static DependencyProperty MediaPlayerProperty { get; } = Reg<MediaPlayerPresenter, object>("MediaPlayer");
 		public Stretch Stretch { get => (Stretch)GetValue(StretchProperty); set => SetValue(StretchProperty, value); }
 		public bool IsFullWindow { get => (bool)GetValue(IsFullWindowProperty); set => SetValue(IsFullWindowProperty, value); }
 	}

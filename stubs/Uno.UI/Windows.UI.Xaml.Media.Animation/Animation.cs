@@ -31,6 +31,8 @@ namespace Windows.UI.Xaml.Media.Animation
 		public RepeatBehaviorType Type { get; set; }
 		public static RepeatBehavior Forever => new RepeatBehavior { Type = RepeatBehaviorType.Forever };
 
+		public static explicit operator RepeatBehavior(string text) => Parse(text);
+
 		public static RepeatBehavior Parse(string text)
 			=> text.Trim().Equals("Forever", StringComparison.OrdinalIgnoreCase) ? Forever : new RepeatBehavior(double.Parse(text.TrimEnd('x'), System.Globalization.CultureInfo.InvariantCulture));
 	}
@@ -149,8 +151,10 @@ namespace Windows.UI.Xaml.Media.Animation
 
 	public abstract class ObjectKeyFrame : DependencyObjectBase
 	{
+		public static DependencyProperty ValueProperty { get; } = UIElement.Reg<ObjectKeyFrame, object>("Value");
+
 		public KeyTime KeyTime { get; set; }
-		public object Value { get; set; }
+		public object Value { get => GetValue(ValueProperty); set => SetValue(ValueProperty, value); }
 	}
 
 	public class DiscreteObjectKeyFrame : ObjectKeyFrame

@@ -210,7 +210,7 @@ namespace Windows.UI.Xaml
 
 		IEnumerator IEnumerable.GetEnumerator() => Setters.GetEnumerator();
 
-		public static void RegisterDefaultStyleForType(Type type, IXamlResourceDictionaryProvider dictionaryProvider, bool isNativeStyle)
+		public static void RegisterDefaultStyleForType(Type type, IXamlResourceDictionaryProvider dictionaryProvider, bool isNativeStyle = false, bool fromTheme = false)
 		{
 			lock (_defaultStyles)
 			{

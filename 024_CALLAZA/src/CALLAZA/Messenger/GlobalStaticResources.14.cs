@@ -1,6 +1,5 @@
 using System;
 using Windows.UI;
-using Windows.UI.Popups;
 using Windows.UI.Text;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;

@@ -11,7 +11,6 @@ namespace CALLAZA.Messenger {
     using global::Windows.UI.Xaml.Controls.Primitives;
     using global::Windows.UI.Xaml.Data;
     using global::Windows.UI.Xaml.Shapes;
-    using global::Windows.UI.Xaml.Automation.Text;
     using global::Windows.UI.Xaml.Documents;
     using global::Windows.UI.Text;
     using global::Windows.UI.Xaml;
@@ -23,8 +22,6 @@ namespace CALLAZA.Messenger {
     using Microsoft.Extensions.Logging;
     using Uno.Extensions;
     using Uno.Logging;
-    using Uno.UI.Xaml.Media;
-    using Uno.UI.Xaml.Wrappers;
     using Windows.UI.Xaml;
     using Windows.UI.Xaml.Controls;
     using Windows.UI.Xaml.Shapes;

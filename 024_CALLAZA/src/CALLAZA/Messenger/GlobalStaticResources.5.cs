@@ -1,8 +1,6 @@
 #pragma warning disable 105
 using System;
-using System.Runtime.InteropServices.WindowsRuntime;
 using Windows.Foundation;
-using Windows.Foundation.Collections;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Automation;
 using Windows.UI.Xaml.Automation.Peers;
@@ -13,7 +11,6 @@ using Windows.UI.Xaml.Input;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Navigation;
 using Uno.Extensions;
-using Uno.Foundation;
 using Uno.UI;
 using View = Android.Views.View;
 

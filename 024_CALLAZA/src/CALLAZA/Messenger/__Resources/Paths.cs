@@ -11,11 +11,9 @@ namespace CALLAZA.Messenger.__Resources
 	using global::Windows.UI.Xaml.Shapes;
 	using global::Windows.UI.Xaml.Markup;
 	using Uno.Media;
-	using Uno.Media.Animation;
 	using global::Windows.UI.Xaml.Documents;
 	using global::System.Numerics;
 	using global::Uno.Extensions;
-	using global::Uno.Foundation.Logging;
 	using global::Uno.Logging;
 	using global::System;
 	using global::System.Collections.Generic;
@@ -25,7 +23,6 @@ namespace CALLAZA.Messenger.__Resources
 	using global::System.Diagnostics;
 	using global::Android.Views;
 	#if DEBUG
-	using global::Uno.UI.Xaml.Core.RuntimeTests.Helpers;
 	#endif
 
 	internal class _PathControl_e283fb7a4ce4bbba9721c0eaf6e4df57_PathControlRDSC29

@@ -12,7 +12,6 @@ using Uno.UI;
 using Uno.UI.Xaml;
 using Uno.UI.DataBinding;
 using Uno.UI.Controls;
-using Uno.UI.Xaml.Controls;
 
 
 

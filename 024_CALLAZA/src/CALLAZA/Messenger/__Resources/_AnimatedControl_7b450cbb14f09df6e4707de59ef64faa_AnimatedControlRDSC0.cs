@@ -28,7 +28,7 @@ internal class _AnimatedControl_7b450cbb14f09df6e4707de59ef64faa_AnimatedControl
 
 		rootGrid.Children.Add(global::CALLAZA.Messenger.__Resources.AnimatedControl_7b450cbb14f09df6e4707de59ef64faaXamlApplyExtensions.AnimatedControl_7b450cbb14f09df6e4707de59ef64faa_XamlApply(plane, pathControl =>
 		{
-			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(pathControl, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, @"Icon_LoadingContent", isThemeResourceExtension: false, context: global::CALLAZA.Messenger.__Resources.GlobalStaticResources.ResourceDictionarySingleton__6.Instance.__ParseContext_);
+			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(pathControl, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, @"Icon_LoadingContent", isThemeResourceExtension: false, context: global::CALLAZA.Messenger.GlobalStaticResources.ResourceDictionarySingleton__6.Instance.__ParseContext_);
 			pathControl.CreationComplete();
 		}));
 

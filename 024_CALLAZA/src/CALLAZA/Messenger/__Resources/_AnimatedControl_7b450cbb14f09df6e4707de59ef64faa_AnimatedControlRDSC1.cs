@@ -22,7 +22,7 @@ internal class _AnimatedControl_7b450cbb14f09df6e4707de59ef64faa_AnimatedControl
 			// LoadingRing must be set before any state is applied, because every setter and the
 			// fade address the ring through this subject.
 			LoadingRing = ring;
-			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(ring, global::Windows.UI.Xaml.Controls.Control.ForegroundProperty, @"Color03Brush", isThemeResourceExtension: false, context: global::CALLAZA.Messenger.__Resources.GlobalStaticResources.ResourceDictionarySingleton__6.Instance.__ParseContext_);
+			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(ring, global::Windows.UI.Xaml.Controls.Control.ForegroundProperty, @"Color03Brush", isThemeResourceExtension: false, context: global::CALLAZA.Messenger.GlobalStaticResources.ResourceDictionarySingleton__6.Instance.__ParseContext_);
 			ring.CreationComplete();
 		}));
 

@@ -3,7 +3,6 @@ using global::System.Collections.Generic;
 using global::System.Linq;
 using global::System.Text;
 using global::Windows.UI.Xaml.Documents;
-using global::Uno.Foundation;
 using global::Uno.UI;
 using global::Microsoft.Extensions.Logging;
 using global::Uno.Logging;
@@ -15,7 +14,6 @@ using global::Windows.UI.Xaml.Controls;
 using global::Windows.UI.Xaml.Data;
 using global::Windows.UI.Xaml.Shapes;
 using global::Uno.UI.Controls;
-using global::Uno.UI.Extensions;
 using Path = global::Windows.UI.Xaml.Shapes.Path;
 
 #pragma warning disable 436 // Ignore redundant definition warnings for XamlParseErrorException

@@ -65,7 +65,7 @@ internal class _TimePicker_8e40dc51002cb1d030d8d165bdf6d6ec_TimePickerRDSC0
             HourTextBlock = c_6;
             // Typo13 is looked up through the shared dictionary context, so the hour, minute and
             // period all follow the same style entry.
-            global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c_6, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo13", isThemeResourceExtension: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__100.Instance.__ParseContext_);
+            global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c_6, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo13", isThemeResourceExtension: false, context: global::CALLAZA.Messenger.GlobalStaticResources.ResourceDictionarySingleton__100.Instance.__ParseContext_);
 
             // Raw removes each text block from the control and content views of the accessibility
             // tree. Assistive tools then treat the button as one element instead of reading the
@@ -87,7 +87,7 @@ internal class _TimePicker_8e40dc51002cb1d030d8d165bdf6d6ec_TimePickerRDSC0
         ((global::Windows.UI.Xaml.FrameworkElement)__TextBlock_7).VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Center;
         ((global::Windows.UI.Xaml.FrameworkElement)__TextBlock_7).Margin = new global::Windows.UI.Xaml.Thickness(0.0d, 0.0d, 0.0d, 0.0d);
         __Panel_4_Children_0.Add(__TextBlock_7.TimePicker_8e40dc51002cb1d030d8d165bdf6d6ec_XamlApply(c_7 =>         {
-            global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c_7, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo13", isThemeResourceExtension: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__100.Instance.__ParseContext_);
+            global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c_7, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo13", isThemeResourceExtension: false, context: global::CALLAZA.Messenger.GlobalStaticResources.ResourceDictionarySingleton__100.Instance.__ParseContext_);
 
             // The colon is not named, so nothing in code can reach it. It shares the Typo13 style
             // so that it lines up with the digits.
@@ -106,7 +106,7 @@ internal class _TimePicker_8e40dc51002cb1d030d8d165bdf6d6ec_TimePickerRDSC0
         __Border_8.Child = __TextBlock_9.TimePicker_8e40dc51002cb1d030d8d165bdf6d6ec_XamlApply(c_9 =>         {
             nameScope.RegisterName("MinuteTextBlock", c_9);
             MinuteTextBlock = c_9;
-            global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c_9, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo13", isThemeResourceExtension: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__100.Instance.__ParseContext_);
+            global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c_9, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo13", isThemeResourceExtension: false, context: global::CALLAZA.Messenger.GlobalStaticResources.ResourceDictionarySingleton__100.Instance.__ParseContext_);
 
             global::Windows.UI.Xaml.Automation.AutomationProperties.SetAccessibilityView(c_9, global::Windows.UI.Xaml.Automation.Peers.AccessibilityView.Raw);
             ((global::Windows.UI.Xaml.FrameworkElement)c_9).CreationComplete();
@@ -142,7 +142,7 @@ internal class _TimePicker_8e40dc51002cb1d030d8d165bdf6d6ec_TimePickerRDSC0
         __Border_11.Child = __TextBlock_12.TimePicker_8e40dc51002cb1d030d8d165bdf6d6ec_XamlApply(c_12 =>         {
             nameScope.RegisterName("PeriodTextBlock", c_12);
             PeriodTextBlock = c_12;
-            global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c_12, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo13", isThemeResourceExtension: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__100.Instance.__ParseContext_);
+            global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c_12, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, "Typo13", isThemeResourceExtension: false, context: global::CALLAZA.Messenger.GlobalStaticResources.ResourceDictionarySingleton__100.Instance.__ParseContext_);
 
             global::Windows.UI.Xaml.Automation.AutomationProperties.SetAccessibilityView(c_12, global::Windows.UI.Xaml.Automation.Peers.AccessibilityView.Raw);
             ((global::Windows.UI.Xaml.FrameworkElement)c_12).CreationComplete();
@@ -164,7 +164,7 @@ internal class _TimePicker_8e40dc51002cb1d030d8d165bdf6d6ec_TimePickerRDSC0
             DropDownGlyph = c_13;
             // The fill comes from the Color11Brush resource rather than from the button
             // foreground, so it does not follow the bound Foreground.
-            global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c_13, global::Windows.UI.Xaml.Shapes.Shape.FillProperty, "Color11Brush", isThemeResourceExtension: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__100.Instance.__ParseContext_);
+            global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c_13, global::Windows.UI.Xaml.Shapes.Shape.FillProperty, "Color11Brush", isThemeResourceExtension: false, context: global::CALLAZA.Messenger.GlobalStaticResources.ResourceDictionarySingleton__100.Instance.__ParseContext_);
 
             ((global::Windows.UI.Xaml.FrameworkElement)c_13).CreationComplete();
         }));
@@ -183,7 +183,7 @@ internal class _TimePicker_8e40dc51002cb1d030d8d165bdf6d6ec_TimePickerRDSC0
             // The style is applied before the four bindings. Because the bindings are local
             // values, they take precedence over any setter in TimePickerFlyoutButtonStyle for font
             // weight, font size, foreground and IsEnabled.
-            global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c_18, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, (object)"TimePickerFlyoutButtonStyle", isThemeResourceExtension: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__100.Instance.__ParseContext_);
+            global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c_18, global::Windows.UI.Xaml.FrameworkElement.StyleProperty, (object)"TimePickerFlyoutButtonStyle", isThemeResourceExtension: false, context: global::CALLAZA.Messenger.GlobalStaticResources.ResourceDictionarySingleton__100.Instance.__ParseContext_);
 
             ((global::Uno.UI.Controls.BindableView)c_18).SetBinding((global::Windows.UI.Xaml.DependencyProperty)global::Windows.UI.Xaml.Controls.Control.FontWeightProperty, new global::Windows.UI.Xaml.Data.Binding(){Path = (global::Windows.UI.Xaml.PropertyPath)"FontWeight", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 

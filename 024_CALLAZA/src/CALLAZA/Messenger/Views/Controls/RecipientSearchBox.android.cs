@@ -15,13 +15,9 @@ using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Input;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Media.Animation;
-using CALLAZA.Messenger.Extensions;
-using CALLAZA.Messenger.Helpers;
 using Windows.Foundation;
 using Windows.UI.Xaml.Controls.Primitives;
 using Microsoft.Extensions.Logging;
-using Umbrella.Logging;
-using CALLAZA.CloudAPI.Clients.Mobile.Models;
 
 namespace CALLAZA.Messenger.Views.Controls
 {
