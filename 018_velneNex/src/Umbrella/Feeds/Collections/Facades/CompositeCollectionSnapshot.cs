@@ -12,6 +12,13 @@ namespace Umbrella.Feeds.Collections.Facades
 		private readonly IObservableCollectionSnapshot<T>[] _inners;
 		private readonly ISchedulerInfo _scheduler;
 
+		public CompositeCollectionSnapshot(IObservableCollectionSnapshot<T>[] inners, ISchedulerInfo scheduler)
+			: base(inners)
+		{
+			_inners = inners;
+			_scheduler = scheduler;
+		}
+
 		int IObservableCollectionSnapshot.IndexOf(object item, int startIndex, IEqualityComparer comparer)
 			=> IndexOf((T)item, startIndex, comparer?.ToEqualityComparer<T>());
 

@@ -7,7 +7,7 @@ using System.Threading.Tasks;
 using velneNex.Umbrella.Presentation;
 using Uno;
 
-namespace velneNex.Umbrella.Patterns.Feeds.States
+namespace velneNex.Umbrella.Patterns.Feeds
 {
 	public interface IState
 	{

@@ -17,7 +17,7 @@ namespace velneNex.Umbrella.Patterns.Feeds.Tuples
 			originalArity: 0,
 			inputs: ImmutableArray<IFeedAggregatorEntry>.Empty,
 			gates: ImmutableList<IFeedAggregatorEntry>.Empty,
-			meta: FeedMetadata.Dynamic(Scheduler.Immediate));
+			meta: FeedMetadata.Dynamic(System.Reactive.Concurrency.Scheduler.Immediate));
 
 		/// <summary>
 		/// Always passes 0 to the base for what follows the original arity, so a closed feed holds

@@ -456,7 +456,7 @@ namespace velneNex.Umbrella.Patterns.Feeds.Tuples
 		}
 
 		/// <inheritdoc />
-		public Func<(object[] values, object[] gates), object> BuildConstruct(ImmutableList<IFeed> parameters, ImmutableList<IFeed> gates)
+		public Func<(object[] parameters, object[] gates), object> BuildConstruct(ImmutableList<IFeed> parameters, ImmutableList<IFeed> gates)
 		{
 			// Gates are checked first, so a feed that appears in both lists is read from the gate
 			// values.
@@ -525,7 +525,7 @@ namespace velneNex.Umbrella.Patterns.Feeds.Tuples
 		}
 
 		/// <inheritdoc />
-		public Func<(object[] values, object[] gates), object> BuildConstruct(ImmutableList<IFeed> parameters, ImmutableList<IFeed> gates)
+		public Func<(object[] parameters, object[] gates), object> BuildConstruct(ImmutableList<IFeed> parameters, ImmutableList<IFeed> gates)
 		{
 			var gateIndex = gates.IndexOf(_feed);
 			if (gateIndex >= 0)

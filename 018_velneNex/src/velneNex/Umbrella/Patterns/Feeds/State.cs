@@ -1,0 +1,95 @@
+using System;
+using System.Collections.Generic;
+using System.Reactive;
+using System.Reactive.Concurrency;
+using System.Reactive.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using velneNex.Umbrella.Patterns.Feeds.Diagnostics;
+using velneNex.Umbrella.Patterns.Feeds.Intents;
+using Uno;
+
+namespace velneNex.Umbrella.Patterns.Feeds
+{
+	/// <summary>
+	/// A value the application holds: <see cref="Get"/> is the feed of it, <see cref="Set"/> the intent
+	/// that replaces it, and CreateIntent makes intents that change it.
+	/// </summary>
+	public abstract class State<T> : IState<T>, IDisposable
+	{
+		private Feed<T> _get;
+		private Intent<T, Unit> _set;
+
+		private protected State(FeedMetadata meta, IEqualityComparer<T> comparer)
+		{
+			Metadata = meta ?? FeedMetadata.Dynamic(null);
+			Comparer = comparer ?? EqualityComparer<T>.Default;
+		}
+
+		internal FeedMetadata Metadata { get; }
+
+		public string Name => Metadata.Property.Name ?? Metadata.Name;
+
+		public Type ValueType => typeof(T);
+
+		public IScheduler Scheduler => Metadata.Property.Scheduler;
+
+		public IEqualityComparer<T> Comparer { get; }
+
+		/// <summary>The feed of the value (None while there is none).</summary>
+		public virtual Feed<T> Get => LazyInitializer.EnsureInitialized(ref _get, () => new StateFeed(this));
+
+		/// <summary>Replaces the value.</summary>
+		public virtual Intent<T, Unit> Set => LazyInitializer.EnsureInitialized(ref _set, () => CreateIntent<T>(async (ct, _, value) => value));
+
+		/// <summary>The value and each change of it.</summary>
+		internal abstract IObservable<FeedMessage<T>> Observe();
+
+		public abstract Task<Option<T>> GetValue(CancellationToken ct);
+
+		/// <summary>
+		/// Replaces the value by what <paramref name="updateSelector"/> makes of it (in one step), and gives
+		/// back the way to read the new value.
+		/// </summary>
+		public abstract Task<Func<Option<T>>> Update<TParam>(CancellationToken ct, TParam param, Func<Option<T>, TParam, Option<T>> updateSelector);
+
+		/// <summary>An intent that replaces the value by what <paramref name="update"/> makes of it and of the parameter.</summary>
+		public Intent<TItem, Unit> CreateIntent<TItem>(Func<CancellationToken, Option<T>, TItem, Task<T>> update)
+			=> IntentImplementation<TItem, Unit>.Create(async (ct, item) => await Replace(ct, await update(ct, await GetValue(ct), item)), Metadata);
+
+		public Intent<Unit> CreateIntent(Func<CancellationToken, Option<T>, Task<T>> update)
+			=> ClosedIntent<Unit>.Create(async ct => await Replace(ct, await update(ct, await GetValue(ct))), Metadata);
+
+		public Intent<Unit> CreateIntent(Func<Option<T>, T> update)
+			=> CreateIntent(async (ct, value) => update(value));
+
+		private async Task<Unit> Replace(CancellationToken ct, T value)
+		{
+			await Update(ct, value, (_, newValue) => Option.Some(newValue));
+			return Unit.Default;
+		}
+
+		internal bool AreSame(Option<T> left, Option<T> right)
+			=> left.MatchSome(out var l)
+				? right.MatchSome(out var r) && Comparer.Equals(l, r)
+				: right.MatchNone();
+
+		public virtual void Dispose()
+		{
+		}
+
+		private sealed class StateFeed : Feed<T>
+		{
+			private readonly State<T> _state;
+
+			public StateFeed(State<T> state)
+				: base(state.Metadata)
+			{
+				_state = state;
+			}
+
+			private protected override IObservable<FeedMessage<T>> Compute(IObservable<Unit> refreshes)
+				=> _state.Observe();
+		}
+	}
+}
