@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using velneNex.Umbrella.Collections;
 
 namespace velneNex.Umbrella.Patterns.Feeds
@@ -31,6 +32,10 @@ namespace velneNex.Umbrella.Patterns.Feeds
 	{
 		/// <summary>The feed of the list, for an input.</summary>
 		public abstract Feed<TIn, FeedCollection<T>> Source { get; }
+
+		/// <summary>The collection feed for the input given by <paramref name="input"/>.</summary>
+		public CollectionFeed<T> With(Feed<TIn> input, RefreshMode refreshMode = RefreshMode.Default, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
+			=> new SourceCollectionFeed<T>(Source.With(input, refreshMode, fileName, lineNumber));
 
 		public virtual void Dispose() => Source.Dispose();
 	}

@@ -1,6 +1,10 @@
 using System;
+using System.Reactive.Concurrency;
 using System.Runtime.CompilerServices;
+using global::Umbrella.Feeds;
+using velneNex.Umbrella.Patterns.Feeds.Decorators;
 using velneNex.Umbrella.Patterns.Feeds.Diagnostics;
+using velneNex.Umbrella.Patterns.Feeds.Sources;
 using velneNex.Umbrella.Patterns.Feeds.Tuples;
 
 namespace velneNex.Umbrella.Patterns.Feeds
@@ -10,7 +14,7 @@ namespace velneNex.Umbrella.Patterns.Feeds
 	/// feeds given for its input making up a <see cref="ClosedFeed"/> that <see cref="Close"/> turns into the
 	/// result feed.
 	/// </summary>
-	public class Feed<TIn, TOut> : IDisposable
+	public class Feed<TIn, TOut> : Feed, IDisposable
 	{
 		private RelatedFeeds _related;
 
@@ -31,6 +35,47 @@ namespace velneNex.Umbrella.Patterns.Feeds
 		public virtual Func<ClosedFeed, Feed<TOut>> Close { get; }
 
 		public RelatedFeeds Related => System.Threading.LazyInitializer.EnsureInitialized(ref _related);
+
+		/// <summary>
+		/// The result feed for the input given by <paramref name="input"/>; a refresh of the result does not
+		/// refresh <paramref name="input"/> unless <paramref name="refreshMode"/> allows it.
+		/// </summary>
+		public Feed<TOut> With(Feed<TIn> input, RefreshMode refreshMode = RefreshMode.Default, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
+		{
+			if (FeedsConfiguration.UseStaticBuildingOnly)
+			{
+				return CreateWith(input, refreshMode, FeedMetadata.CaptureOrDynamic(fileName, lineNumber, Input.Scheduler, "With"));
+			}
+			else
+			{
+				var meta = FeedMetadata.CreateForLegacyBuilding("With", fileName, lineNumber, Input.Scheduler);
+				return Related.GetOrAdd(input, () => CreateWith(input, refreshMode, meta), refreshMode);
+			}
+		}
+
+		/// <summary>The result feed for the input <paramref name="value"/>.</summary>
+		public Feed<TOut> With(TIn value, IScheduler scheduler = null, [CallerMemberName] string name = null, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
+			=> With(
+				FeedsConfiguration.UseStaticBuildingOnly
+					? ConstantFeed.Create(value, scheduler ?? Input.Scheduler, fileName, lineNumber)
+					: ConstantFeed.GetOrCreate(value, scheduler ?? Input.Scheduler, fileName, lineNumber),
+				RefreshMode.Default,
+				fileName,
+				lineNumber);
+
+		private Feed<TOut> CreateWith(Feed<TIn> input, RefreshMode refreshMode, FeedMetadata meta)
+		{
+			var parameter = input;
+			if (refreshMode != RefreshMode.AllowRefreshPropagation
+				&& (refreshMode != RefreshMode.Default || FeedsConfiguration.BlockRefreshInWithOperator))
+			{
+				input = new LegacyBlockRefreshFeed<TIn>(input, meta.FileName, meta.LineNumber);
+			}
+			var result = Close(Input.Close(input, meta));
+			return refreshMode == RefreshMode.AutoOnEvaluationError
+				? new RefreshOnErrorFeed<TOut>(result, parameter, meta)
+				: result;
+		}
 
 		/// <summary>
 		/// The feed of another input, made into the input of this one by <paramref name="inputSelector"/>,

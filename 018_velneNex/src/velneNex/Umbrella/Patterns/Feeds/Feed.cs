@@ -23,6 +23,16 @@ namespace velneNex.Umbrella.Patterns.Feeds
 	}
 
 	/// <summary>
+	/// The base of the feeds and intents.
+	/// </summary>
+	public abstract class Feed
+	{
+		private protected Feed()
+		{
+		}
+	}
+
+	/// <summary>
 	/// What every feed offers to the feeds built on it, whatever its value type.
 	/// </summary>
 	internal interface IFeedNode
@@ -76,7 +86,7 @@ namespace velneNex.Umbrella.Patterns.Feeds
 	/// is observed, and computes it again (and tells its observers) when a source changes or when it is
 	/// refreshed.
 	/// </summary>
-	public abstract class Feed<T> : IFeed, IFeedNode, IFeedDiagnostics, IProgressReporter, IDisposable
+	public abstract class Feed<T> : Feed, IFeed, IFeedNode, IFeedDiagnostics, IProgressReporter, IDisposable
 	{
 		private static long _lastId;
 
@@ -102,6 +112,17 @@ namespace velneNex.Umbrella.Patterns.Feeds
 		public RelatedFeeds Related => LazyInitializer.EnsureInitialized(ref _related);
 
 		internal long Id { get; }
+
+		/// <summary>The value the feed has now (the default value when it has none yet).</summary>
+		public T Current
+		{
+			get
+			{
+				var current = default(T);
+				Observe().Subscribe(message => message.Value.MatchSome(out current)).Dispose();
+				return current;
+			}
+		}
 
 		internal FeedMetadata Metadata { get; }
 
@@ -178,6 +199,11 @@ namespace velneNex.Umbrella.Patterns.Feeds
 			=> Observe().Select(message => message.Map(value => value.MatchSome(out var v) ? Option.Some<object>(v) : Option.None<object>()));
 
 		void IFeedNode.Refresh() => Refresh();
+
+		/// <summary>Tells a feed property its owner; the other feeds have none.</summary>
+		public virtual void SetOwner(object owner)
+		{
+		}
 
 		internal virtual void Refresh()
 		{

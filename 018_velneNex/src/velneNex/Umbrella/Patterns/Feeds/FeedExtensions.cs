@@ -19,7 +19,7 @@ using velneNex.Umbrella.Patterns.Feeds.States;
 using velneNex.Umbrella.Patterns.Feeds.Tuples;
 using global::Umbrella.Patterns.Feeds;
 using Uno;
-using Uno.Logging;
+using Uno.Extensions;
 
 namespace velneNex.Umbrella.Patterns.Feeds
 {

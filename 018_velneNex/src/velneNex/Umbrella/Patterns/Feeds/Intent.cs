@@ -2,6 +2,11 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Immutable;
 using System.Reactive;
+using System.Reactive.Concurrency;
+using System.Runtime.CompilerServices;
+using global::Umbrella.Feeds;
+using velneNex.Umbrella.Patterns.Feeds.Diagnostics;
+using velneNex.Umbrella.Patterns.Feeds.Sources;
 using System.Threading;
 using System.Threading.Tasks;
 using velneNex.Umbrella.Patterns.Feeds.Intents;
@@ -26,14 +31,17 @@ namespace velneNex.Umbrella.Patterns.Feeds
 	/// <summary>
 	/// An intent that needs no parameter.
 	/// </summary>
-	public abstract class Intent<TResult> : IIntent, IDisposable
+	public abstract class Intent<TResult> : Feed, IIntent, IDisposable
 	{
 		public abstract string Name { get; }
 
 		public abstract IObservable<IntentExecution> Executions { get; }
 
 		/// <summary>Runs the intent; its error is thrown to the caller.</summary>
-		public abstract Task<TResult> Execute(CancellationToken ct);
+		public Task<TResult> Execute(CancellationToken ct, [CallerMemberName] string callerName = null, [CallerLineNumber] int currentLine = 0)
+			=> ExecuteCore(ct);
+
+		private protected abstract Task<TResult> ExecuteCore(CancellationToken ct);
 
 		/// <summary>
 		/// The same intent, that also changes the value of the feeds of <typeparamref name="T"/> it updates
@@ -62,7 +70,7 @@ namespace velneNex.Umbrella.Patterns.Feeds
 	/// <summary>
 	/// An intent that runs with a parameter; parts of the parameter can be taken from feeds (Capture).
 	/// </summary>
-	public abstract class Intent<TParam, TResult> : IIntent, IDisposable
+	public abstract class Intent<TParam, TResult> : Feed, IIntent, IDisposable
 	{
 		private readonly ConcurrentBag<IIntent> _attached = new ConcurrentBag<IIntent>();
 		private RelatedFeeds _related;
@@ -87,6 +95,38 @@ namespace velneNex.Umbrella.Patterns.Feeds
 		public abstract Task<TResult> Execute(CancellationToken ct, TParam parameter);
 
 		/// <summary>
+		/// An intent taking no parameter, that runs this one with the value <paramref name="parameter"/> has
+		/// when it runs.
+		/// </summary>
+		public Intent<TResult> Capture(Feed<TParam> parameter, [CallerMemberName] string name = null, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
+		{
+			if (FeedsConfiguration.UseStaticBuildingOnly)
+			{
+				var captured = CreateCapture(parameter, FeedMetadata.CaptureOrDynamic(fileName, lineNumber, Parameter.Scheduler, "Capture"));
+				AttachRelated(captured);
+				return captured;
+			}
+			else
+			{
+				var meta = FeedMetadata.CreateForLegacyBuilding(name, fileName, lineNumber, Parameter.Scheduler);
+				return Related.GetOrAdd(parameter, () => CreateCapture(parameter, meta));
+			}
+		}
+
+		/// <summary>An intent taking no parameter, that runs this one with <paramref name="value"/>.</summary>
+		public Intent<TResult> Capture(TParam value, IScheduler scheduler = null, [CallerMemberName] string name = null, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
+			=> Capture(
+				FeedsConfiguration.UseStaticBuildingOnly
+					? ConstantFeed.Create(value, scheduler ?? Parameter.Scheduler, fileName, lineNumber)
+					: ConstantFeed.GetOrCreate(value, scheduler ?? Parameter.Scheduler, fileName, lineNumber),
+				name,
+				fileName,
+				lineNumber);
+
+		private Intent<TResult> CreateCapture(Feed<TParam> parameter, FeedMetadata meta)
+			=> new ClosedIntent<TResult>(meta.Name, Parameter.Close(parameter, meta), Close, Mutators);
+
+		/// <summary>
 		/// The same intent, that also changes the value of the feeds of <typeparamref name="T"/> it updates
 		/// (or the items of the collection feeds of <typeparamref name="T"/>) for which <paramref name="predicate"/>
 		/// holds: before it runs (set), after it succeeded (output) or after it failed (error).
@@ -104,6 +144,10 @@ namespace velneNex.Umbrella.Patterns.Feeds
 			Func<TParam, Option<TResult>, Option<MutableCollection<T>>, Option<MutableCollection<T>>> outputMutator = null,
 			Func<TParam, Exception, Option<MutableCollection<T>>, Option<MutableCollection<T>>> errorMutator = null)
 			=> MutatorExtensions.With(this, new CollectionMutator<TParam, TResult, T>(setMutator, outputMutator, errorMutator));
+
+		/// <summary>Runs the intent with the value <paramref name="parameter"/> has now.</summary>
+		public Task<TResult> Execute(CancellationToken ct, Feed<TParam> parameter)
+			=> Capture(parameter).Execute(ct);
 
 		/// <summary>Keeps an intent made from this one, to dispose it with this one.</summary>
 		public void AttachRelated(IIntent related) => _attached.Add(related);

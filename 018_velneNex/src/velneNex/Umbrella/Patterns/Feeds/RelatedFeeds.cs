@@ -11,6 +11,9 @@ namespace velneNex.Umbrella.Patterns.Feeds
 		Default,
 		AllowRefreshPropagation,
 		BlockRefreshPropagation,
+
+		/// <summary>A refresh does not go on to the parameter feed, but an error of the result refreshes it.</summary>
+		AutoOnEvaluationError,
 	}
 
 	/// <summary>

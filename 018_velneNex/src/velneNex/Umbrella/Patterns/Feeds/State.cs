@@ -74,6 +74,11 @@ namespace velneNex.Umbrella.Patterns.Feeds
 				? right.MatchSome(out var r) && Comparer.Equals(l, r)
 				: right.MatchNone();
 
+		/// <summary>Tells a state property its owner; the other states have none.</summary>
+		public virtual void SetOwner(object owner)
+		{
+		}
+
 		public virtual void Dispose()
 		{
 		}

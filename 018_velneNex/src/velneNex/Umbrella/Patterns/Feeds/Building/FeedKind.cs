@@ -60,5 +60,9 @@ namespace velneNex.Umbrella.Patterns.Feeds.Building
 		AsyncFunction,
 		ActionWithParam,
 		Action,
+		Feed2,
+		CollectionFeed2,
+		Intent2,
+		CollectionDataMap2,
 	}
 }

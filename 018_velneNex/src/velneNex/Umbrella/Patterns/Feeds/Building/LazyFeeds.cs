@@ -29,6 +29,8 @@ namespace velneNex.Umbrella.Patterns.Feeds.Building
 
 		public void SetOwner(TOwner owner) => _property.SetOwner(owner);
 
+		public override void SetOwner(object owner) => _property.SetOwner((TOwner)owner);
+
 		private protected override IEnumerable<IFeed> Sources => new[] { _property.Value };
 
 		private protected override IObservable<FeedMessage<T>> Compute(IObservable<Unit> refreshes)
@@ -80,7 +82,7 @@ namespace velneNex.Umbrella.Patterns.Feeds.Building
 
 		public override IObservable<IntentExecution> Executions => _property.Value.Executions;
 
-		public override Task<TResult> Execute(CancellationToken ct) => _property.Value.Execute(ct);
+		private protected override Task<TResult> ExecuteCore(CancellationToken ct) => _property.Value.Execute(ct);
 
 		internal override Intent<TResult> With(IntentMutator mutator) => _property.Value.With(mutator);
 
@@ -132,6 +134,8 @@ namespace velneNex.Umbrella.Patterns.Feeds.Building
 		}
 
 		public void SetOwner(TOwner owner) => _property.SetOwner(owner);
+
+		public override void SetOwner(object owner) => _property.SetOwner((TOwner)owner);
 
 		public override Feed<T> Get => _property.Value.Get;
 

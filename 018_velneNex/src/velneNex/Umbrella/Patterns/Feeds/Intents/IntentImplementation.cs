@@ -118,7 +118,7 @@ namespace velneNex.Umbrella.Patterns.Feeds.Intents
 
 		public override IObservable<IntentExecution> Executions => _body.Executions;
 
-		public override Task<TResult> Execute(CancellationToken ct)
+		private protected override Task<TResult> ExecuteCore(CancellationToken ct)
 			=> _body.Execute(ct, _parameters, _mutators);
 
 		internal override Intent<TResult> With(IntentMutator mutator)

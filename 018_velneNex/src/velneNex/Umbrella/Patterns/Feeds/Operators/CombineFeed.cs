@@ -21,7 +21,7 @@ namespace velneNex.Umbrella.Patterns.Feeds.Operators
 		private readonly Func<object[], int, T> _construct;
 
 		public CombineFeed(FeedMetadata meta, ImmutableList<IFeed> feeds, ConstructTuple<T> construct)
-			: this(meta, feeds, (values, index) => construct(values, index))
+			: this(meta, feeds, new Func<object[], int, T>((values, index) => construct(values, index)))
 		{
 		}
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Immutable;
+using System.Linq;
 using velneNex.Umbrella.Patterns.Feeds.Diagnostics;
 using velneNex.Umbrella.Patterns.Feeds.Sources;
 
@@ -74,7 +75,7 @@ namespace velneNex.Umbrella.Patterns.Feeds.Tuples
 			return new ClosedFeed(Parent, OriginalArity, inputs.MoveToImmutable(), Gates, meta);
 		}
 
-		internal ClosedFeed Close(ClosedFeed child, ConstructTuple<T> construct, FeedMetadata meta)
+		internal FeedAggregator Close(ClosedFeed child, ConstructTuple<T> construct, FeedMetadata meta)
 			=> Close(child, construct, value => value, meta);
 
 		/// <summary>Gives the open values from the values of the aggregation <paramref name="child"/>.</summary>
@@ -83,9 +84,10 @@ namespace velneNex.Umbrella.Patterns.Feeds.Tuples
 
 		/// <summary>Gives the open values from a feed of <typeparamref name="T"/>.</summary>
 		internal ClosedFeed Close(Feed<T> values, FeedMetadata meta)
-			=> Close(
+			=> Close<T>(
 				new ClosedFeed(null, 1, ImmutableArray.Create<IFeedAggregatorEntry>(new FeedEntry(values)), ImmutableList<IFeedAggregatorEntry>.Empty, meta),
 				Construct.Cast<T>,
+				value => value,
 				meta);
 
 		/// <summary>Gives the open values at once.</summary>
