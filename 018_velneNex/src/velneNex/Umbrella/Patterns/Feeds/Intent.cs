@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Immutable;
 using System.Reactive;
 using System.Reactive.Concurrency;
@@ -72,7 +71,7 @@ namespace velneNex.Umbrella.Patterns.Feeds
 	/// </summary>
 	public abstract class Intent<TParam, TResult> : Feed, IIntent, IDisposable
 	{
-		private readonly ConcurrentBag<IIntent> _attached = new ConcurrentBag<IIntent>();
+		private readonly ConditionalWeakTable<IIntent, object> _attached = new ConditionalWeakTable<IIntent, object>();
 		private RelatedFeeds _related;
 
 		public abstract string Name { get; }
@@ -147,16 +146,16 @@ namespace velneNex.Umbrella.Patterns.Feeds
 
 		/// <summary>Runs the intent with the value <paramref name="parameter"/> has now.</summary>
 		public Task<TResult> Execute(CancellationToken ct, Feed<TParam> parameter)
-			=> Capture(parameter).Execute(ct);
+			=> CreateCapture(parameter, FeedMetadata.Dynamic(Parameter.Scheduler)).Execute(ct);
 
-		/// <summary>Keeps an intent made from this one, to dispose it with this one.</summary>
-		public void AttachRelated(IIntent related) => _attached.Add(related);
+		/// <summary>Ties an intent made from this one to it, to dispose it with this one (while it is alive).</summary>
+		public void AttachRelated(IIntent related) => _attached.AddOrUpdate(related, null);
 
 		public virtual void Dispose()
 		{
 			foreach (var related in _attached)
 			{
-				(related as IDisposable)?.Dispose();
+				(related.Key as IDisposable)?.Dispose();
 			}
 		}
 	}
