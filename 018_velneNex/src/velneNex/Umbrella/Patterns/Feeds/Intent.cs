@@ -144,10 +144,6 @@ namespace velneNex.Umbrella.Patterns.Feeds
 			Func<TParam, Exception, Option<MutableCollection<T>>, Option<MutableCollection<T>>> errorMutator = null)
 			=> MutatorExtensions.With(this, new CollectionMutator<TParam, TResult, T>(setMutator, outputMutator, errorMutator));
 
-		/// <summary>Runs the intent with the value <paramref name="parameter"/> has now.</summary>
-		public Task<TResult> Execute(CancellationToken ct, Feed<TParam> parameter)
-			=> CreateCapture(parameter, FeedMetadata.Dynamic(Parameter.Scheduler)).Execute(ct);
-
 		/// <summary>Ties an intent made from this one to it, to dispose it with this one (while it is alive).</summary>
 		public void AttachRelated(IIntent related) => _attached.AddOrUpdate(related, null);
 

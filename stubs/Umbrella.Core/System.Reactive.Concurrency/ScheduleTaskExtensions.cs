@@ -1,14 +1,12 @@
-// Stand-in for Umbrella's ScheduleTask: runs an asynchronous job on a scheduler, now or after a delay.
-// Disposing the result cancels the job.
-using System;
-using System.Reactive.Concurrency;
+// Stand-in for Umbrella's ScheduleTask, which its callers import through System.Reactive.Concurrency: runs
+// an asynchronous job on a scheduler, now or after a delay. Disposing the result cancels the job.
 using System.Reactive.Disposables;
 using System.Threading;
 using System.Threading.Tasks;
 
-namespace velneNex.Umbrella.Concurrency
+namespace System.Reactive.Concurrency
 {
-	public static class SchedulerExtensions
+	public static class ScheduleTaskExtensions
 	{
 		public static IDisposable ScheduleTask(this IScheduler scheduler, Func<CancellationToken, IScheduler, Task> job)
 			=> scheduler.ScheduleTask(TimeSpan.Zero, job);
@@ -25,12 +23,5 @@ namespace velneNex.Umbrella.Concurrency
 			});
 			return new CompositeDisposable(scheduled, cancellation);
 		}
-	}
-
-	/// <summary>
-	/// A scheduler as a dependency of a collection or a feed; no member of it is called.
-	/// </summary>
-	public interface ISchedulerInfo
-	{
 	}
 }
