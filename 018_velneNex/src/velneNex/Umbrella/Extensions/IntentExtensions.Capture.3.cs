@@ -11,8 +11,8 @@ using Umbrella.Feeds;
 namespace velneNex.Umbrella.Extensions
 {
 	/// <summary>
-	/// Binds the first argument of a four-argument intent, leaving an intent over the remaining
-	/// three, e.g. (T1, T2, T3) becomes (T2, T3).
+	/// Binds the first argument of a three-argument intent, leaving an intent over the remaining
+	/// two, e.g. (T1, T2, T3) becomes (T2, T3).
 	/// </summary>
 	public static class IntentExtensions_Capture_3
 	{
@@ -95,7 +95,7 @@ namespace velneNex.Umbrella.Extensions
 			{
 				subject = subject.CreateChild(3, Construct.ValueTuple<T1, T2, T3>, Deconstruct.ValueTuple<T1, T2, T3>, meta);
 			}
-			// Position 0 is taken from the feed, and the other three values are rebuilt into a
+			// Position 0 is taken from the feed, and the other two values are rebuilt into a
 			// (T2, T3) tuple for the new intent.
 			var subject2 = subject.Curry<T1, (T2, T3)>(0, parameter, Construct.ValueTuple<T2, T3>, Deconstruct.ValueTuple<T2, T3>, meta);
 

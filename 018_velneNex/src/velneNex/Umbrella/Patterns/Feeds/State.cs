@@ -40,7 +40,7 @@ namespace velneNex.Umbrella.Patterns.Feeds
 		public virtual Feed<T> Get => LazyInitializer.EnsureInitialized(ref _get, () => new StateFeed(this));
 
 		/// <summary>Replaces the value.</summary>
-		public virtual Intent<T, Unit> Set => LazyInitializer.EnsureInitialized(ref _set, () => CreateIntent<T>(async (ct, _, value) => value));
+		public virtual Intent<T, Unit> Set => LazyInitializer.EnsureInitialized(ref _set, () => IntentImplementation<T, Unit>.Create(Replace, Metadata));
 
 		/// <summary>The value and each change of it.</summary>
 		internal abstract IObservable<FeedMessage<T>> Observe();
