@@ -32,6 +32,8 @@ namespace Uno
 			_value = value;
 		}
 
+		public static implicit operator Option<T>(T value) => Some(value);
+
 		public override bool MatchSome() => _hasValue;
 
 		public bool MatchSome(out T value)
