@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using velneNex.Umbrella;
 using Umbrella.Media.MediaPicker;
 using CALLAZA.Messenger.AppFramework.Helper;
+using CALLAZA.Messenger.Business;
 using Xamarin.Essentials;
 
 namespace CALLAZA.Messenger

@@ -243,7 +243,7 @@ namespace CALLAZA.Messenger.Business
 						var result = await that._userSecurityService()
 							.ValidatePasscode(ct, refreshedUser, input.Item2, that._telemeteryService().GetSession(), that._telemeteryService().BuilderWithDependencyLabel(input.Item1.HospitalId));
 
-						if (result.ValidationStatus == ValidationStatus.ValidPasscode)
+						if (result.ValidationStatus == ValidationStatus.Succeeded)
 						{
 							that.AddTelemetrySession(input.Item1.AuthenticatedUser.Username, input.Item1.HospitalId);
 
@@ -293,7 +293,7 @@ namespace CALLAZA.Messenger.Business
 					var result = await that._userSecurityService()
 						.ValidatePasscode(ct, refreshedUser, passcodeAuthentication.Passcode, telemetrySession, that._telemeteryService().BuilderWithDependencyLabel(token));
 
-					if (result.ValidationStatus == ValidationStatus.ValidPasscode)
+					if (result.ValidationStatus == ValidationStatus.Succeeded)
 					{
 						that.AddTelemetrySession(refreshedUser.Username, token);
 

@@ -187,7 +187,7 @@ namespace CALLAZA.Messenger.Client
 				{
 					// ReadConversation and UnreadConversation send the same PUT to the same status
 					// path and differ only in the status value.
-					var status = new MessageStatusData(mStatus: MessageStatus.Read);
+					var status = new MessageStatusData(status: MessageStatus.Read);
 					var content = r.DefaultSerializer.ToStream(status, typeof(MessageStatusData));
 
 					return r.PutJson(content)
@@ -198,7 +198,7 @@ namespace CALLAZA.Messenger.Client
 		public Intent<(AuthenticationInfo credentials, string conversationId), Unit> UnreadConversation { get; } = GetIntent<(AuthenticationInfo credentials, string conversationId), Unit>(query => query
 			.Query((r, input) =>
 				{
-					var status = new MessageStatusData(mStatus: MessageStatus.Unread);
+					var status = new MessageStatusData(status: MessageStatus.Unread);
 					var content = r.DefaultSerializer.ToStream(status, typeof(MessageStatusData));
 
 					return r.PutJson(content)

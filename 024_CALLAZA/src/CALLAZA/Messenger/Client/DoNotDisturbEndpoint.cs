@@ -55,7 +55,7 @@ namespace CALLAZA.Messenger.Client
                 {
                     // A 400 body is read as a MessengerClientError and thrown, so the default
                     // interpretation never sees a bad-request response.
-                    if (response.StatusCode == 400)
+                    if ((int)response.StatusCode == 400)
                     {
                         var error = await response.ParseContent<MessengerClientError>(ct);
 
@@ -79,7 +79,7 @@ namespace CALLAZA.Messenger.Client
             .AddAuthenticationHeaders(input.authenticationInfo))
             .Interpret(async (ct, response, input, inner) =>
             {
-                if (response.StatusCode == 400)
+                if ((int)response.StatusCode == 400)
                 {
                     var error = await response.ParseContent<MessengerClientError>(ct);
 
@@ -88,7 +88,7 @@ namespace CALLAZA.Messenger.Client
 
                 // A 404 means the entry no longer exists. It is reported with the same title and
                 // body resource keys that Delete uses.
-                if (response.StatusCode == 404)
+                if ((int)response.StatusCode == 404)
                 {
                     throw new MessengerException("DoNotDisturbAlreadyDeleted_Title", "DoNotDisturbAlreadyDeleted_Body");
                 }
@@ -112,7 +112,7 @@ namespace CALLAZA.Messenger.Client
                 {
                     // Deleting an entry that is already gone raises the same user-facing error as
                     // updating it. A 400 here gets the default handling.
-                    if (response.StatusCode == 404)
+                    if ((int)response.StatusCode == 404)
                     {
                         throw new MessengerException("DoNotDisturbAlreadyDeleted_Title", "DoNotDisturbAlreadyDeleted_Body");
                     }

@@ -1,5 +1,6 @@
 using System;
 using Uno;
+using CALLAZA.Messenger.Business;
 using Uno.Serialization.Json;
 using CALLAZA.CloudAPI.Clients.Mobile.Entities;
 

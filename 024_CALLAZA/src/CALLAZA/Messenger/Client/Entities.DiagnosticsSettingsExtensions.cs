@@ -1,5 +1,6 @@
 using System;
 using Uno;
+using CALLAZA.Messenger.Business;
 
 namespace CALLAZA.Messenger.Client
 {

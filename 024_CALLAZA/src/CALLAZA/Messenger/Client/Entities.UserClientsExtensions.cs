@@ -1,5 +1,6 @@
 using System;
 using Uno;
+using CALLAZA.Messenger.Business;
 using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients;
 using CALLAZA.CloudAPI.Clients.Mobile.Entities;
 

@@ -165,9 +165,12 @@ namespace CALLAZA.Messenger.Presentation
 						                                                         t.Item7?.Id,
 						                                                         title, 
 						                                                         t.Item1,
-						                                                         isActive: false,
-						                                                         isGroupMembershipEnabled: false,
-						                                                         interval: interval
+						                                                         isDoNotDisturb: false,
+						                                                         isRepeating: false,
+						                                                         interval: interval,
+						                                                         from: null,
+						                                                         to: null,
+						                                                         daysOfWeek: null
 				                                                         );
 				                                                         // IsNewAutoReply is true exactly when the
 				                                                         // HolidayAutoReply feed holds null. So the Update

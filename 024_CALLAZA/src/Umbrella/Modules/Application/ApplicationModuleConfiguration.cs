@@ -151,7 +151,7 @@ namespace Umbrella.Modules.Application
 			// The named interpreter builder must be registered under DefaultInterpretersKey,
 			// because every endpoint below resolves it by that key.
 			InitializeInterpretersPipeline(container);
-			container.Register<IConfigurationService>(c => new ConfigurationService(c.Resolve<IObjectSerializer>, c.Resolve<INetworkService>));
+			container.Register<IConfigurationService>(c => new ConfigurationService(c.Resolve<IObjectSerializer>, c.Resolve<INetworkService>, () => c.Resolve<IDiagnosticsService>().Environment.Get));
 			container.Register<IConversationEndpoint>(c => new ConversationEndpoint(c.Resolve<IConfigurationService>().CALLAZAMessengerConfiguration, c.ResolveNamed<InterpreterBuilder>(DefaultInterpretersKey)));
 			container.Register<IDoNotDisturbEndpoint>(c => new DoNotDisturbEndpoint(c.Resolve<IConfigurationService>().CALLAZAMessengerConfiguration, c.ResolveNamed<InterpreterBuilder>(DefaultInterpretersKey)));
 			container.Register<ISignatureEndpoint>(c => new SignatureEndpoint(c.Resolve<IConfigurationService>().CALLAZAMessengerConfiguration, c.ResolveNamed<InterpreterBuilder>(DefaultInterpretersKey)));
