@@ -41,6 +41,7 @@ namespace CALLAZA.Messenger.Business
 			_authenticationService = authenticationService;
 			_telemeteryService = telemeteryService;
 			_networkService = networkService;
+			Initialize();
 		}
 
 		/// <summary>

@@ -7,7 +7,7 @@ using velneNex.Umbrella.Extensions;
 namespace CALLAZA.Messenger.Business
 {
 	[GeneratedFeeds]
-	public class SignatureService : ISignatureService
+	public partial class SignatureService : ISignatureService
 	{
 		private static Feeds<SignatureService> _feeds;
 
@@ -34,6 +34,7 @@ namespace CALLAZA.Messenger.Business
 		{
 			_signatureEndpoint = signatureEndpoint;
 			_authenticationService = authenticationService;
+			Initialize();
 		}
 	}
 }

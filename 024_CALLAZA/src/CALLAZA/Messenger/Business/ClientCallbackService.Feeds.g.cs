@@ -1,0 +1,25 @@
+// The generated half of a [GeneratedFeeds] class (the feeds generator's output, not in the first commit): the
+// feed properties get their owner, this instance, and are made by their factories on first use.
+
+using System;
+using System.Threading;
+using Umbrella.Patterns.Laziness;
+using velneNex.Umbrella.Patterns.Feeds;
+
+namespace CALLAZA.Messenger.Business
+{
+	partial class ClientCallbackService
+	{
+		private int __lifecycleIsInitialized;
+
+		private void Initialize()
+		{
+			if (Interlocked.Exchange(ref __lifecycleIsInitialized, 1) == 0)
+			{
+				((ISupportLazyOwnership<ClientCallbackService>)PersonalNumber).SetOwner(this);
+				((ISupportLazyOwnership<ClientCallbackService>)UpdatePersonalNumber).SetOwner(this);
+				((ISupportLazyOwnership<ClientCallbackService>)InitiateClientCall).SetOwner(this);
+			}
+		}
+	}
+}
