@@ -5,7 +5,6 @@ using System.Linq;
 using Uno;
 using Uno.Equality;
 using Uno.Extensions;
-using Uno.UI.DataBinding;
 
 #pragma warning disable 109 // new keyword hiding
 

@@ -2,14 +2,9 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Collections.Immutable;
-using Windows.Foundation;
-using Windows.Globalization.DateTimeFormatting;
-using Uno.Converters;
 using Uno;
 using Uno.Extensions;
 using Uno.Serialization.Json;
-using Uno.Serialization.Json.Converters;
-using Uno.Serialization.Json.Generator;
 using CALLAZA.Messenger.Client;
 
 namespace Umbrella.Modules.Serialization

@@ -4,8 +4,8 @@ using System.Collections.Immutable;
 using System.Linq;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
+using Uno.Extensions;
 using Uno.Serialization.Json;
-using Uno.Serialization.Json.Internal;
 
 namespace Umbrella.Modules.Serialization
 {

@@ -10,21 +10,26 @@ namespace Umbrella.Modules.Serialization
 	/// <summary>An entity read and written as its builder.</summary>
 	public abstract class BuilderBackedStaticJsonSerializer<TEntity, TBuilder> : IStaticSerializer<TEntity>
 		where TEntity : class
-		where TBuilder : class, IImmutableBuilder<TEntity>
+		where TBuilder : class
 	{
 		private readonly IStaticSerializer<TBuilder> _builder;
 		private readonly Func<TEntity, TBuilder> _toBuilder;
+		private readonly Func<TBuilder, TEntity> _toEntity;
 
-		protected BuilderBackedStaticJsonSerializer(IStaticSerializer<TBuilder> builder, Func<TEntity, TBuilder> toBuilder)
+		protected BuilderBackedStaticJsonSerializer(IStaticSerializer<TBuilder> builder, Func<TEntity, TBuilder> toBuilder, Func<TBuilder, TEntity> toEntity)
 		{
 			_builder = builder;
 			_toBuilder = toBuilder;
+			_toEntity = toEntity;
 		}
 
 		public void Serialize(JsonWriter writer, TEntity value) => _builder.Serialize(writer, value == null ? null : _toBuilder(value));
 
 		public TEntity Deserialize(JsonReader reader, char overChar, out char? overCharOut)
-			=> _builder.Deserialize(reader, overChar, out overCharOut)?.ToImmutable();
+		{
+			var builder = _builder.Deserialize(reader, overChar, out overCharOut);
+			return builder == null ? null : _toEntity(builder);
+		}
 
 		void IStaticSerializer.Serialize(JsonWriter writer, object value) => Serialize(writer, (TEntity)value);
 
@@ -36,7 +41,7 @@ namespace Umbrella.Modules.Serialization
 	{
 		public static IStaticSerializer<SignatureData> Instance { get; } = new CALLAZAMessengerClient_SignatureData_StaticJsonSerializer();
 
-		private CALLAZAMessengerClient_SignatureData_StaticJsonSerializer() : base(CALLAZAMessengerClient_SignatureData_Builder_StaticJsonSerializer.Instance, entity => new SignatureData.Builder(entity))
+		private CALLAZAMessengerClient_SignatureData_StaticJsonSerializer() : base(CALLAZAMessengerClient_SignatureData_Builder_StaticJsonSerializer.Instance, entity => new SignatureData.Builder(entity), builder => builder.ToImmutable())
 		{
 		}
 	}
@@ -83,7 +88,7 @@ namespace Umbrella.Modules.Serialization
 	{
 		public static IStaticSerializer<UserData> Instance { get; } = new CALLAZAMessengerClient_UserData_StaticJsonSerializer();
 
-		private CALLAZAMessengerClient_UserData_StaticJsonSerializer() : base(CALLAZAMessengerClient_UserData_Builder_StaticJsonSerializer.Instance, entity => new UserData.Builder(entity))
+		private CALLAZAMessengerClient_UserData_StaticJsonSerializer() : base(CALLAZAMessengerClient_UserData_Builder_StaticJsonSerializer.Instance, entity => new UserData.Builder(entity), builder => builder.ToImmutable())
 		{
 		}
 	}
@@ -130,7 +135,7 @@ namespace Umbrella.Modules.Serialization
 	{
 		public static IStaticSerializer<UnreadMessagesData> Instance { get; } = new CALLAZAMessengerClient_UnreadMessagesData_StaticJsonSerializer();
 
-		private CALLAZAMessengerClient_UnreadMessagesData_StaticJsonSerializer() : base(CALLAZAMessengerClient_UnreadMessagesData_Builder_StaticJsonSerializer.Instance, entity => new UnreadMessagesData.Builder(entity))
+		private CALLAZAMessengerClient_UnreadMessagesData_StaticJsonSerializer() : base(CALLAZAMessengerClient_UnreadMessagesData_Builder_StaticJsonSerializer.Instance, entity => new UnreadMessagesData.Builder(entity), builder => builder.ToImmutable())
 		{
 		}
 	}
@@ -174,7 +179,7 @@ namespace Umbrella.Modules.Serialization
 	{
 		public static IStaticSerializer<NotificationRegistrationData> Instance { get; } = new CALLAZAMessengerClient_NotificationRegistrationData_StaticJsonSerializer();
 
-		private CALLAZAMessengerClient_NotificationRegistrationData_StaticJsonSerializer() : base(CALLAZAMessengerClient_NotificationRegistrationData_Builder_StaticJsonSerializer.Instance, entity => new NotificationRegistrationData.Builder(entity))
+		private CALLAZAMessengerClient_NotificationRegistrationData_StaticJsonSerializer() : base(CALLAZAMessengerClient_NotificationRegistrationData_Builder_StaticJsonSerializer.Instance, entity => new NotificationRegistrationData.Builder(entity), builder => builder.ToImmutable())
 		{
 		}
 	}
@@ -221,7 +226,7 @@ namespace Umbrella.Modules.Serialization
 	{
 		public static IStaticSerializer<ServiceNowResult> Instance { get; } = new CALLAZAMessengerClient_ServiceNowResult_StaticJsonSerializer();
 
-		private CALLAZAMessengerClient_ServiceNowResult_StaticJsonSerializer() : base(CALLAZAMessengerClient_ServiceNowResult_Builder_StaticJsonSerializer.Instance, entity => new ServiceNowResult.Builder(entity))
+		private CALLAZAMessengerClient_ServiceNowResult_StaticJsonSerializer() : base(CALLAZAMessengerClient_ServiceNowResult_Builder_StaticJsonSerializer.Instance, entity => new ServiceNowResult.Builder(entity), builder => builder.ToImmutable())
 		{
 		}
 	}
@@ -268,7 +273,7 @@ namespace Umbrella.Modules.Serialization
 	{
 		public static IStaticSerializer<ServiceNowData> Instance { get; } = new CALLAZAMessengerClient_ServiceNowData_StaticJsonSerializer();
 
-		private CALLAZAMessengerClient_ServiceNowData_StaticJsonSerializer() : base(CALLAZAMessengerClient_ServiceNowData_Builder_StaticJsonSerializer.Instance, entity => new ServiceNowData.Builder(entity))
+		private CALLAZAMessengerClient_ServiceNowData_StaticJsonSerializer() : base(CALLAZAMessengerClient_ServiceNowData_Builder_StaticJsonSerializer.Instance, entity => new ServiceNowData.Builder(entity), builder => builder.ToImmutable())
 		{
 		}
 	}
@@ -315,7 +320,7 @@ namespace Umbrella.Modules.Serialization
 	{
 		public static IStaticSerializer<MessageStatusData> Instance { get; } = new CALLAZAMessengerClient_MessageStatusData_StaticJsonSerializer();
 
-		private CALLAZAMessengerClient_MessageStatusData_StaticJsonSerializer() : base(CALLAZAMessengerClient_MessageStatusData_Builder_StaticJsonSerializer.Instance, entity => new MessageStatusData.Builder(entity))
+		private CALLAZAMessengerClient_MessageStatusData_StaticJsonSerializer() : base(CALLAZAMessengerClient_MessageStatusData_Builder_StaticJsonSerializer.Instance, entity => new MessageStatusData.Builder(entity), builder => builder.ToImmutable())
 		{
 		}
 	}
@@ -359,7 +364,7 @@ namespace Umbrella.Modules.Serialization
 	{
 		public static IStaticSerializer<MessageValidationData> Instance { get; } = new CALLAZAMessengerClient_MessageValidationData_StaticJsonSerializer();
 
-		private CALLAZAMessengerClient_MessageValidationData_StaticJsonSerializer() : base(CALLAZAMessengerClient_MessageValidationData_Builder_StaticJsonSerializer.Instance, entity => new MessageValidationData.Builder(entity))
+		private CALLAZAMessengerClient_MessageValidationData_StaticJsonSerializer() : base(CALLAZAMessengerClient_MessageValidationData_Builder_StaticJsonSerializer.Instance, entity => new MessageValidationData.Builder(entity), builder => builder.ToImmutable())
 		{
 		}
 	}

@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
+using Uno.Extensions;
 using Uno.Serialization.Json;
-using Uno.Serialization.Json.Internal;
 
 namespace Umbrella.Modules.Serialization
 {

@@ -5,9 +5,6 @@ using CALLAZA.Messenger.Client;
 using Uno.Serialization.Json;
 using Uno;
 using Uno.Extensions;
-using Uno.Helpers;
-using Uno.Serialization.Json.Exceptions;
-using Uno.Extensions.Collections;
 using CALLAZA.Messenger.Client;
 
 namespace Umbrella.Modules.Serialization

@@ -65,7 +65,6 @@ namespace Umbrella.Modules.Serialization
 		{
 			return SystemReactive_Unit_StaticJsonSerializer.Instance;
 		}
-#if MESSENGER_ENTITY_SERIALIZERS
 		private static IStaticSerializer Get_SerializerOf_CALLAZAMessengerBusiness_AuthenticationInfo()
 		{
 			return CALLAZAMessengerBusiness_AuthenticationInfo_StaticJsonSerializer.Instance;
@@ -158,7 +157,6 @@ namespace Umbrella.Modules.Serialization
 		{
 			return CALLAZAMessengerClient_ServiceNowRequestData_StaticJsonSerializer.Instance;
 		}
-#endif
 		private static IStaticSerializer Get_SerializerOf_System_String()
 		{
 			return System_String_StaticSerializer.Instance;
@@ -879,7 +877,6 @@ namespace Umbrella.Modules.Serialization
 		{
 			return CALLAZACloudAPIClientsMobileClientEntitiesSharestory_FeedbackCategory_StaticJsonSerializer.Instance;
 		}
-#if MESSENGER_ENTITY_SERIALIZERS
 		private static IStaticSerializer Get_SerializerOf_CALLAZAMessengerBusiness_AuthenticationInfo_Builder()
 		{
 			return CALLAZAMessengerBusiness_AuthenticationInfo_Builder_StaticJsonSerializer.Instance;
@@ -964,7 +961,6 @@ namespace Umbrella.Modules.Serialization
 		{
 			return CALLAZAMessengerClient_UserData_Builder_StaticJsonSerializer.Instance;
 		}
-#endif
 		private static IStaticSerializer FindSerializer(Type type)
 		{
 			return _serializers.GetOrAdd(type, FindSerializerCore);
@@ -1462,7 +1458,6 @@ namespace Umbrella.Modules.Serialization
 			serializerFactories.Add("System.Nullable`1[System.DateTime]", Get_SerializerOf_NullableOfSystem_DateTime);
 			serializerFactories.Add("System.DayOfWeek", Get_SerializerOf_System_DayOfWeek);
 			serializerFactories.Add("System.Reactive.Unit", Get_SerializerOf_SystemReactive_Unit);
-#if MESSENGER_ENTITY_SERIALIZERS
 			serializerFactories.Add("CALLAZA.Messenger.Business.AuthenticationInfo", Get_SerializerOf_CALLAZAMessengerBusiness_AuthenticationInfo);
 			serializerFactories.Add("CALLAZA.Messenger.Client.LegacytCALLAZAOauthAccount", Get_SerializerOf_CALLAZAMessengerClient_LegacytCALLAZAOauthAccount);
 			serializerFactories.Add("CALLAZA.Messenger.Client.AuthenticationToken", Get_SerializerOf_CALLAZAMessengerClient_AuthenticationToken);
@@ -1486,7 +1481,6 @@ namespace Umbrella.Modules.Serialization
 			serializerFactories.Add("CALLAZA.Messenger.Client.UnreadMessagesData", Get_SerializerOf_CALLAZAMessengerClient_UnreadMessagesData);
 			serializerFactories.Add("CALLAZA.Messenger.Client.UserData", Get_SerializerOf_CALLAZAMessengerClient_UserData);
 			serializerFactories.Add("CALLAZA.Messenger.Client.ServiceNowRequestData", Get_SerializerOf_CALLAZAMessengerClient_ServiceNowRequestData);
-#endif
 			serializerFactories.Add("System.String", Get_SerializerOf_System_String);
 			serializerFactories.Add("System.Double", Get_SerializerOf_System_Double);
 			serializerFactories.Add("System.Int32", Get_SerializerOf_System_Int32);
@@ -1667,7 +1661,6 @@ namespace Umbrella.Modules.Serialization
 			serializerFactories.Add("System.Collections.Generic.IReadOnlyList`1[CALLAZA.CloudAPI.Clients.Mobile.Framework.JsonPatch.Operation]", Get_SerializerOf_ListOfCALLAZACloudAPIClientsMobileFrameworkJsonPatch_Operation);
 			serializerFactories.Add("CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Sharestory.ClientFeedback", Get_SerializerOf_CALLAZACloudAPIClientsMobileClientEntitiesSharestory_ClientFeedback);
 			serializerFactories.Add("CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Sharestory.FeedbackCategory", Get_SerializerOf_CALLAZACloudAPIClientsMobileClientEntitiesSharestory_FeedbackCategory);
-#if MESSENGER_ENTITY_SERIALIZERS
 			serializerFactories.Add("CALLAZA.Messenger.Business.AuthenticationInfo+Builder", Get_SerializerOf_CALLAZAMessengerBusiness_AuthenticationInfo_Builder);
 			serializerFactories.Add("CALLAZA.Messenger.Client.LegacytCALLAZAOauthAccount+Builder", Get_SerializerOf_CALLAZAMessengerClient_LegacytCALLAZAOauthAccount_Builder);
 			serializerFactories.Add("CALLAZA.Messenger.Client.AuthenticationToken+Builder", Get_SerializerOf_CALLAZAMessengerClient_AuthenticationToken_Builder);
@@ -1689,7 +1682,6 @@ namespace Umbrella.Modules.Serialization
 			serializerFactories.Add("CALLAZA.Messenger.Client.SignatureData+Builder", Get_SerializerOf_CALLAZAMessengerClient_SignatureData_Builder);
 			serializerFactories.Add("CALLAZA.Messenger.Client.UnreadMessagesData+Builder", Get_SerializerOf_CALLAZAMessengerClient_UnreadMessagesData_Builder);
 			serializerFactories.Add("CALLAZA.Messenger.Client.UserData+Builder", Get_SerializerOf_CALLAZAMessengerClient_UserData_Builder);
-#endif
 			_serializerFactories = serializerFactories;
 			_serializers = new SynchronizedDictionary<Type, IStaticSerializer>();
 		}

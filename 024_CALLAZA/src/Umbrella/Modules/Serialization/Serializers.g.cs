@@ -8,7 +8,6 @@ using System.CodeDom.Compiler;
 
 namespace Umbrella.Modules.Serialization
 {
-#if MESSENGER_ENTITY_SERIALIZERS
 	///<inheritdoc cref="global::CALLAZA.Messenger.Client.ConversationMessagesData"/>
 	[GeneratedCode("StaticSerializerGenerator", "0.0.0.0")]
 	public sealed class CALLAZAMessengerClient_ConversationMessagesData_StaticJsonSerializer : IStaticSerializer<global::CALLAZA.Messenger.Client.ConversationMessagesData>
@@ -471,7 +470,6 @@ namespace Umbrella.Modules.Serialization
 		private static IStaticSerializer<global::CALLAZA.Messenger.Business.AuthenticationInfo.Builder> _builder => global::Umbrella.Modules.Serialization.CALLAZAMessengerBusiness_AuthenticationInfo_Builder_StaticJsonSerializer.Instance;
 	}
 
-#endif
 	///<inheritdoc cref="global::System.Reactive.Unit"/>
 	[GeneratedCode("StaticSerializerGenerator", "0.0.0.0")]
 	public sealed class SystemReactive_Unit_StaticJsonSerializer : StaticJsonSerializerBase<global::System.Reactive.Unit>
