@@ -1,5 +1,4 @@
 using System;
-using CALLAZA.Messenger.Resources;
 
 namespace CALLAZA.Messenger.Business
 {

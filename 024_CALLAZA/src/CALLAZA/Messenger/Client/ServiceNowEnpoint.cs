@@ -7,7 +7,6 @@ using velneNex.Umbrella.Web.Query;
 using CALLAZA.Messenger.Business;
 using System.Reactive;
 using Uno;
-using RequestsSignature.Http.Helpers;
 using System.Net.Http;
 using Uno.Serialization;
 using Umbrella.Web.Query.Interpreters;
@@ -15,7 +14,6 @@ using Umbrella.Web.Query.Interpreters;
 
 namespace CALLAZA.Messenger.Client
 {
-	using CALLAZA.CloudAPI.Clients.Mobile.Framework.Messages;
 	
     [GeneratedFeeds()]
     public partial class ServiceNowEnpoint : ApiEndpointBase, IServiceNowEndpoint

@@ -6,14 +6,12 @@ using velneNex.Umbrella.Web.Query;
 using CALLAZA.Messenger.Business;
 using System.Reactive;
 using Uno;
-using RequestsSignature.Http.Helpers;
 using System.Net.Http;
 using Umbrella.Web.Query.Interpreters;
 #pragma warning restore 105
 
 namespace CALLAZA.Messenger.Client
 {
-	using CALLAZA.CloudAPI.Clients.Mobile.Framework.Messages;
 	
     [GeneratedFeeds()]
     public partial class UserEndpoint : ApiEndpointBase, IUserEndpoint

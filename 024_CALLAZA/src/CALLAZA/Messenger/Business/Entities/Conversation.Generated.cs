@@ -9,7 +9,6 @@ using Windows.UI.Xaml.Data;
 using Uno;
 using Uno.Equality;
 using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients;
-using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Contacts;
 using CALLAZA.Messenger.Client;
 
 namespace CALLAZA.Messenger.Business.Entities

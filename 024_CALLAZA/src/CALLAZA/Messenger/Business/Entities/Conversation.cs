@@ -4,7 +4,6 @@ using System.Linq;
 using Uno;
 using Uno.Equality;
 using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients;
-using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Contacts;
 using CALLAZA.Messenger.Client;
 
 namespace CALLAZA.Messenger.Business.Entities
