@@ -9,12 +9,10 @@ using Umbrella.Feeds;
 using velneNex.Umbrella.Patterns;
 using velneNex.Umbrella.Patterns.Feeds;
 using velneNex.Umbrella.Patterns.Feeds.Building;
-using velneNex.Umbrella.Patterns.Feeds.Notifications;
 using Umbrella.Patterns.Laziness;
 using velneNex.Umbrella.Web.Cache;
 using velneNex.Umbrella.Web.Query;
 using Umbrella.Web.Query.Interpreters;
-using RequestsSignature.Core.Extensions;
 using System.Reactive;
 using System.Reactive.Concurrency;
 using System.Reactive.Linq;
@@ -187,7 +185,7 @@ namespace CALLAZA.Messenger.Client
 				{
 					// ReadConversation and UnreadConversation send the same PUT to the same status
 					// path and differ only in the status value.
-					var status = new MessageStatusData(mStatus: MessageStatus.Read);
+					var status = new MessageStatusData(status: MessageStatus.Read);
 					var content = r.DefaultSerializer.ToStream(status, typeof(MessageStatusData));
 
 					return r.PutJson(content)
@@ -198,7 +196,7 @@ namespace CALLAZA.Messenger.Client
 		public Intent<(AuthenticationInfo credentials, string conversationId), Unit> UnreadConversation { get; } = GetIntent<(AuthenticationInfo credentials, string conversationId), Unit>(query => query
 			.Query((r, input) =>
 				{
-					var status = new MessageStatusData(mStatus: MessageStatus.Unread);
+					var status = new MessageStatusData(status: MessageStatus.Unread);
 					var content = r.DefaultSerializer.ToStream(status, typeof(MessageStatusData));
 
 					return r.PutJson(content)
