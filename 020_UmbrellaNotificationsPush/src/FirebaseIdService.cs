@@ -1,6 +1,5 @@
 using Android.App;
 using Android.Content;
-using Android.Util;
 using Firebase.Iid;
 using Android.Gms.Common;
 using Firebase.Messaging;

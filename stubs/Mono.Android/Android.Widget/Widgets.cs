@@ -1,6 +1,9 @@
-// Stand-in for the android.widget views the app creates or finds: property holders, nothing is drawn.
+// Stand-in for the android.widget and AndroidX views the app creates, finds or lists in its bindable
+// metadata: property holders, nothing is drawn.
 using Android.Content;
+using Android.Content.Res;
 using Android.Graphics;
+using Android.Graphics.Drawables;
 using Android.Views;
 
 namespace Android.Widget
@@ -29,5 +32,60 @@ namespace Android.Widget
 		public int ImageResource { get; private set; }
 
 		public void SetImageResource(int resId) => ImageResource = resId;
+	}
+
+	public class Button : View
+	{
+	}
+
+	public class CompoundButton : Button
+	{
+		public bool Checked { get; set; }
+
+		public Drawable ButtonDrawable { get; }
+
+		public BlendMode ButtonTintBlendMode { get; set; }
+
+		public ColorStateList ButtonTintList { get; set; }
+
+		public PorterDuff.Mode ButtonTintMode { get; set; }
+	}
+
+	public class CheckBox : CompoundButton
+	{
+	}
+}
+
+namespace AndroidX.AppCompat.Widget
+{
+	using Android.Content.Res;
+	using Android.Graphics;
+
+	public class AppCompatButton : Android.Widget.Button
+	{
+		public ColorStateList SupportBackgroundTintList { get; set; }
+
+		public PorterDuff.Mode SupportBackgroundTintMode { get; set; }
+	}
+
+	public class AppCompatCheckBox : Android.Widget.CheckBox
+	{
+		public ColorStateList SupportBackgroundTintList { get; set; }
+
+		public PorterDuff.Mode SupportBackgroundTintMode { get; set; }
+
+		public ColorStateList SupportButtonTintList { get; set; }
+
+		public PorterDuff.Mode SupportButtonTintMode { get; set; }
+	}
+}
+
+namespace AndroidX.DrawerLayout.Widget
+{
+	public class DrawerLayout : Android.Views.ViewGroup
+	{
+		public float DrawerElevation { get; set; }
+
+		public Android.Graphics.Drawables.Drawable StatusBarBackgroundDrawable { get; }
 	}
 }
