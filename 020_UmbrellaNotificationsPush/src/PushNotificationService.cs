@@ -9,7 +9,6 @@ using velneNex.Umbrella.Observables;
 using System.Reactive.Linq;
 using System.Reactive.Concurrency;
 using Microsoft.Extensions.Logging;
-using Uno.Diagnostics.Eventing;
 using System.Reactive.Disposables;
 
 namespace Umbrella.Notifications.Push

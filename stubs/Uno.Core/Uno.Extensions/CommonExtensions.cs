@@ -76,6 +76,9 @@ namespace Uno.Extensions
 			memory.Position = 0;
 			return memory;
 		}
+
+		/// <summary>Reads the rest of the stream.</summary>
+		public static byte[] ReadBytes(this Stream stream) => stream.ToMemoryStream().ToArray();
 	}
 
 	public static class ExceptionExtensions
