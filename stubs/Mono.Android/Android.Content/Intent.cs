@@ -11,7 +11,6 @@ namespace Android.Content
 		public const string ActionChooser = "android.intent.action.CHOOSER";
 		public const string ActionPick = "android.intent.action.PICK";
 		public const string ActionSendMultiple = "android.intent.action.SEND_MULTIPLE";
-		public const string ActionSendto = "android.intent.action.SENDTO";
 		public const string ActionView = "android.intent.action.VIEW";
 		public const string CategoryBrowsable = "android.intent.category.BROWSABLE";
 		public const string CategoryDefault = "android.intent.category.DEFAULT";

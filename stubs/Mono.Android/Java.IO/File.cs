@@ -8,10 +8,6 @@ namespace Java.IO
 			Path = path;
 		}
 
-		public File(File parent, string child) : this(System.IO.Path.Combine(parent.Path, child))
-		{
-		}
-
 		public string Path { get; }
 
 		public string AbsolutePath => System.IO.Path.GetFullPath(Path);
