@@ -238,7 +238,8 @@ namespace StandInServer
 		}
 
 		/// <summary>
-		/// X-RequestSignature "clientId:nonce:unixTime:base64(HMAC-SHA256(secret, nonce+unixTime+METHOD+pathAndQuery, then the body))".
+		/// X-RequestSignature "clientId:nonce:unixTime:base64(HMAC-SHA256(secret, "METHOD\nPATH?QUERY\nNONCE\nTIMESTAMP\n" then the body))",
+		/// as stubs/Vendors/RequestsSignature signs it.
 		/// The app's signing handler runs before the token is put on and before the host is mapped, so
 		/// neither the Authorization header nor the host is signed; the 401 retry resends the same header.
 		/// </summary>
@@ -249,7 +250,7 @@ namespace StandInServer
 			{
 				return false;
 			}
-			var data = Encoding.UTF8.GetBytes($"{parts[1]}{parts[2]}{call.Http.Request.Method}{call.RawTarget}").Concat(call.Body).ToArray();
+			var data = Encoding.UTF8.GetBytes($"{call.Http.Request.Method.ToUpperInvariant()}\n{call.RawTarget}\n{parts[1]}\n{parts[2]}\n").Concat(call.Body).ToArray();
 			return Convert.ToBase64String(HMACSHA256.HashData(Encoding.UTF8.GetBytes(_signatureSecret), data)) == parts[3];
 		}
 
