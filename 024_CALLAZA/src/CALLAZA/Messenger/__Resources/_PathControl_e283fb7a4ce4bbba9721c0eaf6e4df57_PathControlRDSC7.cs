@@ -9,7 +9,6 @@ using Windows.UI.Core;
 using Windows.UI.Xaml.Navigation;
 using Windows.Foundation;
 using Windows.UI.ViewManagement;
-using Android.Util;
 using Android.App;
 using Android.Runtime;
 using Android.OS;
