@@ -278,6 +278,11 @@ namespace Windows.UI.Xaml.Controls
 	{
 		public static DependencyProperty ContentProperty { get; } = Reg<UserControl, UIElement>("Content");
 
+		public UserControl() { }
+
+		/// <summary>The constructor that rewraps an existing Java peer: nothing to rewrap here.</summary>
+		public UserControl(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) { }
+
 		public UIElement Content { get => (UIElement)GetValue(ContentProperty); set => SetValue(ContentProperty, value); }
 	}
 }

@@ -80,6 +80,11 @@ namespace Windows.UI.Xaml.Controls
 		public static DependencyProperty TopAppBarProperty { get; } = Reg<Page, AppBar>("TopAppBar");
 		public static DependencyProperty BottomAppBarProperty { get; } = Reg<Page, AppBar>("BottomAppBar");
 
+		public Page() { }
+
+		/// <summary>The constructor that rewraps an existing Java peer: nothing to rewrap here.</summary>
+		public Page(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
 		public Frame Frame { get; internal set; }
 		public NavigationCacheMode NavigationCacheMode { get; set; }
 		public AppBar TopAppBar { get => (AppBar)GetValue(TopAppBarProperty); set => SetValue(TopAppBarProperty, value); }
