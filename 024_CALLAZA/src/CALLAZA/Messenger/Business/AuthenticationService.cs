@@ -28,7 +28,6 @@ using CALLAZA.CloudAPI.Clients.Mobile.Business;
 using CALLAZA.Messenger.Client;
 using Uno.Serialization.Json;
 using static CALLAZA.CloudAPI.Clients.Mobile.Framework.Contracts.TelemetrySessionExtensions;
-using static CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Passcodes.PasscodeValidationExtensions;
 
 namespace CALLAZA.Messenger.Business
 {

@@ -11,7 +11,6 @@ using CALLAZA.CloudAPI.Clients.Mobile.Framework;
 using CALLAZA.CloudAPI.Clients.Mobile.Framework.Contracts;
 namespace CALLAZA.Messenger.Business
 {
-    using ApplicationSettings;
 
     [GeneratedFeeds]
     public partial class ClientCallbackService : IClientCallbackService

@@ -9,7 +9,6 @@ using velneNex.Umbrella.Patterns.Feeds.Building;
 
 
 using velneNex.Umbrella.Concurrency;
-using velneNex.Umbrella.Validations;
 using System.Security.Cryptography;
 using Uno;
 

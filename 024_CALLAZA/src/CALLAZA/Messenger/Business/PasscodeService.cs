@@ -7,7 +7,6 @@ using System.Reactive.Threading.Tasks;
 using System.Threading;
 using System.Threading.Tasks;
 using CALLAZA.CloudAPI.Clients.Mobile.Entities;
-using CALLAZA.Messenger.Business.DefaultImplementations.Settings;
 using velneNex.Umbrella.Patterns.Feeds;
 using static velneNex.Umbrella.Presentation.Threading.PresentationDispatcher;
 using velneNex.Umbrella.Extensions;

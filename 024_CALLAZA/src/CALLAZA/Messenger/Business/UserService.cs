@@ -8,7 +8,6 @@ using System.Reactive.Concurrency;
 using Umbrella.Feeds;
 using Umbrella.Feeds.Building;
 using CALLAZA.CloudAPI.Clients.Mobile.Client.Contracts;
-using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Configuration;
 using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Roles;
 using CALLAZA.CloudAPI.Clients.Mobile.Entities;
 using CALLAZA.CloudAPI.Clients.Mobile.Framework.Contracts;
