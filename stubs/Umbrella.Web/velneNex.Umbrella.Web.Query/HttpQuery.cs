@@ -36,15 +36,8 @@ namespace velneNex.Umbrella.Web.Query
 		private async Task<QueryResponse> Send(CancellationToken ct)
 		{
 			using (var client = new HttpClient(_handlerFactory(), disposeHandler: true))
-			using (var request = new HttpRequestMessage(_builder.Method, Uri) { Content = _builder.Body.ToContent() })
+			using (var request = _builder.ToRequest())
 			{
-				foreach (var header in Headers)
-				{
-					if (!request.Headers.TryAddWithoutValidation(header.Key, header.Value))
-					{
-						request.Content?.Headers.TryAddWithoutValidation(header.Key, header.Value);
-					}
-				}
 				if (_builder.AcceptCompression)
 				{
 					request.Headers.TryAddWithoutValidation("Accept-Encoding", "gzip");

@@ -61,7 +61,7 @@ namespace velneNex.Umbrella.Web.Query
 		{
 			var key = query.Uri.AbsoluteUri + " " + string.Join(",", query.Headers.Where(h => h.Key == "Authorization").Select(h => h.Value));
 			var source = Observable.Defer(() =>
-				_responses.TryGetValue(key, out var cached) && cached.Expires > DateTimeOffset.Now
+				!velneNex.Umbrella.Web.Query.Cache.QueryCacheTransaction.BypassesCache && _responses.TryGetValue(key, out var cached) && cached.Expires > DateTimeOffset.Now
 					? Observable.Return(cached.Response)
 					: query.Do(r => _responses[key] = (DateTimeOffset.Now + timeToLive, r)));
 			return new ObservableQuery(query, source);

@@ -58,7 +58,7 @@ namespace velneNex.Umbrella.Web.Query
 		/// <summary>A part of a multipart body.</summary>
 		public static T Part<T>(this T builder, string name, Stream content, string contentType = null) where T : IQueryBuilder
 		{
-			AsBuilder(builder).Body.Parts.Add((name, content, contentType));
+			AsBuilder(builder).Body.Parts.Add((name, content, contentType, null));
 			return builder;
 		}
 

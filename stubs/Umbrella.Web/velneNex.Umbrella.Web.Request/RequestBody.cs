@@ -17,7 +17,7 @@ namespace velneNex.Umbrella.Web.Request
 
 		public List<KeyValuePair<string, string>> FormFields { get; } = new List<KeyValuePair<string, string>>();
 
-		public List<(string Name, Stream Content, string ContentType)> Parts { get; } = new List<(string, Stream, string)>();
+		public List<(string Name, Stream Content, string ContentType, string FileName)> Parts { get; } = new List<(string, Stream, string, string)>();
 
 		/// <summary>The content to send, or null when there is nothing to send.</summary>
 		public HttpContent ToContent()
@@ -32,7 +32,7 @@ namespace velneNex.Umbrella.Web.Request
 					{
 						content.Headers.ContentType = MediaTypeHeaderValue.Parse(part.ContentType);
 					}
-					multipart.Add(content, part.Name, part.Name);
+					multipart.Add(content, part.Name, part.FileName ?? part.Name);
 				}
 				return multipart;
 			}
