@@ -26,6 +26,7 @@ using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Passcodes;
 using Umbrella.Patterns.Feeds;
 using CALLAZA.CloudAPI.Clients.Mobile.Business;
 using CALLAZA.Messenger.Client;
+using ClientConstants = CALLAZA.Messenger.Client.ClientConstants;
 using Uno.Serialization.Json;
 using static CALLAZA.CloudAPI.Clients.Mobile.Framework.Contracts.TelemetrySessionExtensions;
 

@@ -776,7 +776,7 @@ namespace CALLAZA.Messenger.Business
 				}
 				global::System.Threading.Interlocked.Exchange(
 					ref this.__feedStore_GetDatabase_feed,
-					FactoryFeedStoreExtensions.FeedFromAsync(this, GetDatabase, currentLine: 530));
+					FactoryFeedStoreExtensions.FeedFromAsync<string, global::CALLAZA.Messenger.Database.DAL>(this, GetDatabase, currentLine: 530));
 			}
 			return this.__feedStore_GetDatabase_feed;
 		}
@@ -791,7 +791,7 @@ namespace CALLAZA.Messenger.Business
 				}
 				global::System.Threading.Interlocked.Exchange(
 					ref this.__feedStore_GetDatabase_intent,
-					FactoryFeedStoreExtensions.IntentFromAsync(this, GetDatabase, currentLine: 555));
+					FactoryFeedStoreExtensions.IntentFromAsync<string, global::CALLAZA.Messenger.Database.DAL>(this, GetDatabase, currentLine: 555));
 			}
 			return this.__feedStore_GetDatabase_intent;
 		}
@@ -1059,13 +1059,13 @@ namespace CALLAZA.Messenger.Business
 					return result
 						.Select(phoneType => phoneType.IsPrefixWithName ? phoneType.ToPrefixedPhoneType(input.client.FirstName) : phoneType)
 						.ToArray();
-				}, currentLine: 124).With(that._domainValueService().ClientPhoneTypes, RefreshMode.AutoOnEvaluationError, currentLine: 136), nameof(PhoneTypes));
+				}, currentLine: 124).With(that._domainValueService().ClientPhoneTypes, RefreshMode.AutoOnEvaluationError), nameof(PhoneTypes));
 
 			this.DefaultClientPhoneType = FeedsExtensions.GetFeed(_feeds,
 				that => FactoryFeedStoreExtensions.FeedFromAsync(_feeds, async (global::System.Threading.CancellationToken ct, (CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ClientPhoneType[] phoneTypes, bool isCorporate) input) =>
 				{
 					return input.phoneTypes.Where(phoneType => phoneType.IsForCorporateClient == input.isCorporate).FirstOrDefault();
-				}, currentLine: 141).With(that._domainValueService().ClientPhoneTypes, RefreshMode.AutoOnEvaluationError, currentLine: 147), nameof(DefaultClientPhoneType));
+				}, currentLine: 141).With(that._domainValueService().ClientPhoneTypes, RefreshMode.AutoOnEvaluationError), nameof(DefaultClientPhoneType));
 
 			this.Sync = FeedsExtensions.GetIntent(_feeds,
 				that => FactoryFeedStoreExtensions.IntentFromAsync(_feeds, async (ct) =>

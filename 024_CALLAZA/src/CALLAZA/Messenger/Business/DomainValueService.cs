@@ -48,7 +48,7 @@ namespace CALLAZA.Messenger.Business
 				{
 					// Item1 is the signed-in user and Item2 the hospital id, in the order of the
 					// With calls below; the telemetry session is read per request.
-					var domainValues = await that._hospitalClient().GetDomainValues(ct, input.Item1, input.Item2, ClientConstants.Caching.DomainValues, DomainValuesInclude.ClientPhoneTypes, that._telemeteryService().GetSession());
+					var domainValues = await that._hospitalClient().GetDomainValues(ct, input.Item1, input.Item2, ClientConstants.Caching.DomainValues, DomainValuesInclude.ClientPhoneType, that._telemeteryService().GetSession());
 					return domainValues.ClientPhoneTypes.ToArray();
 				}
 			)

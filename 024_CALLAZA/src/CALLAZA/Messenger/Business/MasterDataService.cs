@@ -6,6 +6,7 @@ using CALLAZA.CloudAPI.Clients.Mobile.Entities;
 using CALLAZA.CloudAPI.Clients.Mobile.Framework.Contracts;
 using CALLAZA.Messenger.AppFramework.Network;
 using CALLAZA.Messenger.Client;
+using ClientConstants = CALLAZA.Messenger.Client.ClientConstants;
 using velneNex.Umbrella.Concurrency;
 using velneNex.Umbrella.Patterns.Feeds;
 using velneNex.Umbrella.Patterns.Feeds.Building;

@@ -1,0 +1,26 @@
+// Stand-in for Uno.Extensions' ReadToEnd (the text of a stream) and SelectOrDefault (a value read from an instance
+// that may be null).
+using System;
+using System.IO;
+
+namespace Uno.Extensions
+{
+	public static class StreamTextExtensions
+	{
+		/// <summary>The rest of the stream, read as UTF-8 text.</summary>
+		public static string ReadToEnd(this Stream stream)
+		{
+			using (var reader = new StreamReader(stream))
+			{
+				return reader.ReadToEnd();
+			}
+		}
+	}
+
+	public static class SelectOrDefaultExtensions
+	{
+		/// <summary><paramref name="selector"/>'s value of the instance, or <paramref name="defaultValue"/> when it is null.</summary>
+		public static TResult SelectOrDefault<T, TResult>(this T instance, Func<T, TResult> selector, TResult defaultValue = default(TResult))
+			=> instance == null ? defaultValue : selector(instance);
+	}
+}
