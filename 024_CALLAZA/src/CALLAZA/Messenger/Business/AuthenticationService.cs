@@ -26,9 +26,9 @@ using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Passcodes;
 using Umbrella.Patterns.Feeds;
 using CALLAZA.CloudAPI.Clients.Mobile.Business;
 using CALLAZA.Messenger.Client;
+using ClientConstants = CALLAZA.Messenger.Client.ClientConstants;
 using Uno.Serialization.Json;
 using static CALLAZA.CloudAPI.Clients.Mobile.Framework.Contracts.TelemetrySessionExtensions;
-using static CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Passcodes.PasscodeValidationExtensions;
 
 namespace CALLAZA.Messenger.Business
 {
