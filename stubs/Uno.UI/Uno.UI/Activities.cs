@@ -1,6 +1,7 @@
 // Stand-in for the Android entry points of a Uno app: the native application that makes the app's Application, the
 // activities that carry it (BaseActivity, ApplicationActivity, DelegateActivity), ContextHelper, the current
-// Android context, and DrawableHelper, where its drawables are. The host example creates the native application and launches the main activity.
+// Android context, and DrawableHelper, where its drawables are. The host example creates the native application
+// and launches the main activity.
 using System;
 using Android.Content;
 using Android.OS;
@@ -79,13 +80,32 @@ namespace Windows.UI.Xaml
 		}
 	}
 
-	/// <summary>The activity of the app's window: its creation launches the app (OnLaunched).</summary>
+	/// <summary>
+	/// The activity of the app's window: its first resume launches the app (OnLaunched), its pauses and later resumes
+	/// suspend and resume it.
+	/// </summary>
 	public class ApplicationActivity : Uno.UI.BaseActivity
 	{
-		protected override void OnCreate(Bundle savedInstanceState)
+		private bool _isLaunched;
+
+		protected override void OnResume()
 		{
-			base.OnCreate(savedInstanceState);
-			Application.Current?.Launch(new LaunchActivatedEventArgs());
+			base.OnResume();
+			if (_isLaunched)
+			{
+				Application.Current.RaiseResuming();
+			}
+			else
+			{
+				_isLaunched = true;
+				Application.Current.Launch(new LaunchActivatedEventArgs());
+			}
+		}
+
+		protected override void OnPause()
+		{
+			base.OnPause();
+			Application.Current.RaiseSuspending();
 		}
 	}
 }
