@@ -239,5 +239,7 @@ namespace Umbrella.Modules.ExtendedSplashScreen
 	/// <summary>The splash screen kept over the window while the app starts: a content control its style templates.</summary>
 	public class ExtendedSplashScreen : Windows.UI.Xaml.Controls.ContentControl
 	{
+		/// <summary>The platform's splash screen it extends.</summary>
+		public Windows.ApplicationModel.Activation.SplashScreen SplashScreen { get; set; }
 	}
 }

@@ -43,13 +43,22 @@ namespace Uno.UI.DataBinding
 			Type = clrType;
 		}
 
+		/// <summary>The form some generated builders call, naming the type's number <paramref name="index"/>.</summary>
+		public BindableType(Type clrType, int index) : this(index, clrType)
+		{
+		}
+
 		public int TypeCode { get; }
 		public Type Type { get; }
 
 		public void AddActivator(ActivatorDelegate activator) => _activator = activator;
 
-		public void AddProperty(string name, Type propertyType, PropertyGetterHandler getter, PropertySetterHandler setter = null)
-			=> _properties[name] = new BindableProperty(name, propertyType, getter, setter);
+		public void AddProperty(string name, Type clrType, PropertyGetterHandler getter, PropertySetterHandler setter = null)
+			=> _properties[name] = new BindableProperty(name, clrType, getter, setter);
+
+		/// <summary>The form some generated builders call, naming the accessors <paramref name="property_get"/> and <paramref name="property_set"/>.</summary>
+		public void AddProperty(PropertyGetterHandler property_get, string name, Type clrType, PropertySetterHandler property_set = null)
+			=> AddProperty(name, clrType, property_get, property_set);
 
 		public void AddProperty(DependencyProperty property)
 			=> _properties[property.Name] = new BindableProperty(property.Name, property.Type,

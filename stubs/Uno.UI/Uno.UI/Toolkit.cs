@@ -127,3 +127,28 @@ namespace Windows.UI.Xaml.Automation.Peers
 {
 	public enum AccessibilityView { Raw = 0, Control = 1, Content = 2 }
 }
+
+namespace Windows.UI.Xaml.Automation.Peers
+{
+	/// <summary>Stand-in for the automation peers (an element as accessibility tools see it): the peer of its owner.</summary>
+	public class AutomationPeer : DependencyObjectBase
+	{
+		public static DependencyProperty DataContextProperty => Uno.UI.Controls.BindableView.DataContextProperty;
+		public static DependencyProperty TemplatedParentProperty => Uno.UI.Controls.BindableView.TemplatedParentProperty;
+
+		public AutomationPeer EventsSource { get; set; }
+		public bool IsStoreInitialized => true;
+	}
+
+	public class FrameworkElementAutomationPeer : AutomationPeer
+	{
+		public FrameworkElementAutomationPeer() { }
+		public FrameworkElementAutomationPeer(FrameworkElement owner) => Owner = owner;
+
+		public UIElement Owner { get; }
+	}
+
+	public class ListViewItemAutomationPeer : FrameworkElementAutomationPeer
+	{
+	}
+}

@@ -253,6 +253,9 @@ namespace Windows.UI.Xaml.Shapes
 		public static DependencyProperty StrokeProperty { get; } = Reg<Shape, Brush>("Stroke");
 		public static DependencyProperty StrokeThicknessProperty { get; } = Reg<Shape>("StrokeThickness", 1.0);
 		public static DependencyProperty StretchProperty { get; } = Reg<Shape>("Stretch", Stretch.None);
+
+		/// <summary>The transform that stretches the geometry into the shape: none, as nothing is laid out.</summary>
+		public Transform GeometryTransform => null;
 		public static DependencyProperty StrokeDashArrayProperty { get; } = Reg<Shape, DoubleCollection>("StrokeDashArray");
 
 		public Brush Fill { get => (Brush)GetValue(FillProperty); set => SetValue(FillProperty, value); }

@@ -4,7 +4,6 @@ namespace CALLAZA.Messenger
 {
 	public partial class BindableMetadataProvider : global::Uno.UI.DataBinding.IBindableMetadataProvider
 	{
-		private static global::System.Collections.Hashtable _bindableTypeCacheByFullName;
 		/// <summary>
 		/// Wraps builder so it runs at most once per wrapper on the single-threaded path; later
 		/// calls return the cached instance.

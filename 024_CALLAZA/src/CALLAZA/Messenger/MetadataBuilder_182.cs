@@ -1,4 +1,3 @@
-using Uno.Foundation.Logging;
 using Uno.UI.DataBinding;
 using Uno.UI.Xaml;
 using Uno.UI.Controls;

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits;
-using Umbrella.Reactive.Builders;
 using Umbrella.Reactive;
 using Umbrella.Presentation;
-using CALLAZA.Messenger.Presentations.Common;
 using Windows.UI.Xaml;
 
 namespace CALLAZA.Messenger

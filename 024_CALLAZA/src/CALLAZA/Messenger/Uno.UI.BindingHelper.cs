@@ -11,7 +11,6 @@ using global::Windows.UI.Xaml.Controls;
 using global::Windows.UI.Xaml.Controls.Primitives;
 using global::Windows.UI.Xaml.Automation;
 using global::Windows.UI.Xaml.Shapes;
-using global::Microsoft.UI.Xaml.Controls;
 using global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments;
 using global::CALLAZA.Messenger;
 using global::System.Reflection;
