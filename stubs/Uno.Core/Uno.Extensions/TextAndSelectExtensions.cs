@@ -1,7 +1,8 @@
-// Stand-in for Uno.Extensions' ReadToEnd (the text of a stream) and SelectOrDefault (a value read from an instance
-// that may be null).
+// Stand-in for Uno.Extensions' ReadToEnd (the text of a stream), SelectOrDefault (a value read from an instance
+// that may be null) and OnNext without a value (a signal).
 using System;
 using System.IO;
+using System.Reactive;
 
 namespace Uno.Extensions
 {
@@ -22,5 +23,11 @@ namespace Uno.Extensions
 		/// <summary><paramref name="selector"/>'s value of the instance, or <paramref name="defaultValue"/> when it is null.</summary>
 		public static TResult SelectOrDefault<T, TResult>(this T instance, Func<T, TResult> selector, TResult defaultValue = default(TResult))
 			=> instance == null ? defaultValue : selector(instance);
+	}
+
+	public static class SignalExtensions
+	{
+		/// <summary>Signals the observer (a value of <see cref="Unit"/>).</summary>
+		public static void OnNext(this IObserver<Unit> observer) => observer.OnNext(Unit.Default);
 	}
 }

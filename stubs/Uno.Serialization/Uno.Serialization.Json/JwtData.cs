@@ -16,6 +16,12 @@ namespace Uno.Serialization.Json
 			_payload = new Lazy<T>(() => serializer.Deserialize<T>(new MemoryStream(DecodePart(token.Split('.')[1]))));
 		}
 
+		public JwtData(string token, IObjectSerializer serializer)
+		{
+			Token = token;
+			_payload = new Lazy<T>(() => (T)serializer.FromStream(new MemoryStream(DecodePart(token.Split('.')[1])), typeof(T)));
+		}
+
 		public string Token { get; }
 
 		public T Payload => _payload.Value;

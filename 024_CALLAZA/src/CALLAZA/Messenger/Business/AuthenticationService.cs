@@ -173,8 +173,8 @@ namespace CALLAZA.Messenger.Business
 
 					var authenticationInfo = await that._applicationSettingsService().AuthenticationInfo.Get.ToTask(ct);
 					var updatedAuthenticationInfo = authenticationInfo
-						.WithAuthenticatedUser(null)
-						.WithAccessToken(null);
+						.WithAuthenticatedUser((AuthenticatedUser)null)
+						.WithAccessToken((JwtData<AuthenticationToken>)null);
 
 					await that._applicationSettingsService().AuthenticationInfo.Set.Execute(ct, updatedAuthenticationInfo);
 
@@ -381,8 +381,8 @@ namespace CALLAZA.Messenger.Business
 				if (refreshedUser == null)
 				{
 					var nullUserAuthInfo = authenticationInfo
-						.WithAuthenticatedUser(null)
-						.WithAccessToken(null);
+						.WithAuthenticatedUser((AuthenticatedUser)null)
+						.WithAccessToken((JwtData<AuthenticationToken>)null);
 
 					await _applicationSettingsService().AuthenticationInfo.Set.Execute(ct, nullUserAuthInfo);
 

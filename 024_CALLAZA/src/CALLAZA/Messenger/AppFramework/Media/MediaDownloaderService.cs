@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Threading;
 using System.Threading.Tasks;
-using Android.Util;
 using Umbrella.Environment.Permissions;
 using Uno.Extensions;
 using Android.App;
