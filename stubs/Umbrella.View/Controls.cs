@@ -4,6 +4,7 @@
 using System;
 using System.Collections;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Input;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
@@ -24,9 +25,45 @@ namespace Umbrella.View.Controls
 	/// <summary>A button that runs its active command (or its command) when clicked.</summary>
 	public class ActiveButton : Button
 	{
-		public static DependencyProperty ActiveCommandProperty { get; } = Dp.Register<ActiveButton, ICommand>("ActiveCommand");
+		public static DependencyProperty ActiveCommandProperty { get; } = Dp.Register<ActiveButton, ICommand>("ActiveCommand", null, (d, e) => ((ActiveButton)d).OnActiveCommandChanged((ICommand)e.OldValue, (ICommand)e.NewValue));
+
+		private bool _isInitiallyDisabled;
 
 		public ICommand ActiveCommand { get => (ICommand)GetValue(ActiveCommandProperty); set => SetValue(ActiveCommandProperty, value); }
+
+		/// <summary>Starts disabled; then enabled as its active command can execute.</summary>
+		public bool IsInitiallyDisabled
+		{
+			get => _isInitiallyDisabled;
+			set
+			{
+				_isInitiallyDisabled = value;
+				UpdateIsEnabled();
+			}
+		}
+
+		private void OnActiveCommandChanged(ICommand oldCommand, ICommand newCommand)
+		{
+			if (oldCommand != null)
+			{
+				oldCommand.CanExecuteChanged -= OnCanExecuteChanged;
+			}
+			if (newCommand != null)
+			{
+				newCommand.CanExecuteChanged += OnCanExecuteChanged;
+			}
+			UpdateIsEnabled();
+		}
+
+		private void OnCanExecuteChanged(object sender, EventArgs e) => UpdateIsEnabled();
+
+		private void UpdateIsEnabled()
+		{
+			if (_isInitiallyDisabled)
+			{
+				IsEnabled = ActiveCommand?.CanExecute(CommandParameter) == true;
+			}
+		}
 
 		protected override void OnClick()
 		{
@@ -90,6 +127,10 @@ namespace Umbrella.View.Controls
 		public TimeSpan DelayAfterLoad { get => (TimeSpan)GetValue(DelayAfterLoadProperty); set => SetValue(DelayAfterLoadProperty, value); }
 		public bool WaitForInnerView { get => (bool)GetValue(WaitForInnerViewProperty); set => SetValue(WaitForInnerViewProperty, value); }
 
+		/// <summary>The view its content template built.</summary>
+		public UIElement InnerView => Enumerable.Range(0, VisualTreeHelper.GetChildrenCount(this))
+			.Select(i => VisualTreeHelper.GetChild(this, i)).OfType<FrameworkElement>().LastOrDefault(c => c.DataContext == Content && Content != null);
+
 		public DelayControl()
 		{
 			// Its template's content is its data context.
@@ -130,11 +171,11 @@ namespace Umbrella.View.Controls
 	{
 		public static DependencyProperty RefreshCommandProperty { get; } = Dp.Register<SwipeRefresh, ICommand>("RefreshCommand");
 		public static DependencyProperty IsRefreshingProperty { get; } = Dp.Register<SwipeRefresh, bool>("IsRefreshing");
-		public static DependencyProperty IndicatorColorProperty { get; } = Dp.Register<SwipeRefresh, Windows.UI.Color>("IndicatorColor");
+		public static DependencyProperty IndicatorColorProperty { get; } = Dp.Register<SwipeRefresh, SolidColorBrush>("IndicatorColor");
 
 		public ICommand RefreshCommand { get => (ICommand)GetValue(RefreshCommandProperty); set => SetValue(RefreshCommandProperty, value); }
 		public bool IsRefreshing { get => (bool)GetValue(IsRefreshingProperty); set => SetValue(IsRefreshingProperty, value); }
-		public Windows.UI.Color IndicatorColor { get => (Windows.UI.Color)GetValue(IndicatorColorProperty); set => SetValue(IndicatorColorProperty, value); }
+		public SolidColorBrush IndicatorColor { get => (SolidColorBrush)GetValue(IndicatorColorProperty); set => SetValue(IndicatorColorProperty, value); }
 	}
 
 	/// <summary>Pages through its items, one shown at a time, with an indicator per item.</summary>
@@ -179,7 +220,7 @@ namespace Umbrella.View.Controls
 		public bool UseRefreshingState { get => (bool)GetValue(UseRefreshingStateProperty); set => SetValue(UseRefreshingStateProperty, value); }
 
 		/// <summary>The state shown: Waiting, Value, Empty or Error.</summary>
-		public string State { get; private set; }
+		public string DataState { get; private set; }
 
 		private static void Changed(DependencyObject d, DependencyPropertyChangedEventArgs e) => ((AsyncValuePresenter)d).Update();
 
@@ -221,11 +262,11 @@ namespace Umbrella.View.Controls
 			{
 				(state, template) = ("Value", ValueTemplate);
 			}
-			if (state == State && Content == source)
+			if (state == DataState && Content == source)
 			{
 				return;
 			}
-			State = state;
+			DataState = state;
 			ContentTemplate = template;
 			Content = source;
 		}

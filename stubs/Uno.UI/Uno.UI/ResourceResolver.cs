@@ -142,3 +142,12 @@ namespace Uno.UI.Helpers
 		public static void SetXUid(object target, string uid) => Uno.UI.Xaml.XamlLoader.ApplyUid(target, uid);
 	}
 }
+
+namespace Uno.UI.Xaml
+{
+	public static class BindingHelper
+	{
+		/// <summary>Applies the resources the element asked for before they could be found (once it is loading).</summary>
+		public static void UpdateResourceBindings(Windows.UI.Xaml.DependencyObject element) => ResourceResolver.ApplyPending(element);
+	}
+}

@@ -74,6 +74,15 @@ internal static class ToggleButton_5702ea740b267c47bcf3876dc9ddea1dXamlApplyExte
 
 namespace CALLAZA.Messenger
 {
+	internal static class DoNotDisturbDetailsContent_4c28afbdd3c4c2717b2dffbe4537d945XamlApplyExtensions
+	{
+		public static T DoNotDisturbDetailsContent_4c28afbdd3c4c2717b2dffbe4537d945_XamlApply<T>(this T instance, global::System.Action<T> handler)
+		{
+			handler(instance);
+			return instance;
+		}
+	}
+
 	internal static class Button_fac7c0b72924a959b8be20712d83ed4aXamlApplyExtensions
 	{
 		public static T Button_fac7c0b72924a959b8be20712d83ed4a_XamlApply<T>(this T instance, global::System.Action<T> handler)

@@ -1,7 +1,6 @@
 using Android.Content;
 using System;
 using System.Runtime.CompilerServices;
-using Windows.Foundation.Collections;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Data;
@@ -23,7 +22,6 @@ using Android.Views;
 using Android.Widget;
 using Android.Runtime;
 using Uno.UI;
-using CALLAZA.Messenger.Converter;
 #endif
 
 namespace CALLAZA.Messenger.Views.Content

@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Text;
 using Uno;
 using Uno.Extensions;
-using Uno.Foundation.Logging;
 using Uno.Logging;
 using Uno.UI;
 using Uno.UI.Xaml;
@@ -17,12 +16,10 @@ using Windows.UI.Text;
 using Windows.UI;
 using Windows.Foundation;
 using Windows.UI.Xaml.Media.Animation;
-using Windows.Storage;
 using Windows.UI.Xaml.Media.Imaging;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Markup;
 using Windows.UI.Xaml.Shapes;
-using Windows.Storage.Streams;
 using Windows.ApplicationModel.Resources;
 namespace CALLAZA.Messenger.Views.Content
 {

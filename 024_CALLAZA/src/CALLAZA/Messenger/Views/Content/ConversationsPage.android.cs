@@ -1,4 +1,3 @@
-using CALLAZA.Messenger.ViewModels.Content;
 using CALLAZA.Messenger.Views.Controls;
 using Windows.Foundation;
 using Android.Content;
@@ -6,10 +5,7 @@ using Android.OS;
 using Windows.UI.Xaml.Media.Animation;
 using Windows.UI.Xaml.Navigation;
 using Umbrella.Navigation;
-using Windows.System;
 using Widget = Windows.UI.Xaml.Controls;
-using Android.Views.InputMethods;
-using Android.Util;
 using Windows.UI.Xaml;
 
 namespace CALLAZA.Messenger.Views.Content

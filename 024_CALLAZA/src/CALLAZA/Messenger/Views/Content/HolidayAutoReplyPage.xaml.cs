@@ -1,4 +1,3 @@
-using CALLAZA.Messenger.ViewModel;
 using Uno.Extensions;
 using Uno.Disposables;
 using Uno;

@@ -22,10 +22,10 @@ namespace CALLAZA.Messenger.Views.Content
 		}
 
 		[System.CodeDom.Compiler.GeneratedCode("uno-xaml", "1.0.0")]
-		private class _MessagesList_187722deb07b1f59b0ff101cea3bf7a1_CALLAZAMessengerViewsContentMessagesListSC2
+		private partial class _MessagesList_187722deb07b1f59b0ff101cea3bf7a1_CALLAZAMessengerViewsContentMessagesListSC2
 		{
 			[System.CodeDom.Compiler.GeneratedCode("uno-xaml", "1.0.0")]
-			private class _MessagesList_187722deb07b1f59b0ff101cea3bf7a1__MessagesList_187722deb07b1f59b0ff101cea3bf7a1_CALLAZAMessengerViewsContentMessagesListSC2CALLAZAMessengerViewsContentMessagesListSC3
+			private partial class _MessagesList_187722deb07b1f59b0ff101cea3bf7a1__MessagesList_187722deb07b1f59b0ff101cea3bf7a1_CALLAZAMessengerViewsContentMessagesListSC2CALLAZAMessengerViewsContentMessagesListSC3
 			{
 				private global::Windows.UI.Xaml.Controls.ListView _component_0;
 				public global::Android.Views.View Build()

@@ -1,6 +1,5 @@
 using System;
 using Windows.Foundation;
-using Windows.Foundation.Collections;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Controls.Primitives;
@@ -11,7 +10,6 @@ using Windows.UI.Xaml.Navigation;
 using Windows.UI.Xaml.Documents;
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Logging.Abstractions;
-using Uno.Foundation.Logging;
 using Uno.UI;
 using Uno;
 using CALLAZA.Messenger.Views.Content;

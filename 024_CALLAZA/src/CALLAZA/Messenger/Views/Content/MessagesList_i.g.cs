@@ -43,7 +43,6 @@ namespace CALLAZA.Messenger.Views.Content
 			}
 		partial class _MessagesList_187722deb07b1f59b0ff101cea3bf7a1__MessagesList_187722deb07b1f59b0ff101cea3bf7a1_CALLAZAMessengerViewsContentMessagesListSC2CALLAZAMessengerViewsContentMessagesListSC3
 		{
-			private global::Windows.UI.Xaml.Controls.ListView _component_0;
 		}
 		}
 	}

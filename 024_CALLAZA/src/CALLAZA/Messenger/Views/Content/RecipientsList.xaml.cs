@@ -3,7 +3,6 @@ using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Input;
 using Windows.UI.Xaml.Markup;
-using Umbrella.Presentation.Mvvm;
 
 namespace CALLAZA.Messenger.Views.Content
 {

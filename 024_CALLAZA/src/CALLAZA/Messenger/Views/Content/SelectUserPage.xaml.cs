@@ -8,7 +8,6 @@ using Windows.UI.Xaml.Navigation;
 using Windows.UI.Xaml.Shapes;
 using Umbrella.View.Controls;
 using CALLAZA.Messenger.Views.Controls;
-using CALLAZA.Messenger.Views.Templates;
 using Umbrella.Navigation;
 using Umbrella.View;
 

@@ -4,12 +4,8 @@ using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Navigation;
 using Umbrella.Presentation.UWP;
 using Umbrella.Patterns;
-using Umbrella.Patterns.Navigation;
 using Windows.UI.Core;
-using CALLAZA.Messenger.Language;
-using CALLAZA.Messenger.ViewModels;
 using Umbrella.Media.MediaPicker;
-using CALLAZA.Messenger.Bindings.MediaPicker;
 
 namespace CALLAZA.Messenger.Views.Content
 {

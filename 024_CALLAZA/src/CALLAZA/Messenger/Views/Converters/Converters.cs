@@ -8,6 +8,7 @@ using System.Windows.Input;
 using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities;
 using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients;
 using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients;
+using Windows.UI.Xaml;
 using Windows.UI.Xaml.Data;
 using Windows.UI.Xaml.Media.Imaging;
 
@@ -197,6 +198,39 @@ namespace CALLAZA.Messenger.Views.Converters
 	public class ActiveCommandToCommandConverter : OneWayConverter
 	{
 		public override object Convert(object value, Type targetType, object parameter, string language) => value as ICommand;
+	}
+
+	/// <summary>
+	/// The selection mode of a list (None, Single, Multiple) to the value for multiple selection or for none.
+	/// </summary>
+	public class FromSelectionModeToCustomValueConverter : OneWayConverter
+	{
+		public object MultipleValue { get; set; }
+		public object NoneValue { get; set; }
+
+		public override object Convert(object value, Type targetType, object parameter, string language)
+			=> string.Equals(value?.ToString(), "Multiple", StringComparison.OrdinalIgnoreCase) ? MultipleValue : NoneValue;
+	}
+
+	/// <summary>
+	/// The state of an async value presenter to a visibility: one when it shows its empty state, one otherwise.
+	/// </summary>
+	public class FromAVPStateToVisibilityConverter : OneWayConverter
+	{
+		public Visibility DefaultVisibility { get; set; }
+		public Visibility EmptyVisibility { get; set; }
+
+		public override object Convert(object value, Type targetType, object parameter, string language)
+			=> string.Equals(value?.ToString(), "Empty", StringComparison.OrdinalIgnoreCase) ? EmptyVisibility : DefaultVisibility;
+	}
+
+	/// <summary>
+	/// The content type of a message's media to Visible for a video, Collapsed otherwise.
+	/// </summary>
+	public class FromVideoToVisibleConverter : OneWayConverter
+	{
+		public override object Convert(object value, Type targetType, object parameter, string language)
+			=> (value as string)?.StartsWith("video", StringComparison.OrdinalIgnoreCase) == true ? Visibility.Visible : Visibility.Collapsed;
 	}
 
 	/// <summary>
