@@ -71,7 +71,9 @@ namespace Uno.UI.SourceGenerators
 			{
 				code.Append("namespace ").AppendLine(ns).AppendLine("{");
 			}
-			var baseType = existing == null ? " : " + TypeOf(root, compilation) : "";
+			// The root element names the base class, as the partial the XAML compiler writes does (when the class
+			// declares none of its own).
+			var baseType = existing == null || existing.BaseType?.SpecialType == SpecialType.System_Object ? " : " + TypeOf(root, compilation) : "";
 			code.Append("\tpartial class ").Append(name).AppendLine(baseType).AppendLine("\t{");
 			var names = root.DescendantsAndSelf()
 				.Where(e => !InTemplate(e, root))

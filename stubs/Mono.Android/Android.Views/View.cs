@@ -19,6 +19,9 @@ namespace Android.Views
 
 		public Context Context { get; }
 
+		/// <summary>Whether a touch can give the view the focus.</summary>
+		public bool FocusableInTouchMode { get; set; }
+
 		public ViewGroup.LayoutParams LayoutParameters { get; set; }
 
 		public Color BackgroundColor { get; private set; }
