@@ -8,6 +8,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Xml.Linq;
+using Uno.Extensions;
+using Uno.Logging;
 using Windows.ApplicationModel.Resources;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
@@ -328,6 +330,7 @@ namespace Uno.UI.Xaml
 						ResourceResolver.ApplyResource(target, dp, key, name == "ThemeResource");
 						return new Deferred();
 					}
+					typeof(ResourceResolver).Log().Warn($"The resource {key} was not found.");
 					return null;
 				}
 				case "Static":

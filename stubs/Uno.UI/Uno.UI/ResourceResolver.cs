@@ -1,10 +1,12 @@
 // Stand-in for Uno.UI.ResourceResolver and the generated code's resource helpers: resolves keys in the element's
 // and its ancestors' resources, the application's, then dictionaries registered by source; applies values later
-// when the element is not in a tree yet.
+// when the element is not in a tree yet (and logs those it never finds).
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
+using Uno.Extensions;
+using Uno.Logging;
 using Windows.UI.Xaml;
 
 namespace Uno.UI
@@ -19,8 +21,11 @@ namespace Uno.UI
 		private static readonly Dictionary<string, Func<ResourceDictionary>> _bySource = new Dictionary<string, Func<ResourceDictionary>>(StringComparer.OrdinalIgnoreCase);
 		private static readonly ConditionalWeakTable<DependencyObject, List<(DependencyProperty dp, object key)>> _pending = new();
 
-		/// <summary>The framework's own resources, searched last.</summary>
-		public static ResourceDictionary SystemResources { get; } = new ResourceDictionary();
+		/// <summary>The framework's own resources (of the light theme), searched last.</summary>
+		public static ResourceDictionary SystemResources { get; } = new ResourceDictionary
+		{
+			["ApplicationPageBackgroundThemeBrush"] = new Windows.UI.Xaml.Media.SolidColorBrush(Windows.UI.Colors.White),
+		};
 
 		public static void RegisterResourceDictionaryBySource(string uri, Xaml.XamlParseContext context, Func<ResourceDictionary> dictionary)
 		{
@@ -88,6 +93,10 @@ namespace Uno.UI
 					if (TryFind(owner, key, out var value))
 					{
 						owner.SetValue(dp, value);
+					}
+					else
+					{
+						typeof(ResourceResolver).Log().Warn($"The resource {key} ({owner.GetType().Name}.{dp.Name}) was not found.");
 					}
 				}
 			}

@@ -93,7 +93,10 @@ namespace CALLAZA.Messenger
 					("AddNewUserButtonStyle", () => new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.Button))
 					{
 						Setters = { TemplateSetter(() => new global::CALLAZA.Messenger.__Resources._Button_fac7c0b72924a959b8be20712d83ed4a_ButtonRDSC4().Build()) },
-					}));
+					}),
+					// HomePage names these two and no dictionary of the first commit holds them: the plainest styles.
+					("NavigationAppBarButtonStyle", () => new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.AppBarButton))),
+					("PlayButtonPathControlStyle", () => new global::Windows.UI.Xaml.Style(typeof(global::Umbrella.View.Controls.PathControl))));
 
 			public void RegisterDefaultStyles_Button_fac7c0b72924a959b8be20712d83ed4a()
 			{
