@@ -102,9 +102,10 @@ namespace Umbrella.Modules.Application
 			// The current activity and the application context are passed as factories, so they
 			// are read when the manager needs them rather than at registration time.
 			container.Register<IPushNotificationChannelManager<string, IDictionary<string, string>>>(c => new FirebaseChannelManager("<FIREBASE_SENDER_ID>", () => c.Resolve<IActivityTracker>().GetAndObserveCurrentActivity(), Schedulers.Default, () => ContextHelper.Current.ApplicationContext));
-			container.Register<IPushNotificationService<string, IDictionary<string, string>>>(c => new PushNotificationService<string, IDictionary<string, string>>(c.Resolve<IPushNotificationClient<string>>(), c.Resolve<IPushNotificationChannelManager<string, IDictionary<string, string>>>(),
+			container.Register<IPushNotificationService<string, IDictionary<string, string>>>(c => new PushNotificationService<string, IDictionary<string, string>>(
 				async (ct, notifId) => await c.Resolve<IApplicationSettingsService>().SetNotificationsRegistrationId.Capture(notifId).Execute(ct),
-				async ct => await c.Resolve<IApplicationSettingsService>().GetNotificationsRegistrationId.ToTask(ct)));
+				async ct => await c.Resolve<IApplicationSettingsService>().GetNotificationsRegistrationId.ToTask(ct),
+				c.Resolve<IPushNotificationClient<string>>, c.Resolve<IPushNotificationChannelManager<string, IDictionary<string, string>>>, c.ResolveNamed<IScheduler>("DispatcherNormal")));
 		}
 
 		private static void InitializeNetwork(Container container)
@@ -124,7 +125,7 @@ namespace Umbrella.Modules.Application
 			// AuthenticationService and PasscodeService need each other. Both receive Resolve
 			// method groups instead of instances, which lets each one resolve the other lazily and
 			// avoids a construction cycle. Keep these as delegates.
-			container.Register<IAuthenticationService>(c => new AuthenticationService(c.Resolve<IPasscodeService>, c.Resolve<IApplicationSettingsService>, c.Resolve<IUserSecurityService>));
+			container.Register<IAuthenticationService>(c => new AuthenticationService(c.Resolve<IApplicationSettingsService>, c.Resolve<IObjectSerializer>, c.Resolve<ITelemeteryService>, c.Resolve<IUserClient>, c.Resolve<IUserSecurityService>, c.Resolve<IPushNotificationService<string, IDictionary<string, string>>>, c.Resolve<IHospitalService>));
 			container.Register<IPasscodeService>(c => new PasscodeService(c.Resolve<IApplicationSettingsService>, c.Resolve<IAuthenticationService>, c.Resolve<IApplicationStateService>));
 			// Dependencies are passed as resolver delegates, so registration order within this
 			// method does not matter. Each service is only resolved when first used.
