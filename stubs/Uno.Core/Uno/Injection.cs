@@ -4,7 +4,7 @@ using System;
 
 namespace Uno
 {
-	public delegate object DependencyResolver(Type type, string name);
+	public delegate object DependencyResolver(Type type, string name = null);
 
 	public interface IInjectable
 	{

@@ -6,7 +6,6 @@ using Windows.ApplicationModel.Activation;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Media;
 using velneNex.Umbrella.Presentation.Light;
-using velneNex.Umbrella.Presentation.Light.Controls.Navigation;
 using Uno.Extensions;
 using Umbrella.Environment.Hardware;
 using Umbrella.Modules.Application;

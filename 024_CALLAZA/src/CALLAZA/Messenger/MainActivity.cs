@@ -6,37 +6,25 @@ using Android.Content;
 using Android.Content.PM;
 using Android.Net;
 using Android.Runtime;
-using Android.Webkit;
 using CommonServiceLocator;
 using velneNex.Umbrella.Concurrency;
 using Umbrella.Modules.AppCenter;
 using Umbrella.Modules.Application;
 using Umbrella.Modules.Core;
-using Umbrella.Modules.Database;
 using Umbrella.Modules.Environment;
 using Umbrella.Modules.Loggers;
-using Umbrella.Modules.Messaging;
 using Umbrella.Modules.Network;
-using Umbrella.Modules.Notifications.Firebase;
-using Umbrella.Modules.Notifications.Firebase.Broadcast;
 using Umbrella.Modules.PerformanceCounter;
-using Umbrella.Modules.Platform;
 using Umbrella.Modules.Query;
 using Umbrella.Modules.Settings;
-using Umbrella.Modules.StartupPerformance;
 using Umbrella.Web;
-using CALLAZA.Messenger.Client.Helpers;
 using CALLAZA.Messenger.AppFramework.PhotoEditor;
 using RequestsSignature.Core;
 using RequestsSignature.Core.Sources;
 using Android.Views;
 using ApplicationViewModuleConfigure = Umbrella.Modules.Application.ApplicationViewModuleConfiguration;
-using Umbrella.Notifications.Badge.Platforms.Firebase;
-using Umbrella.Settings.Platforms.Android;
 using Umbrella.Modules.AsyncMessaging;
 using Xamarin.Essentials;
-using CoreApplicationViewModuleConfiguration = Umbrella.Modules.Core.ApplicationViewModuleConfiguration;
-using CALLAZA.Messenger.Extensions.Firebase.NotificationProcessor;
 
 namespace CALLAZA.Messenger
 {

@@ -1,29 +1,13 @@
 using Uno;
 namespace CALLAZA.Messenger.Presentation
 {
-	using velneNex.Umbrella.Diagnostics.Exceptions.Contracts;
-	using velneNex.Umbrella.Diagnostics.Exceptions.Extensions;
 	using CALLAZA.CloudAPI.Clients.Mobile.Framework.Contracts;
 	using CALLAZA.Messenger.Business;
 	using CALLAZA.Messenger.Business.Entities;
-	using CALLAZA.Messenger.Business.Messaging;
-	using CALLAZA.Messenger.Business.Services;
-	using CALLAZA.Messenger.Business.Services.Communication;
-	using CALLAZA.Messenger.Presentation.Services;
 
-	using velneNex.Umbrella.AsyncMessaging;
-	using velneNex.Umbrella.Presentation.Light.Feeds;
-	using velneNex.Umbrella.Presentation.Light.Toasts;
-	using velneNex.Umbrella.Presentation.Light.Validation;
-	using velneNex.Umbrella.Presentation.Light.Wizard;
 	using velneNex.Umbrella.Presentation.Light;
-	using velneNex.Umbrella.Presentation.Light.Legacy;
 
 	#if XAMARIN
-	using velneNex.Umbrella.Presentation.Light.Extensions.AsyncValueTracker.Xamarin;
-	using velneNex.Umbrella.App.Toasts;
-	using CALLAZA.Messenger.Presentation.Converters;
-	using velneNex.Umbrella.Presentation.NavigationLocation;
 	#else
 	using velneNex.Umbrella.Presentation.Light.Extensions.AsyncValueTracker;
 	#endif

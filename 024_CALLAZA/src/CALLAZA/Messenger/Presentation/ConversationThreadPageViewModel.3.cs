@@ -17,11 +17,9 @@ using Umbrella.Notifications.Toast;
 using Windows.ApplicationModel.DataTransfer;
 using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients;
 using CALLAZA.CloudAPI.Clients.Mobile.Framework.Contracts;
-using CALLAZA.Messenger.AppFramework.Extensions;
 using CALLAZA.Messenger.AppFramework.Helper;
 using CALLAZA.Messenger.Business;
 using CALLAZA.Messenger.Business.Entities;
-using CALLAZA.Messenger.Business.Helpers;
 using CALLAZA.Messenger.Client;
 
 namespace CALLAZA.Messenger.Presentation

@@ -19,8 +19,6 @@ using velneNex.Umbrella.Presentation.Light;
 using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients;
 using CALLAZA.Messenger.AppFramework;
 using CALLAZA.Messenger.AppFramework.Helper;
-using CALLAZA.Messenger.AppFramework.Services.PickerService;
-using CALLAZA.Messenger.AppFramework.Services.StatePickerService;
 using CALLAZA.Messenger.Business;
 using CALLAZA.Messenger.Business.Entities;
 using CALLAZA.Messenger.Client;
@@ -631,7 +629,7 @@ namespace CALLAZA.Messenger.Presentation
         private Feed<bool> CanCreateNewContact { get; } = _feeds.GetFeed(that =>
             that.FilteredContacts.Source.SelectWithOptions(option => option.MatchSome()));
 
-        private AsyncLock _visualStateLock = new AsyncLock();
+        private Uno.Threading.AsyncLock _visualStateLock = new Uno.Threading.AsyncLock();
 
         private ConversationThreadPageViewModel()
         { 

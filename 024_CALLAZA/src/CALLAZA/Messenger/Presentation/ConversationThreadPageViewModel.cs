@@ -5,8 +5,6 @@ namespace CALLAZA.Messenger.Presentation
 	using System.Collections.Immutable;
 	using System.Linq;
 	using CommonServiceLocator;
-	using Framework;
-	using Framework.Attributes;
 	using System.Threading;
 	using System.Threading.Tasks;
 	using System.Reactive;
@@ -14,7 +12,6 @@ namespace CALLAZA.Messenger.Presentation
 	using Umbrella;
 	using Umbrella.Feeds;
 	using Umbrella.Presentation;
-	using Umbrella.Presentation.Extensions;
 	using velneNex.Umbrella;
 	using velneNex.Umbrella.Presentation.Light;
 	using Umbrella.View.MessageDialog;
@@ -22,28 +19,17 @@ namespace CALLAZA.Messenger.Presentation
 	using Umbrella.Navigation.Presentation.Multi;
 	using Umbrella.Navigation.Feeds;
 	using CALLAZA.CloudAPI.Clients.Mobile.Framework.Contracts;
-	using CALLAZA.CloudAPI.Clients.Mobile.Framework.Messaging;
-	using CALLAZA.CloudAPI.Clients.Mobile.Framework.Localization;
 	using CALLAZA.Messenger.AppFramework;
 	using CALLAZA.Messenger.AppFramework.Helper;
-	using CALLAZA.Messenger.AppFramework.ClipboardService;
-	using CALLAZA.Messenger.AppFramework.Emails;
-	using CALLAZA.Messenger.AppFramework.ImageCaching;
 	using CALLAZA.Messenger.AppFramework.PhotoEditor;
-	using CALLAZA.Messenger.AppFramework.CustomMediaPickerService;
-	using CALLAZA.Messenger.AppFramework.StatePickerService;
 	using CALLAZA.Messenger.Business;
 	using CALLAZA.Messenger.Business.Entities;
-	using CALLAZA.Messenger.Build;
 	using CALLAZA.Messenger.Client;
-	using Umbrella.Reactive.Extensions;
 	using Umbrella.Notifications.Toast;
 	using Umbrella.Notifications.Push;
 	using System.Reactive.Disposables;
-	using CALLAZA.Messenger.AppFramework.FileCaching.SecureStorageHelper;
 	using System.Runtime.CompilerServices;
 	using velneNex.Umbrella.Presentation.Feeds;
-	using Uno.Extensions.Collections;
 	using Windows.UI.Xaml.Data;
 	using System.ComponentModel;
 	using Xamarin.Essentials;
@@ -53,23 +39,17 @@ namespace CALLAZA.Messenger.Presentation
 	using Uno.Threading;
 	using Uno.Logging;
 	using static System.String;
-	using static Umbrella.Presentation.Builder;
 	using static velneNex.Umbrella.Concurrency.Schedulers;
-	using static Umbrella.Reactive.Streams;
 	using static Umbrella.Feeds.Feed;
-	using static CALLAZA.CloudAPI.Clients.Mobile.Framework.Messaging.Message;
 	using System.Reactive.Linq;
 	using velneNex.Umbrella.Concurrency;
 	using velneNex.Umbrella.Patterns.Feeds.Building;
-	using CALLAZA.Messenger.Presentation.Utils;
 	using velneNex.Umbrella.Presentation.Light.Extensions.DynamicProperties;
-	using Umbrella.Presentation.Light.Extensions.ActiveCommands;
-	using Umbrella.Reactive.Concurrency;
 	using velneNex.Umbrella.Patterns.Feeds;
 
-	[Bindable]
+	[Windows.UI.Xaml.Data.Bindable]
 	[GeneratedFeeds]
-	public partial class ConversationThreadPageViewModel : ViewModelBase, IDetailsViewModel, IFeedStore
+	public partial class ConversationThreadPageViewModel : ViewModelBase, IDetailsViewModel, IFeedStore, Uno.IInjectable
 	{
 		string _initialRecipientName;
 		static Feeds<ConversationThreadPageViewModel> _feeds;

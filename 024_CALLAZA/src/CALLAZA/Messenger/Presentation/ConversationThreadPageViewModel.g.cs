@@ -15,7 +15,6 @@ namespace CALLAZA.Messenger.Presentation
 	using global::System.Linq.Expressions;
 	using global::System.Collections.Immutable;
 	using global::velneNex.Umbrella.Patterns;
-	using global::velneNex.Umbrella.Patterns.Feeds.Conversion;
 	using global::Uno.Equality;
 	using global::Uno.Extensions;
 	using global::Uno.Logging;

@@ -6,8 +6,6 @@ namespace CALLAZA.Messenger.Presentation
     using System.Collections.Immutable;
     using System.Threading;
     using Uno.UI;
-    using Uno.UI.Data;
-    using Uno.UI.Helpers.Bindings;
     using Windows.UI.Xaml;
     using Windows.UI.Xaml.Controls;
     using Windows.UI.Xaml.Data;
@@ -17,7 +15,6 @@ namespace CALLAZA.Messenger.Presentation
     using velneNex.Umbrella.Presentation.Light;
     using velneNex.Umbrella.Patterns.Feeds;
     using velneNex.Umbrella.Patterns.Feeds.Building;
-    using velneNex.Umbrella.Patterns.Feeds.Collections;
 
     public partial class ConversationThreadPageViewModel : velneNex.Umbrella.Presentation.Light.ViewModelBase, global::CALLAZA.Messenger.Presentation.IDetailsViewModel
     {

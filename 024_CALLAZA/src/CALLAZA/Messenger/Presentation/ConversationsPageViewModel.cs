@@ -42,9 +42,9 @@ namespace CALLAZA.Messenger.Presentation
 		private State<string> SearchMode { get; } = _feeds.GetState(that => _feeds.StateFromValue(NotSearching));
 
 		private Feed<bool> IsDisplayingSearchResult { get; } = _feeds.GetFeed(that =>
-			(that.SearchMode.Get, that.SanitizedSearchTerm)
-				.Combine()
-				.Select((mode, term) => mode == Searching && term.Length > 0));
+			that.SearchMode.Get
+				.Combine(that.SanitizedSearchTerm)
+				.Select(modeAndTerm => modeAndTerm.Item1 == Searching && modeAndTerm.Item2.Length > 0));
 
 		private CollectionFeed<ConversationItemViewModel> FilteredConversations { get; } = _feeds.GetCollectionFeed(that =>
 			that._conversationService().BySearchTerm.With(that.SanitizedSearchTerm.Where(s => s.Length >= 1))

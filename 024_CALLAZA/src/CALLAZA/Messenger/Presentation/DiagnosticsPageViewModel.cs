@@ -9,13 +9,12 @@ using Uno;
 using Windows.UI.Xaml.Data;
 using velneNex.Umbrella.Presentation;
 using velneNex.Umbrella.Presentation.Light;
-using Umbrella.Patterns.Feeds.Building;
 using Umbrella.Patterns.Feeds;
 using velneNex.Umbrella.Patterns.Feeds.Building;
 using System.ComponentModel;
 namespace CALLAZA.Messenger.Presentation
 {    
-    [Bindable]
+    [Windows.UI.Xaml.Data.Bindable]
     [global::Umbrella.Feeds.GeneratedFeeds]
     public class DiagnosticsPageViewModel : ViewModelBase, IFeedStore, IDisposable
     {

@@ -12,10 +12,6 @@ using System;
 using velneNex.Umbrella.Patterns.Feeds;
 using velneNex.Umbrella.Patterns.Feeds.Building;
 using velneNex.Umbrella.Presentation;
-using velneNex.Umbrella.Presentation.Binding;
-using velneNex.Umbrella.Presentation.Commands;
-using velneNex.Umbrella.Presentation.Messaging;
-using velneNex.Umbrella.Patterns.Navigation;
 
 namespace CALLAZA.Messenger.Presentation
 {

@@ -18,8 +18,8 @@ using global::CALLAZA.CloudAPI.Clients.Mobile.Business;
 using global::CALLAZA.CloudAPI.Clients.Mobile.Framework.Contracts;
 using global::CALLAZA.Messenger.Business;
 using global::CALLAZA.Messenger.Client;
-using global::CALLAZA.Messenger.Client.ClientConstants;
-using global::CALLAZA.Messenger.Client.ClientConstants.Azure;
+using static global::CALLAZA.Messenger.Client.ClientConstants;
+using static global::CALLAZA.Messenger.Client.ClientConstants.Azure;
 
 namespace CALLAZA.Messenger.Presentation
 {

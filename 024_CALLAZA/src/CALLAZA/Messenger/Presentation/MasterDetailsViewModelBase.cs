@@ -7,7 +7,6 @@ using velneNex.Umbrella.Concurrency;
 using velneNex.Umbrella.Patterns.Feeds;
 using velneNex.Umbrella.Presentation;
 using velneNex.Umbrella.Presentation.Light;
-using velneNex.Umbrella.Presentation.Menu;
 #endregion
 
 namespace CALLAZA.Messenger.Presentation
@@ -31,6 +30,8 @@ namespace CALLAZA.Messenger.Presentation
                     .Attach(this.SelectedMaster, this.GetMaster)
                     .Attach(this.SelectedDetails, this.GetInitialDetails)));
         }
+
+        public IDynamicProperty<TabViewModel> MenuViewModel => this.GetProperty<TabViewModel>();
 
         public IDynamicProperty<TMaster> SelectedMaster
         {

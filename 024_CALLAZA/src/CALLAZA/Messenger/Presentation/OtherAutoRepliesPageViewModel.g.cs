@@ -194,7 +194,7 @@ namespace CALLAZA.Messenger.Presentation
 
 				System.Threading.Interlocked.Exchange(
 					ref __feedStore_ShowUpdateOtherAutoReply_feed,
-					this.FeedFromAsync(async (ct, doNotDisturb) => {await ShowUpdateOtherAutoReply(ct, doNotDisturb);return global::System.Reactive.Unit.Default;}, @"C:\__w\106\s\CALLAZA.Messenger.Android\obj\Release\110\g\FeedsGenerator\Presentation\OtherAutoRepliesPageViewModel.g.cs", 288)
+					this.FeedFromAsync(async (global::System.Threading.CancellationToken ct, global::CALLAZA.Messenger.Client.DoNotDisturbData doNotDisturb) => {await ShowUpdateOtherAutoReply(ct, doNotDisturb);return global::System.Reactive.Unit.Default;}, @"C:\__w\106\s\CALLAZA.Messenger.Android\obj\Release\110\g\FeedsGenerator\Presentation\OtherAutoRepliesPageViewModel.g.cs", 288)
 				);
 			}
 
@@ -218,7 +218,7 @@ namespace CALLAZA.Messenger.Presentation
 
 				System.Threading.Interlocked.Exchange(
 					ref __feedStore_ShowUpdateOtherAutoReply_intent,
-					this.IntentFromAsync(async (ct, doNotDisturb) => {await ShowUpdateOtherAutoReply(ct, doNotDisturb);return global::System.Reactive.Unit.Default;}, @"C:\__w\106\s\CALLAZA.Messenger.Android\obj\Release\110\g\FeedsGenerator\Presentation\OtherAutoRepliesPageViewModel.g.cs", 317)
+					this.IntentFromAsync(async (global::System.Threading.CancellationToken ct, global::CALLAZA.Messenger.Client.DoNotDisturbData doNotDisturb) => {await ShowUpdateOtherAutoReply(ct, doNotDisturb);return global::System.Reactive.Unit.Default;}, @"C:\__w\106\s\CALLAZA.Messenger.Android\obj\Release\110\g\FeedsGenerator\Presentation\OtherAutoRepliesPageViewModel.g.cs", 317)
 				);
 			}
 

@@ -24,7 +24,7 @@ using CALLAZA.Messenger.Business;
 
 namespace CALLAZA.Messenger.Presentation
 {
-    [Bindable, GeneratedFeeds]
+    [Windows.UI.Xaml.Data.Bindable, GeneratedFeeds]
     public partial class PersonalNumberPageViewModel : ViewModelBase
     {
         private static Feeds<PersonalNumberPageViewModel> _feeds;

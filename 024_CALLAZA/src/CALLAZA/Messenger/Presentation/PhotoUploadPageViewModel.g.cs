@@ -282,14 +282,14 @@ namespace CALLAZA.Messenger.Presentation
         {
             if (__feedStore_PickPatient_intent == null)
             {
-                if (@global::velneNex.Umbrella.Patterns.Feeds.Building.FeedPropertyInfo.FindCurrent() is null)
+                if (global::velneNex.Umbrella.Patterns.Feeds.Building.FeedPropertyInfo.FindCurrent() is null)
                 {
                     throw new global::System.InvalidOperationException("You cannot use the method PickPatientAsIntent() directly from your application code. You have to declare an intent property that wraps it, for instance: \r\nprivate Intent<global::CALLAZA.Messenger.Presentation.ClientPhoneItemViewModel, global::System.Reactive.Unit> PickPatient { get; } = GetIntent(that => that.PickPatientAsIntent());");
                 }
 
-                @global::System.Threading.Interlocked.Exchange<@velneNex.Umbrella.Patterns.Feeds.Intent<@global::CALLAZA.Messenger.Presentation.ClientPhoneItemViewModel, @global::System.Reactive.Unit>>(
+                global::System.Threading.Interlocked.Exchange<@velneNex.Umbrella.Patterns.Feeds.Intent<global::CALLAZA.Messenger.Presentation.ClientPhoneItemViewModel, global::System.Reactive.Unit>>(
                     ref __feedStore_PickPatient_intent,
-                    this.IntentFromAsync(async (@global::System.Threading.CancellationToken ct, @global::CALLAZA.Messenger.Presentation.ClientPhoneItemViewModel clientPhone) => { await PickPatient(ct, clientPhone); return @global::System.Reactive.Unit.Default; })
+                    this.IntentFromAsync(async (global::System.Threading.CancellationToken ct, global::CALLAZA.Messenger.Presentation.ClientPhoneItemViewModel clientPhone) => { await PickPatient(ct, clientPhone); return global::System.Reactive.Unit.Default; })
                 );
             }
             return __feedStore_PickPatient_intent;
@@ -316,14 +316,14 @@ namespace CALLAZA.Messenger.Presentation
         {
             if (__feedStore_Done_intent == null)
             {
-                if (@global::velneNex.Umbrella.Patterns.Feeds.Building.FeedPropertyInfo.FindCurrent() is null)
+                if (global::velneNex.Umbrella.Patterns.Feeds.Building.FeedPropertyInfo.FindCurrent() is null)
                 {
                     throw new global::System.InvalidOperationException("You cannot use the method DoneAsIntent() directly from your application code. You have to declare an intent property that wraps it, for instance: \r\nprivate Intent<global::System.Reactive.Unit> Done { get; } = GetIntent(that => that.DoneAsIntent());");
                 }
 
-                @global::System.Threading.Interlocked.Exchange<@velneNex.Umbrella.Patterns.Feeds.Intent<@global::System.Reactive.Unit>>(
+                global::System.Threading.Interlocked.Exchange<@velneNex.Umbrella.Patterns.Feeds.Intent<global::System.Reactive.Unit>>(
                     ref __feedStore_Done_intent,
-                    this.IntentFromAsync(async (@global::System.Threading.CancellationToken ct) => { await Done(ct); return @global::System.Reactive.Unit.Default; })
+                    this.IntentFromAsync(async (global::System.Threading.CancellationToken ct) => { await Done(ct); return global::System.Reactive.Unit.Default; })
                 );
             }
             return __feedStore_Done_intent;
@@ -343,7 +343,7 @@ namespace CALLAZA.Messenger.Presentation
             var state = global::System.Threading.Interlocked.CompareExchange(ref __feedStoreState, __FeedStoreState.Initialized, __FeedStoreState.New);
             if (state == __FeedStoreState.New)
             {
-                __feedStoreScheduler = scheduler ?? @global::velneNex.Umbrella.Concurrency.Schedulers.Default;
+                __feedStoreScheduler = scheduler ?? global::velneNex.Umbrella.Concurrency.Schedulers.Default;
                 InitializeFeedsOverride();
             }
             else

@@ -14,28 +14,18 @@ using CALLAZA.Messenger.AppFramework.Media;
 using velneNex.Umbrella;
 using System.IO;
 using CALLAZA.Messenger.AppFramework.Helper;
-using CALLAZA.Messenger.Presentation.Conversation;
-using CALLAZA.Messenger.Presentation.Profile;
-using CALLAZA.Messenger.AppFramework.Extensions;
 using Uno.Extensions;
 using Uno.Logging;
 using Umbrella.Navigation.Presentation;
 using Umbrella.Navigation.Presentation.Multi;
 using Umbrella.Notifications.Toast;
-using CALLAZA.CloudAPI.Client;
-using CALLAZA.Messenger.AppFramework.Services;
-using CALLAZA.Messenger.AppFramework.Context;
-using CALLAZA.CloudAPI.Client.Messenger;
 using System.Linq.Expressions;
-using CALLAZA.Messenger.Data;
 using Windows.Graphics.Display;
 using CALLAZA.Messenger.Client;
 using CALLAZA.Messenger.Business;
 using CALLAZA.Messenger.Business.Entities;
-using CALLAZA.Messenger.Business.Entities.Extensions;
 using Umbrella.View.MessageDialog;
 using velneNex.Umbrella.Patterns.Feeds;
-using velneNex.Umbrella.Reactive;
 using System.Runtime.CompilerServices;
 using Windows.UI.Xaml.Media.Imaging;
 using Umbrella.Feeds.Building;
@@ -490,7 +480,7 @@ namespace CALLAZA.Messenger.Presentation
 
 				Interlocked.Exchange(
 					ref __feedStore_GetImageBytes_feed,
-					(this as IFeedStore).FeedFromAsync((ct, inputs) => GetImageBytes(ct, inputs.isLocal, inputs.url)));
+					(this as IFeedStore).FeedFromAsync<(bool isLocal, String url), byte[]>((ct, inputs) => GetImageBytes(ct, inputs.isLocal, inputs.url)));
 			}
 
 			return __feedStore_GetImageBytes_feed;
@@ -512,7 +502,7 @@ namespace CALLAZA.Messenger.Presentation
 
 				Interlocked.Exchange(
 					ref __feedStore_GetImageBytes_intent,
-					(this as IFeedStore).IntentFromAsync((ct, inputs) => GetImageBytes(ct, inputs.isLocal, inputs.url)));
+					(this as IFeedStore).IntentFromAsync<(bool isLocal, String url), byte[]>((ct, inputs) => GetImageBytes(ct, inputs.isLocal, inputs.url)));
 			}
 
 			return __feedStore_GetImageBytes_intent;
@@ -533,7 +523,7 @@ namespace CALLAZA.Messenger.Presentation
 
 				Interlocked.Exchange(
 					ref __feedStore_GetBitmapFromBytes_feed,
-					(this as IFeedStore).FeedFromAsync(GetBitmapFromBytes));
+					(this as IFeedStore).FeedFromAsync<Byte[], BitmapWrapper>(GetBitmapFromBytes));
 			}
 
 			return __feedStore_GetBitmapFromBytes_feed;
@@ -555,7 +545,7 @@ namespace CALLAZA.Messenger.Presentation
 
 				Interlocked.Exchange(
 					ref __feedStore_GetBitmapFromBytes_intent,
-					(this as IFeedStore).IntentFromAsync(GetBitmapFromBytes));
+					(this as IFeedStore).IntentFromAsync<Byte[], BitmapWrapper>(GetBitmapFromBytes));
 			}
 
 			return __feedStore_GetBitmapFromBytes_intent;

@@ -19,15 +19,13 @@ using Uno.Disposables;
 using velneNex.Umbrella.Concurrency;
 using Windows.UI.Xaml.Data;
 using Uno.Diagnostics.Eventing;
-using velneNex.Umbrella.Exceptions.Diagnostics;
 using Microsoft.Extensions.Logging;
-using Uno.Diagnostics.Eventing.Provider;
 using Umbrella.View.MessageDialog;
 
 namespace CALLAZA.Messenger.Presentation
 {
 	[Umbrella.Feeds.GeneratedFeeds]
-	[Bindable]
+	[Windows.UI.Xaml.Data.Bindable]
 	public class QueryDiagnosticsViewModel : ViewModelBase, global::Uno.IInjectable, global::velneNex.Umbrella.Patterns.Feeds.Building.IFeedStore, IDisposable
 	{
 		/// <summary>

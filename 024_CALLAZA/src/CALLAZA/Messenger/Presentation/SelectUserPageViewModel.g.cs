@@ -2,7 +2,6 @@ using velneNex.Umbrella.Concurrency;
 using velneNex.Umbrella.Extensions;
 using velneNex.Umbrella.Patterns.Feeds;
 using velneNex.Umbrella.Patterns.Feeds.Building;
-using velneNex.Umbrella.Patterns.Laziness;
 using velneNex.Umbrella.Presentation.Feeds;
 using velneNex.Umbrella.Presentation.Light;
 using velneNex.Umbrella.Presentation.Light.Extensions.DynamicProperties;
@@ -18,10 +17,7 @@ using System.Threading.Tasks;
 using Umbrella.Navigation.Presentation;
 using Umbrella.Navigation.Presentation.Multi;
 using Uno;
-using Uno.ActiveCommands;
-using Uno.Diagnostics.Tracing;
 using Uno.Logging;
-using Callaza.CloudApi.Client.Mobile.Projections.Security;
 using CALLAZA.CloudAPI.Clients.Mobile.Business.Contracts;
 using CALLAZA.CloudAPI.Clients.Mobile.Entities;
 using CALLAZA.Messenger.Business;
@@ -30,7 +26,7 @@ using Windows.UI.Xaml.Data;
 
 namespace CALLAZA.Messenger.Presentation
 {
-	[Bindable]
+	[Windows.UI.Xaml.Data.Bindable]
 	[global::Umbrella.Feeds.GeneratedFeedsAttribute]
 	public class SelectUserPageViewModel : ViewModelBase, IInjectable, IFeedStore, IDisposable
 	{

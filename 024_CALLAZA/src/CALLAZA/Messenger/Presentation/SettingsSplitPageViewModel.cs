@@ -54,6 +54,8 @@ namespace CALLAZA.Messenger.Presentation
         /// Holds the editor currently in the auto-reply detail slot; ShowOtherAutoReplyPage swaps
         /// it and disposes the old value.
         /// </summary>
+        public IDynamicProperty<TabViewModel> MenuViewModel => this.GetProperty<TabViewModel>();
+
         private IDynamicProperty<OtherAutoReplyPageViewModel> OtherAutoReply => this.GetProperty<OtherAutoReplyPageViewModel>();
 
         private IDynamicProperty<SignaturePageViewModel> SignatureDetails => this.GetProperty<SignaturePageViewModel>();

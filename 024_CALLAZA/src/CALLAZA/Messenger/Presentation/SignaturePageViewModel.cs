@@ -13,15 +13,11 @@ using Umbrella.Navigation.Presentation.Multi;
 using velneNex.Umbrella.Patterns.Feeds;
 using Uno;
 using Uno.Disposables;
-using CALLAZA.Messenger.Base.Validation;
-using CALLAZA.Messenger.Business.Account;
 using CALLAZA.Messenger.Business;
 using CALLAZA.Messenger.Client;
 using CALLAZA.CloudAPI.Clients.Mobile.Framework.Contracts;
 using Uno.Extensions;
-using CALLAZA.Messenger.Navigation;
 using Umbrella.AsyncMessaging;
-using CALLAZA.Messenger.Business.TranslateScan;
 
 namespace CALLAZA.Messenger.Presentation
 {

@@ -1,15 +1,9 @@
 using System.Collections.Immutable;
 using System.Reactive.Linq;
-using Windows.Storage;
-using Windows.System.Profile;
 using Microsoft.Extensions.Logging;
 using velneNex.Umbrella.Concurrency;
-using velneNex.Umbrella.Persistence;
 using velneNex.Umbrella.Presentation;
 using velneNex.Umbrella.Presentation.Light;
-using velneNex.Umbrella.Query;
-using velneNex.Umbrella.Storage;
-using velneNex.Umbrella.Storage.Filepaths;
 using Uno.Extensions;
 using Uno.Threading;
 using Windows.UI.Xaml.Data;

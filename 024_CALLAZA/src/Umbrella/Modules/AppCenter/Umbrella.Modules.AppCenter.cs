@@ -1,6 +1,5 @@
 using System;
 using Umbrella.Modules.Environment;
-using Windows.ApplicationModel.Core;
 using Microsoft.AppCenter.Crashes;
 
 namespace Umbrella.Modules.AppCenter

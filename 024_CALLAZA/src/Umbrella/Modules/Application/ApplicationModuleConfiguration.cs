@@ -21,7 +21,6 @@ using CALLAZA.CloudAPI.Clients.Mobile.Client.Repositories;
 using CALLAZA.CloudAPI.Clients.Mobile.Entities;
 using CALLAZA.CloudAPI.Clients.Mobile.Framework.Contracts;
 using CALLAZA.CloudAPI.Clients.Mobile.Framework.Contracts.Telemetry;
-using CALLAZA.CloudAPI.Clients.Mobile.Framework.Implementations;
 using CALLAZA.Messenger.AppFramework.Media;
 using CALLAZA.Messenger.AppFramework.Network;
 using CALLAZA.Messenger.AppFramework.PhotoEditor;
@@ -37,7 +36,6 @@ using velneNex.Umbrella.Patterns.Persistence;
 using velneNex.Umbrella.Services.Contract.Settings;
 using velneNex.Umbrella.Services.Settings;
 using velneNex.Umbrella.Web.Query;
-using Umbrella.Environment.ActivityTracker;
 using Umbrella.Environment.ApplicationState;
 using Umbrella.Environment.Environment;
 using Umbrella.Environment.Permissions;
@@ -205,7 +203,7 @@ namespace Umbrella.Modules.Application
 		{
 			container.Resolve<IPushNotificationService<string, IDictionary<string, string>>>()
 				.ObservePushNotifications()
-				.Where(push => push.State != default(PushState))
+				.Where(push => push.State != default(PushNotificationState))
 				.SelectManyDisposePrevious((push, ct) => DeeplinkFromNotification(ct, container, push))
 				.Subscribe(_ => { },
 					e => LogExtensionPoint.Log(e).Error("Subscription error for push notifications", e))

@@ -16,7 +16,6 @@ namespace Umbrella.Modules.Application
     using Umbrella.Environment.Hardware;
     using Umbrella.ErrorHandler.UI;
     using velneNex.Umbrella.Extensions;
-    using Umbrella.Features.Toast.UWP;
     using Umbrella.Modules.Activities;
     using Umbrella.Modules.AsyncMessaging;
     using Umbrella.Modules.AsyncWebView;
@@ -27,7 +26,6 @@ namespace Umbrella.Modules.Application
     using Umbrella.Modules.Navigation;
     using Umbrella.Modules.PageState;
     using Umbrella.Modules.Resources;
-    using Umbrella.Modules.ScreenOrientation;
     using Umbrella.Modules.Toast;
     using Umbrella.Modules.Views;
     using Umbrella.Navigation.Feeds;
@@ -36,11 +34,6 @@ namespace Umbrella.Modules.Application
     using Umbrella.Navigation.View;
     using Umbrella.Notifications.Toast;
     using velneNex.Umbrella.Services.Input;
-    using Umbrella.UI.Popup;
-    using Umbrella.Uwp.Extensions;
-    using Umbrella.Uwp.NetworkInfo;
-    using Umbrella.Uwp.Prototypes.Toast;
-    using Umbrella.Uwp.View.Lifecycle;
     using UmbrellaApp.Modules.Linker;
     using UmbrellaApp.Modules.Views;
     using CALLAZA.CloudAPI.Clients.Mobile.Business.Contracts;
@@ -133,7 +126,7 @@ namespace Umbrella.Modules.Application
                                 var svc = ApplicationInitializer.Container.Resolve<IConversationService>();
                                 await svc.ReadConversation.Execute(ct, phoneID);
 
-                                await navControllerRepository.ShowDeepLinkConversationThread(ct, conversationThread, isFreshLogin: firstLaunch);
+                                await navControllerRepository.ShowDeepLinkConversationThread(ct, conversationThread, isFirstLaunch: firstLaunch);
 
                             }
                             else

@@ -1,6 +1,5 @@
 namespace Umbrella.Modules.Application
 {
-    using MonoDroid.Dependencies;
     using velneNex.Umbrella.Patterns.Feeds;
     using velneNex.Umbrella.Patterns.IoC;
     using System;
@@ -19,7 +18,6 @@ namespace Umbrella.Modules.Application
     using Umbrella.Environment.Hardware;
     using Umbrella.ErrorHandler.UI;
     using velneNex.Umbrella.Extensions;
-    using Umbrella.Features.Toast.UWP;
     using Umbrella.Modules.Activities;
     using Umbrella.Modules.AsyncMessaging;
     using Umbrella.Modules.AsyncWebView;
@@ -30,20 +28,15 @@ namespace Umbrella.Modules.Application
     using Umbrella.Modules.Navigation;
     using Umbrella.Modules.PageState;
     using Umbrella.Modules.Resources;
-    using Umbrella.Modules.ScreenOrientation;
     using Umbrella.Modules.Toast;
     using Umbrella.Modules.Views;
+    using Umbrella.Modules.ViewState;
     using Umbrella.Navigation.Feeds;
     using Umbrella.Navigation.Presentation;
     using Umbrella.Navigation.Presentation.Multi;
     using Umbrella.Navigation.View;
     using Umbrella.Notifications.Toast;
     using velneNex.Umbrella.Services.Input;
-    using Umbrella.UI.Popup;
-    using Umbrella.Uwp.Extensions;
-    using Umbrella.Uwp.NetworkInfo;
-    using Umbrella.Uwp.Prototypes.Toast;
-    using Umbrella.Uwp.View.Lifecycle;
     using Umbrella.View.MessageDialog;
     using UmbrellaApp.Modules.Linker;
     using UmbrellaApp.Modules.Views;
@@ -56,7 +49,6 @@ namespace Umbrella.Modules.Application
     using CALLAZA.Messenger.Business;
     using CALLAZA.Messenger.Business.Entities;
     using CALLAZA.Messenger.Presentation;
-    using CALLAZA.Messenger.Session;
     using CALLAZA.Messenger.Views;
     using Windows.UI.ViewManagement;
     using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients;
@@ -67,7 +59,6 @@ namespace Umbrella.Modules.Application
     using System.Collections;
     using System.Security.Cryptography.X509Certificates;
     using Umbrella.Environment.Permissions;
-    using CALLAZA.Messenger.Modules.Views;
     using Microsoft.AppCenter.Crashes;
     using Java.Net;
     using Uno.Extensions;

@@ -1,4 +1,3 @@
-using Windows.Storage;
 using MUC = Umbrella.Modules.Settings.FileSettingHelper;
 
 namespace Umbrella.Modules.Diagnostics

@@ -1,7 +1,6 @@
 using System.Threading.Tasks;
 using System.Threading;
 using Uno;
-using velneNex.Umbrella.Services.Launcher;
 using CALLAZA.Messenger.Presentation;
 using CommonServiceLocator;
 

@@ -1,4 +1,3 @@
-using CALLAZA.Messenger.Views.Converters;
 using Uno.UI;
 using velneNex.Umbrella.Patterns.IoC;
 

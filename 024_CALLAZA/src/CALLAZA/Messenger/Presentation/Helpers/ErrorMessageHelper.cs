@@ -1,6 +1,5 @@
 using System.Linq;
 using Uno.Extensions;
-using Uno.Extensions.Threading.Tasks;
 
 namespace CALLAZA.Messenger.Presentation.Helpers
 {

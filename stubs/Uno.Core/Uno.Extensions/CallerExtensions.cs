@@ -1,0 +1,50 @@
+// Stand-in for more of Uno.Core's extensions that the app calls: Apply and SelectOrDefault on any object, Append on
+// strings, ReadBytesAsync on streams, Run of an action on a scheduler, and SelectManyDisposePrevious (each value
+// starts its task and cancels the one before).
+using System;
+using System.IO;
+using System.Reactive;
+using System.Reactive.Concurrency;
+using System.Reactive.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+
+namespace Uno.Extensions
+{
+	public static class CallerExtensions
+	{
+		public static T Apply<T>(this T instance, Action<T> action)
+		{
+			action(instance);
+			return instance;
+		}
+
+		/// <summary>The selector's result, or the default when the instance is null.</summary>
+		public static TResult SelectOrDefault<T, TResult>(this T instance, Func<T, TResult> selector, TResult defaultValue = default(TResult))
+			=> instance == null ? defaultValue : selector(instance);
+
+		public static string Append(this string value, string other) => value + other;
+
+		public static async Task<byte[]> ReadBytesAsync(this Stream stream)
+		{
+			using (var memory = new MemoryStream())
+			{
+				await stream.CopyToAsync(memory);
+				return memory.ToArray();
+			}
+		}
+
+		public static Task Run(this IScheduler scheduler, Action action, CancellationToken ct)
+			=> scheduler.Run(async _ =>
+			{
+				action();
+				return Unit.Default;
+			}, ct);
+
+		public static IObservable<TResult> SelectManyDisposePrevious<TSource, TResult>(this IObservable<TSource> source, Func<TSource, CancellationToken, Task<TResult>> selector)
+			=> source.Select(value => Observable.FromAsync(ct => selector(value, ct))).Switch();
+
+		public static IObservable<Unit> SelectManyDisposePrevious<TSource>(this IObservable<TSource> source, Func<TSource, CancellationToken, Task> selector)
+			=> source.Select(value => Observable.FromAsync(ct => selector(value, ct))).Switch();
+	}
+}
