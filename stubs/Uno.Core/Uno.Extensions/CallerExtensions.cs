@@ -1,7 +1,9 @@
-// Stand-in for more of Uno.Core's extensions that the app calls: Apply and SelectOrDefault on any object, Append on
-// strings, ReadBytesAsync on streams, Run of an action on a scheduler, and SelectManyDisposePrevious (each value
-// starts its task and cancels the one before).
+// Stand-in for more of Uno.Core's extensions that the app calls: Apply on any object, Append on strings, Concat of
+// one item and ToArrayAsync of tasks on sequences, ReadBytesAsync on streams, Run of an action on a scheduler, and
+// SelectManyDisposePrevious (each value starts its task and cancels the one before).
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.IO;
 using System.Reactive;
 using System.Reactive.Concurrency;
@@ -19,11 +21,13 @@ namespace Uno.Extensions
 			return instance;
 		}
 
-		/// <summary>The selector's result, or the default when the instance is null.</summary>
-		public static TResult SelectOrDefault<T, TResult>(this T instance, Func<T, TResult> selector, TResult defaultValue = default(TResult))
-			=> instance == null ? defaultValue : selector(instance);
-
 		public static string Append(this string value, string other) => value + other;
+
+		/// <summary>The sequence followed by one more item.</summary>
+		public static IEnumerable<T> Concat<T>(this IEnumerable<T> source, T item) => source.Concat(new[] { item });
+
+		/// <summary>Awaits every task and gives their results in order.</summary>
+		public static Task<T[]> ToArrayAsync<T>(this IEnumerable<Task<T>> tasks) => Task.WhenAll(tasks);
 
 		public static async Task<byte[]> ReadBytesAsync(this Stream stream)
 		{

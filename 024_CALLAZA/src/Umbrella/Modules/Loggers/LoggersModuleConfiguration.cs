@@ -1,5 +1,8 @@
 using MUC = Umbrella.Modules.Settings.FileSettingHelper;
 using Microsoft.Extensions.Logging;
+using NLog;
+using NLog.Extensions.Logging;
+using NUE = NLog.Extensions.Logging;
 
 namespace Umbrella.Modules.Loggers
 {
