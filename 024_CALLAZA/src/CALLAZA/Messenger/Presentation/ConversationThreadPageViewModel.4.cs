@@ -22,6 +22,7 @@ using CALLAZA.Messenger.AppFramework.Helper;
 using CALLAZA.Messenger.Business;
 using CALLAZA.Messenger.Business.Entities;
 using CALLAZA.Messenger.Client;
+using CALLAZA.CloudAPI.Clients.Mobile.Framework.Contracts;
 
 namespace CALLAZA.Messenger.Presentation
 {

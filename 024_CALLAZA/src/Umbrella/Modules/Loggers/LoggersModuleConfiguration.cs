@@ -1,6 +1,5 @@
 using MUC = Umbrella.Modules.Settings.FileSettingHelper;
 using Microsoft.Extensions.Logging;
-using NLog;
 using NLog.Extensions.Logging;
 using NUE = NLog.Extensions.Logging;
 
@@ -68,7 +67,7 @@ namespace Umbrella.Modules.Loggers
 		{
 			// The configuration is loaded from a relative asset path each time this runs,
 			// replacing any NLog configuration set before it.
-			LogManager.Configuration = new NLog.Config.XmlLoggingConfiguration(NLogConfigFilePath);
+			NLog.LogManager.Configuration = new NLog.Config.XmlLoggingConfiguration(NLogConfigFilePath);
 			// Capturing message templates and properties passes the structured arguments of each
 			// log call to NLog, not only the formatted text.
 			return factory.AddNLog(new NUE.NLogProviderOptions
