@@ -76,6 +76,9 @@ namespace Uno.Extensions
 			memory.Position = 0;
 			return memory;
 		}
+
+		/// <summary>Reads the rest of the stream.</summary>
+		public static byte[] ReadBytes(this Stream stream) => stream.ToMemoryStream().ToArray();
 	}
 
 	public static class ExceptionExtensions
@@ -108,6 +111,13 @@ namespace Uno.Extensions
 			{
 				action(typed);
 			}
+		}
+
+		/// <summary>Runs the action on the instance and returns the instance (object set-up in one expression).</summary>
+		public static T Apply<T>(this T instance, Action<T> apply)
+		{
+			apply(instance);
+			return instance;
 		}
 	}
 }

@@ -26,9 +26,9 @@ using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Passcodes;
 using Umbrella.Patterns.Feeds;
 using CALLAZA.CloudAPI.Clients.Mobile.Business;
 using CALLAZA.Messenger.Client;
+using ClientConstants = CALLAZA.Messenger.Client.ClientConstants;
 using Uno.Serialization.Json;
 using static CALLAZA.CloudAPI.Clients.Mobile.Framework.Contracts.TelemetrySessionExtensions;
-using static CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Passcodes.PasscodeValidationExtensions;
 
 namespace CALLAZA.Messenger.Business
 {
@@ -243,7 +243,7 @@ namespace CALLAZA.Messenger.Business
 						var result = await that._userSecurityService()
 							.ValidatePasscode(ct, refreshedUser, input.Item2, that._telemeteryService().GetSession(), that._telemeteryService().BuilderWithDependencyLabel(input.Item1.HospitalId));
 
-						if (result.ValidationStatus == ValidationStatus.ValidPasscode)
+						if (result.ValidationStatus == ValidationStatus.Succeeded)
 						{
 							that.AddTelemetrySession(input.Item1.AuthenticatedUser.Username, input.Item1.HospitalId);
 
@@ -293,7 +293,7 @@ namespace CALLAZA.Messenger.Business
 					var result = await that._userSecurityService()
 						.ValidatePasscode(ct, refreshedUser, passcodeAuthentication.Passcode, telemetrySession, that._telemeteryService().BuilderWithDependencyLabel(token));
 
-					if (result.ValidationStatus == ValidationStatus.ValidPasscode)
+					if (result.ValidationStatus == ValidationStatus.Succeeded)
 					{
 						that.AddTelemetrySession(refreshedUser.Username, token);
 

@@ -2,15 +2,15 @@ using System;
 using System.Linq;
 using CALLAZA.CloudAPI.Clients.Mobile.Client;
 using CALLAZA.CloudAPI.Clients.Mobile.Client.Contracts;
-using CALLAZA.CloudAPI.Clients.Mobile.Contracts;
 using CALLAZA.CloudAPI.Clients.Mobile.Entities;
 using CALLAZA.CloudAPI.Clients.Mobile.Framework.Contracts;
 using CALLAZA.Messenger.AppFramework.Network;
 using CALLAZA.Messenger.Client;
-using CALLAZA.Messenger.Client.Entities;
+using ClientConstants = CALLAZA.Messenger.Client.ClientConstants;
 using velneNex.Umbrella.Concurrency;
 using velneNex.Umbrella.Patterns.Feeds;
 using velneNex.Umbrella.Patterns.Feeds.Building;
+using Umbrella.Feeds;
 using Uno;
 using Uno.Equality;
 using Uno.Extensions;
@@ -41,6 +41,7 @@ namespace CALLAZA.Messenger.Business
 			_authenticationService = authenticationService;
 			_telemeteryService = telemeteryService;
 			_networkService = networkService;
+			Initialize();
 		}
 
 		/// <summary>
