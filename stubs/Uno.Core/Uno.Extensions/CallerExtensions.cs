@@ -1,5 +1,5 @@
-// Stand-in for more of Uno.Core's extensions that the app calls: Apply on any object, Append on strings, Concat of
-// one item and ToArrayAsync of tasks on sequences, ReadBytesAsync on streams, Run of an action on a scheduler, and
+// Stand-in for more of Uno.Core's extensions that the app calls: Append on strings, Concat of one item and
+// ToArrayAsync of tasks on sequences, ReadBytesAsync on streams, Run of an action on a scheduler, and
 // SelectManyDisposePrevious (each value starts its task and cancels the one before).
 using System;
 using System.Collections.Generic;
@@ -15,12 +15,6 @@ namespace Uno.Extensions
 {
 	public static class CallerExtensions
 	{
-		public static T Apply<T>(this T instance, Action<T> action)
-		{
-			action(instance);
-			return instance;
-		}
-
 		public static string Append(this string value, string other) => value + other;
 
 		/// <summary>The sequence followed by one more item.</summary>

@@ -29,6 +29,8 @@ namespace velneNex.Umbrella.Presentation.Light
 
 		public string Name { get; }
 
+		internal ViewModelBase Owner => _owner;
+
 		public ISubject<T> Value => this;
 
 		public object Current => _values.Value;

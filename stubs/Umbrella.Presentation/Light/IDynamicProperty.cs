@@ -19,6 +19,10 @@ namespace velneNex.Umbrella.Presentation.Light
 
 	public static class DynamicPropertyExtensions
 	{
+		/// <summary>The property's values as a feed of its view model.</summary>
+		public static velneNex.Umbrella.Patterns.Feeds.Feed<T> AsFeed<T>(this IDynamicProperty<T> property)
+			=> velneNex.Umbrella.Patterns.Feeds.FactoryFeedStoreExtensions.FeedFromObservable(((DynamicProperty<T>)property).Owner, () => property.Value);
+
 		/// <summary>Awaiting a dynamic property (or what its GetAwaiter gives) gives its current value.</summary>
 		public static DynamicPropertyAwaiter<T> GetAwaiter<T>(this IDynamicProperty<T> property)
 			=> new DynamicPropertyAwaiter<T>(property.Value.FirstAsync().ToTask().GetAwaiter());

@@ -52,6 +52,9 @@ namespace velneNex.Umbrella.Presentation.Light
 
 		public CompositeDisposable Subscriptions { get; } = new CompositeDisposable();
 
+		/// <summary>The app's folders.</summary>
+		public ViewModelFolders Folders { get; } = new ViewModelFolders();
+
 		public event PropertyChangedEventHandler PropertyChanged;
 
 		/// <summary>The value of a dynamic property, command or child, for the view's [Name] bindings.</summary>
@@ -231,5 +234,10 @@ namespace velneNex.Umbrella.Presentation.Light
 				Subscriptions.Dispose();
 			}
 		}
+	}
+
+	public sealed class ViewModelFolders
+	{
+		public string GetFolder(velneNex.Umbrella.Patterns.Persistence.FolderType folder) => velneNex.Umbrella.Patterns.Persistence.DataPersister.GetFolder(folder);
 	}
 }

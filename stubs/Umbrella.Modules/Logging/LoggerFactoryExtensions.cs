@@ -1,11 +1,10 @@
-// Stands in for the logger-factory forms of Microsoft.Extensions.Logging 1.x that the app's logger
-// configuration calls (Microsoft.Extensions.Logging.Filter's WithFilter and FilterLoggerSettings,
-// Microsoft.Extensions.Logging.Debug's AddDebug(LogLevel)): the category filters and the debug output are
-// added to the factory.
+// Stands in for the logger-factory forms of Microsoft.Extensions.Logging 1.x (Filter's WithFilter and
+// FilterLoggerSettings, Debug's AddDebug) and NLog.Extensions.Logging 1.x (AddNLog on a factory), which the app's logger
+// configuration calls: the loggers of the factory log from the level set for their category; the debug output and NLog
+// are added to the factory.
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Microsoft.Extensions.Logging.Debug;
 
 namespace Microsoft.Extensions.Logging
 {
@@ -27,10 +26,58 @@ namespace Microsoft.Extensions.Logging
 		public static ILoggerFactory WithFilter(this ILoggerFactory factory, FilterLoggerSettings settings)
 			=> new FilteredLoggerFactory(factory, settings);
 
+		/// <summary>Loggers writing to the debug output from <paramref name="minLevel"/> (Microsoft.Extensions.Logging.Debug 1.x's AddDebug).</summary>
 		public static ILoggerFactory AddDebug(this ILoggerFactory factory, LogLevel minLevel)
 		{
-			factory.AddProvider(new DebugLoggerProvider());
+			factory.AddProvider(new DebugOutputProvider(minLevel));
 			return factory;
+		}
+
+		/// <summary>NLog's loggers (NLog.Extensions.Logging 1.x's AddNLog on a factory).</summary>
+		public static ILoggerFactory AddNLog(this ILoggerFactory factory, NLog.Extensions.Logging.NLogProviderOptions options)
+		{
+			factory.AddProvider(new NLog.Extensions.Logging.NLogLoggerProvider(options));
+			return factory;
+		}
+
+		private sealed class DebugOutputProvider : ILoggerProvider
+		{
+			private readonly LogLevel _minLevel;
+
+			public DebugOutputProvider(LogLevel minLevel)
+			{
+				_minLevel = minLevel;
+			}
+
+			public ILogger CreateLogger(string categoryName) => new DebugOutputLogger(categoryName, _minLevel);
+
+			public void Dispose()
+			{
+			}
+		}
+
+		private sealed class DebugOutputLogger : ILogger
+		{
+			private readonly string _category;
+			private readonly LogLevel _minLevel;
+
+			public DebugOutputLogger(string category, LogLevel minLevel)
+			{
+				_category = category;
+				_minLevel = minLevel;
+			}
+
+			public System.IDisposable BeginScope<TState>(TState state) where TState : notnull => null;
+
+			public bool IsEnabled(LogLevel logLevel) => logLevel >= _minLevel;
+
+			public void Log<TState>(LogLevel logLevel, EventId eventId, TState state, System.Exception exception, System.Func<TState, System.Exception, string> formatter)
+			{
+				if (IsEnabled(logLevel))
+				{
+					System.Diagnostics.Debug.WriteLine($"{logLevel}: {_category}: {formatter(state, exception)}{(exception == null ? "" : " " + exception)}");
+				}
+			}
 		}
 
 		private sealed class FilteredLoggerFactory : ILoggerFactory
