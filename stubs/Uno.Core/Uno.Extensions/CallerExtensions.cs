@@ -1,14 +1,9 @@
 // Stand-in for more of Uno.Core's extensions that the app calls: Append on strings, Concat of one item and
-// ToArrayAsync of tasks on sequences, ReadBytesAsync on streams, Run of an action on a scheduler, and
-// SelectManyDisposePrevious (each value starts its task and cancels the one before).
+// ToArrayAsync of tasks on sequences, ReadBytesAsync on streams.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.IO;
-using System.Reactive;
-using System.Reactive.Concurrency;
-using System.Reactive.Linq;
-using System.Threading;
 using System.Threading.Tasks;
 
 namespace Uno.Extensions
@@ -31,18 +26,5 @@ namespace Uno.Extensions
 				return memory.ToArray();
 			}
 		}
-
-		public static Task Run(this IScheduler scheduler, Action action, CancellationToken ct)
-			=> scheduler.Run(async _ =>
-			{
-				action();
-				return Unit.Default;
-			}, ct);
-
-		public static IObservable<TResult> SelectManyDisposePrevious<TSource, TResult>(this IObservable<TSource> source, Func<TSource, CancellationToken, Task<TResult>> selector)
-			=> source.Select(value => Observable.FromAsync(ct => selector(value, ct))).Switch();
-
-		public static IObservable<Unit> SelectManyDisposePrevious<TSource>(this IObservable<TSource> source, Func<TSource, CancellationToken, Task> selector)
-			=> source.Select(value => Observable.FromAsync(ct => selector(value, ct))).Switch();
 	}
 }

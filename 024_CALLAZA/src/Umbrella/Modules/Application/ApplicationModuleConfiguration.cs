@@ -24,6 +24,7 @@ using CALLAZA.CloudAPI.Clients.Mobile.Framework.Contracts.Telemetry;
 using CALLAZA.Messenger.AppFramework.Media;
 using CALLAZA.Messenger.AppFramework.Network;
 using CALLAZA.Messenger.AppFramework.PhotoEditor;
+using CALLAZA.Messenger;
 using CALLAZA.Messenger.Business;
 using CALLAZA.Messenger.Client;
 using CALLAZA.Messenger.Client.Interpreters;
