@@ -37,13 +37,14 @@ namespace Umbrella.Modules.UISchedulers
 {
 	/// <summary>
 	/// Registers the named schedulers: the dispatcher of the thread that starts the app (the UI thread), at
-	/// normal and high priority, and a background one.
+	/// normal and high priority, and a background one; the view models tell their view of changes on that thread.
 	/// </summary>
 	public static class UISchedulersModule
 	{
 		public static void Initialize(Container container)
 		{
 			var dispatcher = velneNex.Umbrella.Concurrency.Schedulers.FindCurrentDispatcher();
+			velneNex.Umbrella.Presentation.Light.ViewModelBase.UIContext = System.Threading.SynchronizationContext.Current;
 			container.Register<System.Reactive.Concurrency.IScheduler>("DispatcherNormal", c => dispatcher);
 			container.Register<System.Reactive.Concurrency.IScheduler>("DispatcherHigh", c => dispatcher);
 			container.Register<System.Reactive.Concurrency.IScheduler>("GenericBackgroundProcessing", c => System.Reactive.Concurrency.TaskPoolScheduler.Default);

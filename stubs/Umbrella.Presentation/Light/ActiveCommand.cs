@@ -59,10 +59,10 @@ namespace velneNex.Umbrella.Presentation.Light
 			}
 		}
 
-		private void Raise()
+		private void Raise() => _owner.Post(() =>
 		{
 			CanExecuteChanged?.Invoke(this, EventArgs.Empty);
 			PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(IsExecuting)));
-		}
+		});
 	}
 }

@@ -48,7 +48,7 @@ namespace velneNex.Umbrella.Presentation.Light.Extensions
 				default:
 					return;
 			}
-			PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(string.Empty));
+			_owner.Post(() => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(string.Empty)));
 		}
 	}
 }

@@ -31,6 +31,12 @@ namespace velneNex.Umbrella.Presentation.Light
 		private int _loadCount;
 
 		/// <summary>
+		/// The UI thread's context (set by the app's start), where the view is told of changes; else the context
+		/// the view model was made on.
+		/// </summary>
+		public static SynchronizationContext UIContext { get; set; }
+
+		/// <summary>
 		/// What a failed command does (set by the view-model module: the application's error display).
 		/// </summary>
 		public static Func<CancellationToken, ViewModelBase, Exception, Task> CommandErrorHandler { get; set; }
@@ -111,7 +117,8 @@ namespace velneNex.Umbrella.Presentation.Light
 			{
 				return ServiceLocator.GetInstance<IScheduler>("DispatcherNormal");
 			}
-			return _context != null ? new SynchronizationContextScheduler(_context) : (IScheduler)CurrentThreadScheduler.Instance;
+			var context = UIContext ?? _context;
+			return context != null ? new SynchronizationContextScheduler(context) : (IScheduler)CurrentThreadScheduler.Instance;
 		}
 
 		// The feeds and intents of this view model (as its feed store)
@@ -156,19 +163,21 @@ namespace velneNex.Umbrella.Presentation.Light
 
 		internal void RaiseIndexerChanged(string name)
 		{
-			var handler = PropertyChanged;
-			if (handler == null)
-			{
-				return;
-			}
 			var args = new PropertyChangedEventArgs("Item[" + name + "]");
-			if (_context != null && SynchronizationContext.Current != _context)
+			Post(() => PropertyChanged?.Invoke(this, args));
+		}
+
+		/// <summary>Runs the action on the UI thread (at once when already there).</summary>
+		internal void Post(Action action)
+		{
+			var context = UIContext ?? _context;
+			if (context != null && SynchronizationContext.Current != context)
 			{
-				_context.Post(_ => handler(this, args), null);
+				context.Post(_ => action(), null);
 			}
 			else
 			{
-				handler(this, args);
+				action();
 			}
 		}
 
