@@ -21,10 +21,10 @@ using CALLAZA.CloudAPI.Clients.Mobile.Client.Repositories;
 using CALLAZA.CloudAPI.Clients.Mobile.Entities;
 using CALLAZA.CloudAPI.Clients.Mobile.Framework.Contracts;
 using CALLAZA.CloudAPI.Clients.Mobile.Framework.Contracts.Telemetry;
-using CALLAZA.CloudAPI.Clients.Mobile.Framework.Implementations;
 using CALLAZA.Messenger.AppFramework.Media;
 using CALLAZA.Messenger.AppFramework.Network;
 using CALLAZA.Messenger.AppFramework.PhotoEditor;
+using CALLAZA.Messenger;
 using CALLAZA.Messenger.Business;
 using CALLAZA.Messenger.Client;
 using CALLAZA.Messenger.Client.Interpreters;
@@ -37,7 +37,6 @@ using velneNex.Umbrella.Patterns.Persistence;
 using velneNex.Umbrella.Services.Contract.Settings;
 using velneNex.Umbrella.Services.Settings;
 using velneNex.Umbrella.Web.Query;
-using Umbrella.Environment.ActivityTracker;
 using Umbrella.Environment.ApplicationState;
 using Umbrella.Environment.Environment;
 using Umbrella.Environment.Permissions;
@@ -102,9 +101,10 @@ namespace Umbrella.Modules.Application
 			// The current activity and the application context are passed as factories, so they
 			// are read when the manager needs them rather than at registration time.
 			container.Register<IPushNotificationChannelManager<string, IDictionary<string, string>>>(c => new FirebaseChannelManager("<FIREBASE_SENDER_ID>", () => c.Resolve<IActivityTracker>().GetAndObserveCurrentActivity(), Schedulers.Default, () => ContextHelper.Current.ApplicationContext));
-			container.Register<IPushNotificationService<string, IDictionary<string, string>>>(c => new PushNotificationService<string, IDictionary<string, string>>(c.Resolve<IPushNotificationClient<string>>(), c.Resolve<IPushNotificationChannelManager<string, IDictionary<string, string>>>(),
+			container.Register<IPushNotificationService<string, IDictionary<string, string>>>(c => new PushNotificationService<string, IDictionary<string, string>>(
 				async (ct, notifId) => await c.Resolve<IApplicationSettingsService>().SetNotificationsRegistrationId.Capture(notifId).Execute(ct),
-				async ct => await c.Resolve<IApplicationSettingsService>().GetNotificationsRegistrationId.ToTask(ct)));
+				async ct => await c.Resolve<IApplicationSettingsService>().GetNotificationsRegistrationId.ToTask(ct),
+				c.Resolve<IPushNotificationClient<string>>, c.Resolve<IPushNotificationChannelManager<string, IDictionary<string, string>>>, c.ResolveNamed<IScheduler>("DispatcherNormal")));
 		}
 
 		private static void InitializeNetwork(Container container)
@@ -124,7 +124,7 @@ namespace Umbrella.Modules.Application
 			// AuthenticationService and PasscodeService need each other. Both receive Resolve
 			// method groups instead of instances, which lets each one resolve the other lazily and
 			// avoids a construction cycle. Keep these as delegates.
-			container.Register<IAuthenticationService>(c => new AuthenticationService(c.Resolve<IPasscodeService>, c.Resolve<IApplicationSettingsService>, c.Resolve<IUserSecurityService>));
+			container.Register<IAuthenticationService>(c => new AuthenticationService(c.Resolve<IApplicationSettingsService>, c.Resolve<IObjectSerializer>, c.Resolve<ITelemeteryService>, c.Resolve<IUserClient>, c.Resolve<IUserSecurityService>, c.Resolve<IPushNotificationService<string, IDictionary<string, string>>>, c.Resolve<IHospitalService>));
 			container.Register<IPasscodeService>(c => new PasscodeService(c.Resolve<IApplicationSettingsService>, c.Resolve<IAuthenticationService>, c.Resolve<IApplicationStateService>));
 			// Dependencies are passed as resolver delegates, so registration order within this
 			// method does not matter. Each service is only resolved when first used.
@@ -204,7 +204,7 @@ namespace Umbrella.Modules.Application
 		{
 			container.Resolve<IPushNotificationService<string, IDictionary<string, string>>>()
 				.ObservePushNotifications()
-				.Where(push => push.State != default(PushState))
+				.Where(push => push.State != default(PushNotificationState))
 				.SelectManyDisposePrevious((push, ct) => DeeplinkFromNotification(ct, container, push))
 				.Subscribe(_ => { },
 					e => LogExtensionPoint.Log(e).Error("Subscription error for push notifications", e))
