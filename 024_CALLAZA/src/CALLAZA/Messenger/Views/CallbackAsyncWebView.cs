@@ -97,12 +97,7 @@ namespace CALLAZA.Messenger.Views
 		private void Intercept(Uri uri)
 		{
 			InterceptedUri = uri;
-			GetBindingExpression(InterceptedUriProperty)?.UpdateSource();
-			if (IsFirstNavigation)
-			{
-				IsFirstNavigation = false;
-				GetBindingExpression(IsFirstNavigationProperty)?.UpdateSource();
-			}
+			IsFirstNavigation = false;
 		}
 	}
 }
