@@ -151,4 +151,22 @@ namespace Windows.UI.Xaml.Automation.Peers
 	public class ListViewItemAutomationPeer : FrameworkElementAutomationPeer
 	{
 	}
+
+	/// <summary>A button as accessibility tools see it: invoking it clicks the button.</summary>
+	public class ButtonAutomationPeer : FrameworkElementAutomationPeer, Provider.IInvokeProvider
+	{
+		public ButtonAutomationPeer(Controls.Button owner) : base(owner)
+		{
+		}
+
+		public void Invoke() => ((Controls.Button)Owner).RaiseClick();
+	}
+}
+
+namespace Windows.UI.Xaml.Automation.Provider
+{
+	public interface IInvokeProvider
+	{
+		void Invoke();
+	}
 }
