@@ -14,13 +14,13 @@ namespace velneNex.Umbrella.Patterns.Persistence
 	/// <summary>A folder of the app.</summary>
 	public enum FolderType
 	{
-		/// <summary>The app's own files (its Personal folder).</summary>
+		/// <summary>The app's own files.</summary>
 		Local,
 	}
 
 	public static class DataPersister
 	{
-		public static string GetFolder(FolderType folder) => Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+		public static string GetFolder(FolderType folder) => Android.App.Application.Context.GetFileStreamPath(string.Empty).AbsolutePath;
 
 		public static IDataPersister2<T> CreateFromFile<T>(FolderType folder, string fileName, IObjectSerializer serializer)
 			=> new FileDataPersister<T>(Path.Combine(GetFolder(folder), fileName), serializer);

@@ -10,7 +10,7 @@ using CALLAZA.Messenger.Database.Models;
 namespace CALLAZA.Messenger.Database
 {
 	/// <summary>
-	/// The clients of one hospital kept on the device, in a file of the app's folder: the encrypted
+	/// The clients of one hospital kept on the device, in a file of the app's files: the encrypted
 	/// clients, the IV they were encrypted with and the date of the last sync.
 	/// </summary>
 	public class DAL
@@ -21,8 +21,7 @@ namespace CALLAZA.Messenger.Database
 
 		public async Task Initialize(CancellationToken ct, string hospitalId)
 		{
-			var folder = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-			_path = Path.Combine(folder, $"clients_{hospitalId}.json");
+			_path = Uno.UI.ContextHelper.Current.GetFileStreamPath($"clients_{hospitalId}.json").AbsolutePath;
 			await Use(ct, async () =>
 			{
 				_content = File.Exists(_path)
