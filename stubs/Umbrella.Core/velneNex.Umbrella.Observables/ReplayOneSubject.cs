@@ -1,5 +1,5 @@
 // Stand-in for velneNex.Umbrella.Observables.ReplayOneSubject: a subject that replays its latest
-// value to each new observer, on the scheduler it is given.
+// value (or the initial one it is given) to each new observer, on the scheduler it is given.
 using System;
 using System.Reactive.Concurrency;
 using System.Reactive.Subjects;
@@ -13,6 +13,13 @@ namespace velneNex.Umbrella.Observables
 		public ReplayOneSubject(IScheduler scheduler)
 		{
 			_inner = new ReplaySubject<T>(1, scheduler);
+		}
+
+		/// <summary>A subject whose latest value is <paramref name="initialValue"/> until another is given.</summary>
+		public ReplayOneSubject(IScheduler scheduler, T initialValue)
+			: this(scheduler)
+		{
+			_inner.OnNext(initialValue);
 		}
 
 		public void OnNext(T value) => _inner.OnNext(value);
