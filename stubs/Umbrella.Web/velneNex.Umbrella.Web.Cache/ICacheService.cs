@@ -4,5 +4,7 @@ namespace velneNex.Umbrella.Web.Cache
 {
 	public interface ICacheService
 	{
+		/// <summary>Empties the cache.</summary>
+		System.IObservable<System.Reactive.Unit> ClearAsync();
 	}
 }

@@ -171,6 +171,18 @@ namespace Windows.UI.Xaml.Media.Imaging
 
 		public Uri UriSource { get; set; }
 		public int DecodePixelWidth { get; set; }
+
+		/// <summary>The image's bytes, when it was set from a stream.</summary>
+		public byte[] Source { get; private set; }
+
+		public async System.Threading.Tasks.Task SetSourceAsync(System.IO.Stream stream)
+		{
+			using (var memory = new System.IO.MemoryStream())
+			{
+				await stream.CopyToAsync(memory);
+				Source = memory.ToArray();
+			}
+		}
 		public int DecodePixelHeight { get; set; }
 
 		public override string ToString() => UriSource?.ToString() ?? base.ToString();

@@ -32,5 +32,9 @@ namespace CALLAZA.Messenger.Business
 		Task CancelPasscodeReset(CancellationToken ct);
 
 		Task<bool> VerifyAndCreatePassCode(CancellationToken ct, string createdPasscode, string passcode);
+
+		Task VerifyPasscodeAndUnlock(CancellationToken ct, string enteredPasscode);
+
+		Task AuthenticateWithPasscodeAndUnlock(CancellationToken ct, CALLAZA.CloudAPI.Clients.Mobile.Entities.AuthenticatedUser user, string passcode);
 	}
 }

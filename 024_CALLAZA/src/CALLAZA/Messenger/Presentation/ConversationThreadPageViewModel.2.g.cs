@@ -16,7 +16,7 @@ namespace CALLAZA.Messenger.Presentation
                     throw new global::System.InvalidOperationException("You cannot use the method GetCurrentContactAsIntent() directly from your application code. You have to declare an intent property that wraps it, for instance: \r\nprivate Intent<global::CALLAZA.Messenger.Business.Entities.Contact> GetCurrentContact { get; } = GetIntent(that => that.GetCurrentContactAsIntent());");
                 }
 #pragma warning disable 8609
-                global::System.Threading.Interlocked.Exchange(ref __feedStore_GetCurrentContact_intent, global::velneNex.Umbrella.Patterns.Feeds.FactoryFeedStoreExtensions.IntentFromAsync<global::CALLAZA.Messenger.Business.Entities.Contact>(this, new global::Uno.FuncAsync<global::CALLAZA.Messenger.Business.Entities.Contact>(GetCurrentContact),
+                global::System.Threading.Interlocked.Exchange(ref __feedStore_GetCurrentContact_intent, global::velneNex.Umbrella.Patterns.Feeds.FactoryFeedStoreExtensions.IntentFromAsync<global::CALLAZA.Messenger.Business.Entities.Contact>(this, new global::Uno.FuncAsync<global::CALLAZA.Messenger.Business.Entities.Contact>(GetCurrentContact).Invoke,
 "C:\\__w\\106\\s\\CALLAZA.Messenger.Android\\obj\\Release\\110\\g\\FeedsGenerator\\Presentation\\ConversationThreadPageViewModel.g.cs", 415)
 );
             }
@@ -32,7 +32,7 @@ namespace CALLAZA.Messenger.Presentation
                     throw new global::System.InvalidOperationException("You cannot use the method OnLoadedAsFeed() directly from your application code. You have to declare a feed property that wraps it, for instance: \r\nprivate Feed<bool, global::System.Reactive.Unit> OnLoaded { get; } = GetFeed(that => that.OnLoadedAsFeed());");
                 }
 #pragma warning disable 8609
-                global::System.Threading.Interlocked.Exchange(ref __feedStore_OnLoaded_feed, global::velneNex.Umbrella.Patterns.Feeds.FactoryFeedStoreExtensions.FeedFromAsync<bool, global::System.Reactive.Unit>(this, new global::Uno.FuncAsync<bool, global::System.Reactive.Unit>(async (global::System.Threading.CancellationToken ct, bool firstLoad) => { await OnLoaded(ct, firstLoad); return global::System.Reactive.Unit.Default; }),
+                global::System.Threading.Interlocked.Exchange(ref __feedStore_OnLoaded_feed, global::velneNex.Umbrella.Patterns.Feeds.FactoryFeedStoreExtensions.FeedFromAsync<bool, global::System.Reactive.Unit>(this, new global::Uno.FuncAsync<bool, global::System.Reactive.Unit>(async (global::System.Threading.CancellationToken ct, bool firstLoad) => { await OnLoaded(ct, firstLoad); return global::System.Reactive.Unit.Default; }).Invoke,
 "C:\\__w\\106\\s\\CALLAZA.Messenger.Android\\obj\\Release\\110\\g\\FeedsGenerator\\Presentation\\ConversationThreadPageViewModel.g.cs", 444)
 );
             }
@@ -48,7 +48,7 @@ namespace CALLAZA.Messenger.Presentation
                     throw new global::System.InvalidOperationException("You cannot use the method OnLoadedAsIntent() directly from your application code. You have to declare an intent property that wraps it, for instance: \r\nprivate Intent<bool, global::System.Reactive.Unit> OnLoaded { get; } = GetIntent(that => that.OnLoadedAsIntent());");
                 }
 #pragma warning disable 8609
-                global::System.Threading.Interlocked.Exchange(ref __feedStore_OnLoaded_intent, global::velneNex.Umbrella.Patterns.Feeds.FactoryFeedStoreExtensions.IntentFromAsync<bool, global::System.Reactive.Unit>(this, new global::Uno.FuncAsync<bool, global::System.Reactive.Unit>(async (global::System.Threading.CancellationToken ct, bool firstLoad) => { await OnLoaded(ct, firstLoad); return global::System.Reactive.Unit.Default; }),
+                global::System.Threading.Interlocked.Exchange(ref __feedStore_OnLoaded_intent, global::velneNex.Umbrella.Patterns.Feeds.FactoryFeedStoreExtensions.IntentFromAsync<bool, global::System.Reactive.Unit>(this, new global::Uno.FuncAsync<bool, global::System.Reactive.Unit>(async (global::System.Threading.CancellationToken ct, bool firstLoad) => { await OnLoaded(ct, firstLoad); return global::System.Reactive.Unit.Default; }).Invoke,
 "C:\\__w\\106\\s\\CALLAZA.Messenger.Android\\obj\\Release\\110\\g\\FeedsGenerator\\Presentation\\ConversationThreadPageViewModel.g.cs", 473)
 );
             }
@@ -64,7 +64,7 @@ namespace CALLAZA.Messenger.Presentation
                     throw new global::System.InvalidOperationException("You cannot use the method ShowContactDetailsAsFeed() directly from your application code. You have to declare a feed property that wraps it, for instance: \r\nprivate Feed<global::System.Reactive.Unit> ShowContactDetails { get; } = GetFeed(that => that.ShowContactDetailsAsFeed());");
                 }
 #pragma warning disable 8609
-                global::System.Threading.Interlocked.Exchange(ref __feedStore_ShowContactDetails_feed, global::velneNex.Umbrella.Patterns.Feeds.FactoryFeedStoreExtensions.FeedFromAsync<global::System.Reactive.Unit>(this, new global::Uno.FuncAsync<global::System.Reactive.Unit>(async (global::System.Threading.CancellationToken ct) => { await ShowContactDetails(ct); return global::System.Reactive.Unit.Default; }),
+                global::System.Threading.Interlocked.Exchange(ref __feedStore_ShowContactDetails_feed, global::velneNex.Umbrella.Patterns.Feeds.FactoryFeedStoreExtensions.FeedFromAsync<global::System.Reactive.Unit>(this, new global::Uno.FuncAsync<global::System.Reactive.Unit>(async (global::System.Threading.CancellationToken ct) => { await ShowContactDetails(ct); return global::System.Reactive.Unit.Default; }).Invoke,
 "C:\\__w\\106\\s\\CALLAZA.Messenger.Android\\obj\\Release\\110\\g\\FeedsGenerator\\Presentation\\ConversationThreadPageViewModel.g.cs", 502)
 );
             }
@@ -80,7 +80,7 @@ namespace CALLAZA.Messenger.Presentation
                     throw new global::System.InvalidOperationException("You cannot use the method ShowContactDetailsAsIntent() directly from your application code. You have to declare an intent property that wraps it, for instance: \r\nprivate Intent<global::System.Reactive.Unit> ShowContactDetails { get; } = GetIntent(that => that.ShowContactDetailsAsIntent());");
                 }
 #pragma warning disable 8609
-                global::System.Threading.Interlocked.Exchange(ref __feedStore_ShowContactDetails_intent, global::velneNex.Umbrella.Patterns.Feeds.FactoryFeedStoreExtensions.IntentFromAsync<global::System.Reactive.Unit>(this, new global::Uno.FuncAsync<global::System.Reactive.Unit>(async (global::System.Threading.CancellationToken ct) => { await ShowContactDetails(ct); return global::System.Reactive.Unit.Default; }),
+                global::System.Threading.Interlocked.Exchange(ref __feedStore_ShowContactDetails_intent, global::velneNex.Umbrella.Patterns.Feeds.FactoryFeedStoreExtensions.IntentFromAsync<global::System.Reactive.Unit>(this, new global::Uno.FuncAsync<global::System.Reactive.Unit>(async (global::System.Threading.CancellationToken ct) => { await ShowContactDetails(ct); return global::System.Reactive.Unit.Default; }).Invoke,
 "C:\\__w\\106\\s\\CALLAZA.Messenger.Android\\obj\\Release\\110\\g\\FeedsGenerator\\Presentation\\ConversationThreadPageViewModel.g.cs", 531)
 );
             }

@@ -43,7 +43,7 @@ namespace CALLAZA.Messenger.Presentation
             // if ct cancels while the dialog is shown.
             try
             {
-                await IntentExtensions.Execute<string, Unit>(service.InitiateClientCall, ct, phoneNumber);
+                await service.InitiateClientCall.Execute(ct, phoneNumber);
                 analyticService.GetSession().TrackGoogleAnalyticsEvent(
                     category: eventCategory,
                     action: "Client Callback Success");

@@ -8,7 +8,7 @@ namespace velneNex.Umbrella.Patterns.Feeds.Building
 	/// The feed property being made: while its factory runs, <see cref="FindCurrent"/> gives it, so the
 	/// feeds built by the factory know their owner's scheduler and their name.
 	/// </summary>
-	public sealed class FeedPropertyInfo
+	public sealed class FeedPropertyInfo : PropertyInfo
 	{
 		[ThreadStatic]
 		private static FeedPropertyInfo _current;
