@@ -1,6 +1,7 @@
 // Stand-in for velneNex.Umbrella.Patterns.Persistence.ObservableDataPersister2Decorator<T>: a data persister whose
 // value can be observed: the stored value, then the value after each update.
 using System;
+using System.Collections.Generic;
 using System.Reactive.Concurrency;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
@@ -15,7 +16,8 @@ namespace velneNex.Umbrella.Patterns.Persistence
 		private readonly IScheduler _scheduler;
 		private readonly Subject<DataReaderLoadResult<T>> _updates = new Subject<DataReaderLoadResult<T>>();
 
-		public ObservableDataPersister2Decorator(IDataPersister2<T> inner, IScheduler scheduler)
+		/// <param name="comparer">The third argument; the app gives none (null), so no comparison is made.</param>
+		public ObservableDataPersister2Decorator(IDataPersister2<T> inner, IScheduler scheduler, IEqualityComparer<T> comparer = null)
 		{
 			_inner = inner;
 			_scheduler = scheduler ?? Scheduler.Default;

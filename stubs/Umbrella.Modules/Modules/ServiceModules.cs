@@ -27,6 +27,7 @@ namespace Umbrella.Modules.Environment
 		public static void Initialize(Container container)
 		{
 			container.Register<IEnvironmentService>(c => new EnvironmentService(GetApplicationName?.Invoke(), Windows.UI.Xaml.Application.Current?.GetType().Assembly ?? typeof(EnvironmentModule).Assembly));
+			container.Register<Umbrella.Environment.ActivityTracker.IActivityTracker>(c => new Umbrella.Environment.ActivityTracker.ActivityTracker());
 		}
 	}
 }

@@ -19,8 +19,24 @@ namespace Uno.UI
 	/// <summary>An activity that tells the app it is the current one and hands on the intents it gets.</summary>
 	public class BaseActivity : Android.App.Activity
 	{
+		private static BaseActivity _current;
+
 		/// <summary>The activity shown (the one last resumed and not destroyed).</summary>
-		public static BaseActivity Current { get; private set; }
+		public static BaseActivity Current
+		{
+			get => _current;
+			private set
+			{
+				if (_current != value)
+				{
+					_current = value;
+					CurrentChanged?.Invoke(null, EventArgs.Empty);
+				}
+			}
+		}
+
+		/// <summary>Raised when another activity becomes the current one (or none is).</summary>
+		public static event EventHandler CurrentChanged;
 
 		public event EventHandler<Intent> NewIntent;
 

@@ -37,6 +37,8 @@ using velneNex.Umbrella.Patterns.Persistence;
 using velneNex.Umbrella.Services.Contract.Settings;
 using velneNex.Umbrella.Services.Settings;
 using velneNex.Umbrella.Web.Query;
+using Umbrella.Analytics;
+using Umbrella.Environment.ActivityTracker;
 using Umbrella.Environment.ApplicationState;
 using Umbrella.Environment.Environment;
 using Umbrella.Environment.Permissions;

@@ -286,7 +286,7 @@ namespace Umbrella.Modules.Application
                             // skipped while picking media so the picker's return is not hidden.
                             extendedSplashScreenService.Show();
                             var session = analyticsService.GetSession();
-                            session.TrackPageViewEvent("Splashscreen");
+                            session.TrackPageViewEvent("Splashscreen", DateTimeOffset.Now);
                         }
 
                         _ = Schedulers.Default.ScheduleTask(async (ct, s) =>

@@ -1,3 +1,4 @@
+using CALLAZA.Messenger.Views.Converters;
 using Uno.UI;
 using velneNex.Umbrella.Patterns.IoC;
 

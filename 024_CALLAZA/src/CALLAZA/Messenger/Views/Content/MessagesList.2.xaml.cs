@@ -406,7 +406,7 @@ namespace CALLAZA.Messenger.Views.Content
 		private T FindResource<T>(string key) where T : class
 		{
 			if (this.Resources.TryGetValue(key, out var value)
-				|| (Application.Current?.Resources != null && Application.Current.Resources.TryGetValue(key, out value)))
+				|| (Windows.UI.Xaml.Application.Current?.Resources != null && Windows.UI.Xaml.Application.Current.Resources.TryGetValue(key, out value)))
 			{
 				// A value of another type also yields null.
 				return value as T;

@@ -308,7 +308,7 @@ namespace CALLAZA.Messenger.Views.Content
 				// Yields null both when the key is absent and when the stored value is not a T.
 				// Callers assign the result directly, so a missing key leaves a null Style, Brush
 				// or converter rather than throwing.
-				return Application.Current.Resources.TryGetValue(key, out var value) ? value as T : null;
+				return Windows.UI.Xaml.Application.Current.Resources.TryGetValue(key, out var value) ? value as T : null;
 			}
 		}
 	}
