@@ -15,10 +15,8 @@ using Umbrella.View.MessageDialog;
 using Umbrella.Navigation.Presentation;
 using Umbrella.Navigation.Presentation.Multi;
 using CALLAZA.Messenger.Presentation;
-using Umbrella.Patterns.Input;
 using Umbrella.Modules.Loggers;
 using velneNex.Umbrella.Patterns.Feeds;
-using Umbrella.Reactive.Feeds;
 
 namespace CALLAZA.Messenger.Business
 {
