@@ -1,6 +1,9 @@
 // Stand-in for Umbrella's ScheduleTask, which its callers import through System.Reactive.Concurrency: runs
-// an asynchronous job on a scheduler, now or after a delay. Disposing the result cancels the job.
+// an asynchronous job on a scheduler, now or after a delay. Disposing the result cancels the job; a job that fails
+// is logged.
 using System.Reactive.Disposables;
+using Microsoft.Extensions.Logging;
+using Uno.Extensions;
 using System.Threading;
 using System.Threading.Tasks;
 
@@ -18,7 +21,9 @@ namespace System.Reactive.Concurrency
 			{
 				if (!cancellation.IsDisposed)
 				{
-					_ = job(cancellation.Token, scheduler);
+					_ = job(cancellation.Token, scheduler).ContinueWith(
+						t => typeof(ScheduleTaskExtensions).Log().LogError(t.Exception.GetBaseException(), "A scheduled task failed."),
+						TaskContinuationOptions.OnlyOnFaulted);
 				}
 			});
 			return new CompositeDisposable(scheduled, cancellation);

@@ -1,7 +1,9 @@
 // Stands in for Umbrella.Modules.Core: the core phase, which runs before the application's phases, and its
-// configuration (the core modules: the UI schedulers and the loggers).
+// configuration (the core modules: the UI schedulers and the loggers, configured by the app's configurations of them).
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using Umbrella.Modules.Base;
 using Umbrella.Modules.Loggers;
 using Umbrella.Modules.UISchedulers;
@@ -26,8 +28,25 @@ namespace Umbrella.Modules.Core
 			yield return (nameof(LoggersModule), LoggersModule.Initialize);
 		}
 
+		/// <summary>The app's configurations of the core modules (they set the modules' hooks), found by name in the app.</summary>
+		private static readonly string[] ConfigurationNames =
+		{
+			"Umbrella.Modules.UISchedulers.UISchedulersModuleConfiguration",
+			"Umbrella.Modules.Loggers.LoggersModuleConfiguration",
+			"Umbrella.Modules.Loggers.UmbrellaLoggersModuleConfiguration",
+			"Umbrella.Modules.Linker.LinkerModuleConfiguration",
+		};
+
 		public static void Initialize()
 		{
+			foreach (var name in ConfigurationNames)
+			{
+				AppDomain.CurrentDomain.GetAssemblies()
+					.Select(assembly => assembly.GetType(name))
+					.FirstOrDefault(type => type != null)
+					?.GetMethod("Initialize", BindingFlags.Public | BindingFlags.Static, Type.EmptyTypes)
+					?.Invoke(null, null);
+			}
 			CoreModule.Before = GetModules();
 		}
 	}

@@ -1,7 +1,7 @@
 // Stands in for the logger-factory forms of Microsoft.Extensions.Logging 1.x (Filter's WithFilter and
 // FilterLoggerSettings, Debug's AddDebug) and NLog.Extensions.Logging 1.x (AddNLog on a factory), which the app's logger
 // configuration calls: the loggers of the factory log from the level set for their category; the debug output and NLog
-// are added to the factory.
+// are added to the factory (the debug output, which is the device log on Android, is the standard error here).
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
@@ -75,7 +75,7 @@ namespace Microsoft.Extensions.Logging
 			{
 				if (IsEnabled(logLevel))
 				{
-					System.Diagnostics.Debug.WriteLine($"{logLevel}: {_category}: {formatter(state, exception)}{(exception == null ? "" : " " + exception)}");
+					System.Console.Error.WriteLine($"{logLevel}: {_category}: {formatter(state, exception)}{(exception == null ? "" : " " + exception)}");
 				}
 			}
 		}

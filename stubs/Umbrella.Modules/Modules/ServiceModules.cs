@@ -181,8 +181,14 @@ namespace Umbrella.Modules.MediaPicker
 
 		public static Func<int?> GetMaxHeight { get; set; }
 
+		/// <summary>Registers the picker of part 019: images read from the camera or the gallery of the current activity, scaled and compressed as the hooks say.</summary>
 		public static void Initialize(Container container)
 		{
+			container.Register<Umbrella.Media.MediaPicker.IMediaPickerService>(c => new Umbrella.Media.MediaPicker.OrientationAwareMediaPickerService(
+				new Umbrella.Media.MediaPicker.MediaPickerService(async ct => Uno.UI.ContextHelper.Current, c.Resolve<Umbrella.Environment.Permissions.IPermissionsService>(), ct => GetTitle?.Invoke(ct) ?? Task.FromResult<string>(null)),
+				GetJpegQuality?.Invoke() ?? 1F,
+				GetMaxWidth?.Invoke(),
+				GetMaxHeight?.Invoke()));
 		}
 	}
 }

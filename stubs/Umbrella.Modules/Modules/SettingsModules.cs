@@ -60,11 +60,11 @@ namespace Umbrella.Modules.Settings
 		}
 	}
 
-	/// <summary>The app's named settings, each a file of the folder "settings" in the app's files.</summary>
+	/// <summary>The app's named settings, each a file of the folder "umbrella-settings" in the app's files.</summary>
 	public static class SettingsModule
 	{
 		public static void Initialize(Container container)
-			=> container.Register<velneNex.Umbrella.Services.Contract.Settings.ISettingsService<string>>(c => new FileSettingsService(Android.App.Application.Context.GetFileStreamPath("settings").AbsolutePath));
+			=> container.Register<velneNex.Umbrella.Services.Contract.Settings.ISettingsService<string>>(c => new FileSettingsService(Android.App.Application.Context.GetFileStreamPath("umbrella-settings").AbsolutePath));
 	}
 
 	public sealed class FileSettingsService : velneNex.Umbrella.Services.Contract.Settings.ISettingsService<string>
