@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Linq;
 using System.Reactive;
+using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Reactive.Threading.Tasks;
 using System.Runtime.CompilerServices;
@@ -44,7 +45,23 @@ namespace velneNex.Umbrella.Patterns.Feeds
 		/// <summary>The current value of the feed (computed if it is not observed); None gives the default value, an error is thrown.</summary>
 		public static async Task<T> ToTask<T>(this Feed<T> feed, CancellationToken ct)
 		{
-			var message = await feed.Observe().FirstAsync().ToTask(ct);
+			// The feed is left (its observer gone) before the caller goes on, so that the caller's next read
+			// after an intent starts a new computation rather than sharing the ending one.
+			var result = new TaskCompletionSource<FeedMessage<T>>(TaskCreationOptions.RunContinuationsAsynchronously);
+			var subscription = new SingleAssignmentDisposable();
+			subscription.Disposable = feed.Observe().Subscribe(m => result.TrySetResult(m), e => result.TrySetException(e), () => result.TrySetCanceled());
+			FeedMessage<T> message;
+			using (ct.Register(() => result.TrySetCanceled(ct)))
+			{
+				try
+				{
+					message = await result.Task;
+				}
+				finally
+				{
+					subscription.Dispose();
+				}
+			}
 			if (message.Error != null)
 			{
 				ExceptionDispatchInfo.Capture(message.Error).Throw();
