@@ -7,13 +7,16 @@ using Android.Runtime;
 using Umbrella.Modules.Application;
 using Umbrella.Navigation.Presentation.Multi;
 using Windows.UI.Core;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Media;
 
 namespace CALLAZA.Messenger.Host
 {
 	/// <summary>
 	/// Does Android's part: on a UI thread, creates the application and runs its OnCreate, then launches MainActivity
 	/// (whose first resume runs App.OnLaunched), with the callaza-messenger:// link given on the command line if any;
-	/// prints each page the app navigates to. CALLAZA_HOSTS points the app at the stand-in server.
+	/// prints each page the app navigates to with the texts it shows. CALLAZA_HOSTS points the app at the stand-in server.
 	/// </summary>
 	public static class Program
 	{
@@ -39,17 +42,33 @@ namespace CALLAZA.Messenger.Host
 			void Print()
 			{
 				var top = navigation.History.LastOrDefault();
-				if (top != null && !ReferenceEquals(top.TargetViewModel, shown))
+				if (top != null && !ReferenceEquals(top.Page ?? top.TargetViewModel, shown))
 				{
-					shown = top.TargetViewModel;
+					shown = top.Page ?? top.TargetViewModel;
 					Console.WriteLine($"page: {top.TargetViewModel.Name}");
+					// The screen: the texts the page's tree shows, once the work queued for it (its bindings) has run.
+					ui.Post(_ => PrintTexts(top.Page as DependencyObject), null);
 				}
 			}
-			using (navigation.ObserveNavigation().Subscribe(_ => Print()))
+			// Print runs on the UI thread, where the pages are.
+			using (navigation.ObserveNavigation().Subscribe(_ => ui.Post(__ => Print(), null)))
 			{
-				Print();
+				ui.Run(Print).Wait();
 				Console.WriteLine("Enter quits.");
 				Console.ReadLine();
+			}
+		}
+
+		private static void PrintTexts(DependencyObject element)
+		{
+			var text = (element as TextBlock)?.Text ?? (element as TextBox)?.Text ?? ((element as ContentControl)?.Content as string);
+			if (!string.IsNullOrWhiteSpace(text))
+			{
+				Console.WriteLine($"  {element.GetType().Name}: {text}");
+			}
+			for (var i = 0; element != null && i < VisualTreeHelper.GetChildrenCount(element); i++)
+			{
+				PrintTexts(VisualTreeHelper.GetChild(element, i));
 			}
 		}
 	}
