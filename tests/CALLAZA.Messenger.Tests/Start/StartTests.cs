@@ -92,18 +92,12 @@ namespace CALLAZA.Messenger.Tests.Start
 		}
 
 		/// <summary>
-		/// Signs the seed's user in on the Login page shown, with the code Azure AD redirects that page to, and waits for the
-		/// pages that follow (the user set up, the terms to accept).
+		/// The Login page's web view follows Azure AD's redirects (the stand-in signs the seed's user in) and hands the code
+		/// to the page; this waits for the pages that follow (the user set up, the terms to accept).
 		/// </summary>
 		private async Task SignIn()
 		{
 			var navigation = ApplicationInitializer.Container.Resolve<IMultiNavigationController>();
-			var parameters = ClientConstants.Azure.AzureADParameters;
-			using var http = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false });
-			var authorize = await http.GetAsync($"{_server.BaseUrl}/{parameters.Tenant}/oauth2/authorize?response_type=code&client_id={parameters.ClientId}&redirect_uri={Uri.EscapeDataString(parameters.RedirectUrl)}");
-			var code = Uno.Extensions.UriExtensions.GetParameters(authorize.Headers.Location)["code"];
-			using var cts = new CancellationTokenSource(Timeout);
-			Assert.NotNull(await ApplicationInitializer.Container.Resolve<IAuthenticationService>().Login.Execute(cts.Token, code));
 			// The app goes on to set the user up, then asks to accept the terms; the next start waits for that.
 			await Shown<AcceptTermsViewModel>(navigation);
 		}
