@@ -12,7 +12,6 @@ namespace Android.App
 	public static class AndroidHost
 	{
 		private static readonly List<Activity> _activities = new List<Activity>();
-		private static readonly Dictionary<Type, Service> _services = new Dictionary<Type, Service>();
 		private static int _startId;
 
 		/// <summary>The activities started and not finished, oldest first.</summary>
@@ -87,13 +86,14 @@ namespace Android.App
 			}
 		}
 
+		/// <summary>
+		/// Starts a service for the intent. The app's services (IntentService, FirebaseMessagingService) stop themselves
+		/// once their work is done, so each start creates the service anew.
+		/// </summary>
 		internal static void StartService(Intent intent)
 		{
-			if (!_services.TryGetValue(intent.TargetType, out var service))
-			{
-				_services[intent.TargetType] = service = (Service)Activator.CreateInstance(intent.TargetType);
-				service.OnCreate();
-			}
+			var service = (Service)Activator.CreateInstance(intent.TargetType);
+			service.OnCreate();
 			service.OnStart(intent, ++_startId);
 		}
 	}

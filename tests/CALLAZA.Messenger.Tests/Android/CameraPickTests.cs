@@ -3,46 +3,38 @@ using System.IO;
 using System.Threading;
 using System.Threading.Tasks;
 using Android.App;
-using Android.Content;
 using Android.Provider;
 using SkiaSharp;
-using Umbrella.Environment.Permissions;
-using Umbrella.Media.MediaPicker;
+using CALLAZA.Messenger.Business;
 using Xunit;
 
 namespace CALLAZA.Messenger.Tests.Android
 {
 	/// <summary>
-	/// A picture taken with the camera app (played by the host) comes back from the app's picker upright: the
-	/// orientation the camera wrote in its EXIF data is applied, as the media picker module sets it up
-	/// (JPEG 95 %, at most 2048×1280).
+	/// A picture taken with the camera app (played by the host) comes back from the running app's picker upright: the
+	/// orientation the camera wrote in its EXIF data is applied, as the media picker module sets part 019's picker up.
 	/// </summary>
-	[Collection("AndroidHost")]
 	public class CameraPickTests
 	{
 		[Fact]
 		public async Task A_camera_picture_comes_back_rotated_by_its_exif_orientation()
 		{
+			using var app = await AndroidApp.Start();
 			AndroidHost.OutsideApp = intent =>
 			{
 				Assert.Equal(MediaStore.ActionImageCapture, intent.Action);
 				var output = (global::Android.Net.Uri)intent.Extras.Get(MediaStore.ExtraOutput);
-				using (var file = new Context().ContentResolver.OpenOutputStream(output))
+				using (var file = app.MainActivity.ContentResolver.OpenOutputStream(output))
 				{
 					// 40×20 as stored, red on the left, blue on the right; EXIF 6: to be turned 90° clockwise.
-					var jpeg = Jpeg(40, 20, 6);
-					file.Write(jpeg, 0, jpeg.Length);
+					file.Write(Jpeg(40, 20, 6));
 				}
 				return (Result.Ok, null);
 			};
-			var picker = new OrientationAwareMediaPickerService(
-				new MediaPickerService(ct => Task.FromResult(new Context()), new GrantedPermissions(), ct => Task.FromResult("Pick Image!")),
-				0.95f, 2048, 1280);
 
-			var picture = await picker.GetFromCamera(CancellationToken.None, true, MediaTypes.Image);
+			var picture = await app.Container.Resolve<ICustomMediaPickerService>().CapturePicture(CancellationToken.None);
 
-			using var stream = await picture.GetStream(CancellationToken.None);
-			using var bitmap = SKBitmap.Decode(stream);
+			using var bitmap = SKBitmap.Decode(await picture.GetStream(CancellationToken.None));
 			Assert.Equal((20, 40), (bitmap.Width, bitmap.Height));
 			Assert.True(bitmap.GetPixel(10, 5).Red > 200 && bitmap.GetPixel(10, 5).Blue < 60, "red on top");
 			Assert.True(bitmap.GetPixel(10, 35).Blue > 200 && bitmap.GetPixel(10, 35).Red < 60, "blue below");
@@ -70,15 +62,6 @@ namespace CALLAZA.Messenger.Tests.Android
 			result.Write(exif);
 			result.Write(plain, 2, plain.Length - 2);
 			return result.ToArray();
-		}
-
-		private class GrantedPermissions : IPermissionsService
-		{
-			public Task<bool> TryGetCameraPermission(CancellationToken ct) => Task.FromResult(true);
-
-			public Task<bool> TryGetCoarseLocationPermission(CancellationToken ct) => Task.FromResult(true);
-
-			public Task<bool> TryGetWriteExternalStoragePermission(CancellationToken ct) => Task.FromResult(true);
 		}
 	}
 }
