@@ -86,7 +86,7 @@ namespace Android.Graphics
 		public static Task<Bitmap> DecodeByteArrayAsync(byte[] data, int offset, int length)
 			=> Task.Run(() => DecodeStream(new MemoryStream(data, offset, length, false)));
 
-		/// <summary>No drawable files ship with this build, so, as Android does for a resource it can't decode, null.</summary>
+		/// <summary>The app's drawables are not packaged here (no Android resource build), so, as Android does for a resource it can't decode, null.</summary>
 		public static Bitmap DecodeResource(Resources res, int id) => null;
 	}
 
