@@ -49,12 +49,12 @@ namespace Umbrella.Navigation.Feeds
 		public IObservable<NavigationNotification> ObserveNavigation() => _navigation;
 
 		public Task NavigateToAsync<TViewModel>(CancellationToken ct, Func<TViewModel> viewModel) where TViewModel : ViewModelBase
-			=> Change(ct, async history => history.Add(await Show(typeof(TViewModel), viewModel())));
+			=> Change(ct, async history => history.Add(await Show(viewModel())));
 
 		public Task NavigateToAndClearAsync<TViewModel>(CancellationToken ct, Func<TViewModel> viewModel, bool clearIfAlreadyExists = true) where TViewModel : ViewModelBase
 			=> Change(ct, async history => !clearIfAlreadyExists && history.FirstOrDefault()?.TargetViewModel == typeof(TViewModel)
 				? history
-				: ImmutableList.Create(await Show(typeof(TViewModel), viewModel())));
+				: ImmutableList.Create(await Show(viewModel())));
 
 		public Task GoBackAsync(CancellationToken ct)
 			=> Change(ct, async history => history.Count > 1 ? history.RemoveAt(history.Count - 1) : history);
@@ -69,8 +69,10 @@ namespace Umbrella.Navigation.Feeds
 		/// <summary>Empties the history (and the frame).</summary>
 		public Task Clear(CancellationToken ct) => Change(ct, async history => ImmutableList<NavigationRequest>.Empty);
 
-		private async Task<NavigationRequest> Show(Type viewModelType, ViewModelBase viewModel)
+		/// <summary>Shows the page registered for the view model's own type (a picker is navigated to as a ViewModelBase).</summary>
+		private async Task<NavigationRequest> Show(ViewModelBase viewModel)
 		{
+			var viewModelType = viewModel.GetType();
 			var pageType = FindPage(viewModelType);
 			if (pageType == null)
 			{

@@ -22,7 +22,7 @@ namespace Umbrella.Navigation.Presentation.Multi
 	{
 		IEnumerable<ControllerRegistration> ControllerRegistrations { get; }
 
-		/// <summary>Closes the modals and shows the tab of the view model, with the view model at its root (see NavigateToAndClearAsync).</summary>
+		/// <summary>Shows the tab of the view model, with the view model at its root, then closes the modals (see NavigateToAndClearAsync).</summary>
 		Task SetActiveController<TViewModel>(CancellationToken ct, bool clearIfAlreadyExists = false) where TViewModel : ViewModelBase;
 
 		Task ShowModalAsync<TViewModel>(CancellationToken ct, Func<TViewModel> viewModel, bool isFreshLogin = false) where TViewModel : ViewModelBase;
@@ -131,7 +131,6 @@ namespace Umbrella.Navigation.Presentation.Multi
 		public async Task SetActiveController<TViewModel>(CancellationToken ct, bool clearIfAlreadyExists = false) where TViewModel : ViewModelBase
 		{
 			var registration = _registrations.First(r => r.ViewModel == typeof(TViewModel));
-			await CloseModals(ct);
 			_active = registration;
 			await Dispatch(() =>
 			{
@@ -144,6 +143,9 @@ namespace Umbrella.Navigation.Presentation.Multi
 			var controller = registration.Builder();
 			var history = controller.History;
 			await controller.NavigateToAndClearAsync(ct, () => (TViewModel)Activator.CreateInstance(typeof(TViewModel)), clearIfAlreadyExists);
+			// The modals close once the tab is shown: the view model of a modal that asked for the tab is disposed
+			// with it (which cancels what it runs).
+			await CloseModals(CancellationToken.None);
 			if (history == controller.History)
 			{
 				Notify(controller);

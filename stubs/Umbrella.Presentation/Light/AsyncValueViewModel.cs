@@ -14,7 +14,7 @@ namespace velneNex.Umbrella.Presentation.Light.Extensions
 		internal AsyncValueViewModel(ViewModelBase owner, IObservable<Notification<object>> source)
 		{
 			_owner = owner;
-			owner.Subscriptions.Add(source.Subscribe(OnNotification));
+			owner.WhenStarted(() => owner.Subscriptions.Add(source.Subscribe(OnNotification)));
 		}
 
 		public object Data { get; private set; }

@@ -3,6 +3,7 @@
 // with change notification; its [Inject] services come from the service locator. It is the store of its feeds.
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Reactive.Concurrency;
 using System.Reactive.Disposables;
@@ -28,6 +29,7 @@ namespace velneNex.Umbrella.Presentation.Light
 		private readonly CancellationTokenSource _lifetime = new CancellationTokenSource();
 		private readonly SynchronizationContext _context = SynchronizationContext.Current;
 		private Func<CancellationToken, bool, Task> _loaded;
+		private List<Action> _attached = new List<Action>();
 		private int _loadCount;
 
 		/// <summary>
@@ -66,7 +68,11 @@ namespace velneNex.Umbrella.Presentation.Light
 		/// <summary>The value of a dynamic property, command or child, for the view's [Name] bindings.</summary>
 		public object this[string name]
 		{
-			get => _properties.TryGetValue(name, out var property) ? ((IDynamicPropertyValue)property).Current : null;
+			get
+			{
+				Start();
+				return _properties.TryGetValue(name, out var property) ? ((IDynamicPropertyValue)property).Current : null;
+			}
 			set
 			{
 				if (_properties.TryGetValue(name, out var property))
@@ -102,11 +108,39 @@ namespace velneNex.Umbrella.Presentation.Light
 			}
 		}
 
+		/// <summary>
+		/// Subscribes to an attached feed once the view model is built (every Build of its constructor run, whatever
+		/// their order): when it is first read or loaded.
+		/// </summary>
+		internal void WhenStarted(Action subscribe)
+		{
+			lock (_properties)
+			{
+				if (_attached != null)
+				{
+					_attached.Add(subscribe);
+					return;
+				}
+			}
+			subscribe();
+		}
+
+		private void Start()
+		{
+			List<Action> attached;
+			lock (_properties)
+			{
+				(attached, _attached) = (_attached, null);
+			}
+			attached?.ForEach(subscribe => subscribe());
+		}
+
 		internal void AddLoaded(Func<CancellationToken, bool, Task> loaded) => _loaded += loaded;
 
 		/// <summary>Runs the Loaded actions; the navigation calls it each time the view model's page is shown.</summary>
 		public Task NotifyLoaded(CancellationToken ct)
 		{
+			Start();
 			var isFirstLoad = Interlocked.Increment(ref _loadCount) == 1;
 			return _loaded == null ? Task.CompletedTask : _loaded(ct, isFirstLoad);
 		}

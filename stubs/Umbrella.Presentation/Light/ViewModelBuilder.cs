@@ -171,7 +171,7 @@ namespace velneNex.Umbrella.Presentation.Light
 		private IDynamicPropertiesViewModelBuilder Subscribe<T>(string name, IObservable<T> source)
 		{
 			var property = _vm.GetDynamicProperty<T>(name);
-			_vm.Subscriptions.Add(source.Subscribe(property.Publish, error => _vm.ReportError(name, error)));
+			_vm.WhenStarted(() => _vm.Subscriptions.Add(source.Subscribe(property.Publish, error => _vm.ReportError(name, error))));
 			return this;
 		}
 

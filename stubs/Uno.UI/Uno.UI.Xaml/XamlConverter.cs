@@ -88,6 +88,7 @@ namespace Uno.UI.Xaml
 			if (type == typeof(long)) return long.Parse(text, Invariant);
 			if (type == typeof(TimeSpan)) return TimeSpan.Parse(text, Invariant);
 			if (type == typeof(Uri)) return new Uri(text, UriKind.RelativeOrAbsolute);
+			if (type == typeof(PropertyPath)) return new PropertyPath(text);
 			if (type == typeof(Type)) return XamlTypeResolver.FindType(text);
 			if (type == typeof(Thickness))
 			{

@@ -247,6 +247,7 @@ namespace Windows.UI.Xaml.Controls
 		public static DependencyProperty CanDragItemsProperty { get; } = Reg<ListViewBase>("CanDragItems", false);
 		public static DependencyProperty CanReorderItemsProperty { get; } = Reg<ListViewBase>("CanReorderItems", false);
 		public static DependencyProperty IsMultiSelectCheckBoxEnabledProperty { get; } = Reg<ListViewBase>("IsMultiSelectCheckBoxEnabled", true);
+		public static DependencyProperty RefreshOnCollectionChangedProperty { get; } = Reg<ListViewBase>("RefreshOnCollectionChanged", false);
 
 		public ListViewSelectionMode SelectionMode { get => (ListViewSelectionMode)GetValue(SelectionModeProperty); set => SetValue(SelectionModeProperty, value); }
 		public bool IsItemClickEnabled { get => (bool)GetValue(IsItemClickEnabledProperty); set => SetValue(IsItemClickEnabledProperty, value); }
@@ -257,6 +258,7 @@ namespace Windows.UI.Xaml.Controls
 		public DataTemplate FooterTemplate { get => (DataTemplate)GetValue(FooterTemplateProperty); set => SetValue(FooterTemplateProperty, value); }
 		public bool ShowsScrollingPlaceholders { get => (bool)GetValue(ShowsScrollingPlaceholdersProperty); set => SetValue(ShowsScrollingPlaceholdersProperty, value); }
 		public IncrementalLoadingTrigger IncrementalLoadingTrigger { get => (IncrementalLoadingTrigger)GetValue(IncrementalLoadingTriggerProperty); set => SetValue(IncrementalLoadingTriggerProperty, value); }
+		public bool RefreshOnCollectionChanged { get => (bool)GetValue(RefreshOnCollectionChangedProperty); set => SetValue(RefreshOnCollectionChangedProperty, value); }
 
 		public IList<object> SelectedItems { get; } = new List<object>();
 		public IList<GroupStyle> GroupStyle { get; } = new List<GroupStyle>();

@@ -199,6 +199,12 @@ namespace Windows.UI.Xaml.Data
 					value = b.TargetNullValue;
 				}
 			}
+			value = Uno.UI.Xaml.XamlConverter.Convert(value, _targetProperty.Type);
+			if (value != null && !_targetProperty.Type.IsInstanceOfType(value))
+			{
+				// A value the property cannot take (an unconverted binding) leaves the property as it is without one.
+				value = b.FallbackValue ?? _targetProperty.DefaultValue;
+			}
 			_updating = true;
 			try
 			{

@@ -176,7 +176,12 @@ namespace Windows.UI.Xaml
 
 		private void InheritedChanged(DependencyProperty dp, object old, object now)
 		{
-			if (!_values.TryGetValue(dp, out var layers) || layers.Count == 0)
+			if (dp == BindableView.DataContextProperty && _bindings.TryGetValue(dp, out var dataContextBinding))
+			{
+				// A binding of the data context reads the parent's.
+				dataContextBinding.Refresh();
+			}
+			else if (!_values.TryGetValue(dp, out var layers) || layers.Count == 0)
 			{
 				Changed(dp, old, now);
 			}
@@ -245,7 +250,8 @@ namespace Windows.UI.Xaml
 
 		private void ParentChanged(DependencyObject oldOrNewParent)
 		{
-			// Inherited values (the data context) may now come from elsewhere.
+			// Inherited values (the data context) may now come from elsewhere; so may a binding of the data context.
+			_bindings.GetValueOrDefault(BindableView.DataContextProperty)?.Refresh();
 			foreach (var dp in new[] { BindableView.DataContextProperty })
 			{
 				if (!_values.TryGetValue(dp, out var layers) || layers.Count == 0)

@@ -1,4 +1,6 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net.Http;
@@ -12,7 +14,13 @@ using CALLAZA.Messenger.Presentation;
 using CALLAZA.Messenger.Views;
 using Umbrella.Modules.Application;
 using Umbrella.Navigation.Presentation.Multi;
+using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients;
+using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients;
 using Windows.UI.Core;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Media;
+using velneNex.Umbrella.Presentation.Light;
 using Xunit;
 
 namespace CALLAZA.Messenger.Tests.Start
@@ -78,6 +86,130 @@ namespace CALLAZA.Messenger.Tests.Start
 			Assert.Equal(phone, conversation.ClientPhone);
 		}
 
+		/// <summary>
+		/// Signed in, accepting the terms opens the conversations; the tab menu opens the contacts, where a contact's
+		/// details and its phone label picker open (the label picked is the phone's), and the settings. Each page
+		/// opens for its view model, the resources it looks up found.
+		/// </summary>
+		[Fact]
+		public async Task Accepting_the_terms_opens_the_conversations_and_the_tabs_open_the_contacts_and_the_settings()
+		{
+			using var warnings = new CALLAZA.Messenger.Tests.Views.Warnings();
+			var navigation = await StartApp(null);
+			var conversations = await SignInAndAcceptTheTerms(navigation);
+
+			await Run((ViewModelBase)conversations["MenuViewModel"], "ActivateContacts");
+			var contacts = await Opened<ContactsPageViewModel>(navigation);
+			var contact = await Until(() => Descendants((Page)navigation.History.Last().Page).OfType<ListViewBase>()
+				.SelectMany(list => (list.ItemsSource as IEnumerable)?.Cast<IEnumerable>() ?? Enumerable.Empty<IEnumerable>())
+				.SelectMany(group => group.Cast<ContactItemViewModel>())
+				.FirstOrDefault());
+			await Run(contacts, "ShowContactDetails", contact);
+			var details = await Opened<ContactDetailsPageViewModel>(navigation);
+
+			var phone = await Until(() => ((ClientPhoneItemViewModel[])details["EditableClientPhones"])?.FirstOrDefault());
+			await Run(details, "PickPhoneLabel", phone);
+			var picker = await Opened<GenericPickerViewModel<ClientPhoneType>>(navigation);
+			var label = ((GenericPickerViewModel<ClientPhoneType>)picker).Items.Last();
+			await UI.Run(() => picker["SelectedItem"] = label);
+			await Run(picker, "SelectItem");
+			await Opened<ContactDetailsPageViewModel>(navigation);
+			await Until(() => phone["PhoneLabel"] == label ? phone : null);
+
+			await Run((ViewModelBase)contacts["MenuViewModel"], "ActivateSettings");
+			await Opened<SettingsPageViewModel>(navigation);
+			Assert.Empty(warnings.Messages);
+		}
+
+		/// <summary>
+		/// A client sent a photo and a video: the thread opens them, the video in the video viewer, the photo in the
+		/// photo viewer, whence it goes to the upload page, where the patient picker picks the pet it is filed for.
+		/// </summary>
+		[Fact]
+		public async Task A_thread_opens_its_video_and_its_photo_and_the_photo_is_filed_for_a_pet_picked()
+		{
+			var conversation = _server.Store.Conversations.First();
+			foreach (var (name, contentType) in new[] { ("photo.png", "image/png"), ("video.mp4", "video/mp4") })
+			{
+				_server.Store.Media[name] = new StandInServer.Media { ContentType = contentType, Data = Png() };
+				_server.Store.Messages.Add(new StandInServer.Message
+				{
+					Id = _server.Store.Messages.Count + 1, Guid = Guid.NewGuid(), HospitalId = conversation.HospitalId, ClientPhone = conversation.ClientPhone,
+					Date = DateTimeOffset.UtcNow, FromClient = true, Text = "", Status = "Unread", MediaName = name,
+				});
+			}
+			using var warnings = new CALLAZA.Messenger.Tests.Views.Warnings();
+			var navigation = await StartApp(null);
+			var conversations = await SignInAndAcceptTheTerms(navigation);
+
+			var item = await Until(() => Items<ConversationItemViewModel>(navigation).FirstOrDefault(c => c.Entity.ClientPhone == conversation.ClientPhone));
+			await Run(conversations, "ShowMessageDetails", item);
+			var thread = await Opened<ConversationThreadPageViewModel>(navigation);
+			var media = await Until(() => Items<MessageItemViewModel>(navigation).Select(m => m.Entity).Where(m => m.Media != null).ToArray() is { Length: 2 } found ? found : null);
+
+			await Run(thread, "ShowMediaDetails", media.Single(m => m.Media.ContentType.StartsWith("video/")));
+			await Opened<VideoViewerPageViewModel>(navigation);
+			await UI.Run(() => navigation.GoBackAsync(CancellationToken.None));
+			await Opened<ConversationThreadPageViewModel>(navigation);
+
+			await Run(thread, "ShowMediaDetails", media.Single(m => m.Media.ContentType.StartsWith("image/")));
+			var viewer = await Opened<PhotoViewerPageViewModel>(navigation);
+			await Run(viewer, "Upload");
+			var upload = await Opened<PhotoUploadPageViewModel>(navigation);
+			await Run(upload, "PickPatient");
+			var picker = await Opened<GenericPickerViewModel<Patient>>(navigation);
+			var pet = ((GenericPickerViewModel<Patient>)picker).Items.Single(p => p.Name == "Milo");
+			await UI.Run(() => picker["SelectedItem"] = pet);
+			await Run(picker, "SelectItem");
+			await Opened<PhotoUploadPageViewModel>(navigation);
+			await Run(upload, "Done");
+
+			var document = await Until(() => _server.Store.Documents.FirstOrDefault());
+			Assert.Equal(pet.Id, document.PatientId);
+			Assert.Empty(warnings.Messages);
+		}
+
+		/// <summary>The items of the lists of the page shown.</summary>
+		private static IEnumerable<T> Items<T>(IMultiNavigationController navigation)
+			=> Descendants((Page)navigation.History.Last().Page).OfType<ListViewBase>()
+				.SelectMany(list => (list.ItemsSource as IEnumerable)?.OfType<T>() ?? Enumerable.Empty<T>())
+				.ToList();
+
+		private static byte[] Png()
+		{
+			using var bitmap = new SkiaSharp.SKBitmap(4, 4);
+			using var image = SkiaSharp.SKImage.FromBitmap(bitmap);
+			return image.Encode(SkiaSharp.SKEncodedImageFormat.Png, 100).ToArray();
+		}
+
+		/// <summary>Signs in with the Login page, then accepts the terms: the conversations open.</summary>
+		private async Task<ViewModelBase> SignInAndAcceptTheTerms(IMultiNavigationController navigation)
+		{
+			await SignIn();
+			var terms = await Opened<AcceptTermsViewModel>(navigation);
+			await UI.Run(() => terms["AreTermsAndConditionsAgreed"] = true);
+			await Run(terms, "AcceptTermsAndConditions");
+			return await Opened<ConversationsPageViewModel>(navigation);
+		}
+
+		private static async Task<ViewModelBase> Opened<TViewModel>(IMultiNavigationController navigation)
+		{
+			var request = await Shown<TViewModel>(navigation);
+			var viewModel = await request.ViewModelProvider(CancellationToken.None);
+			var page = Assert.IsAssignableFrom<Page>(request.Page);
+			Assert.Same(viewModel, page.DataContext);
+			await Until(() => page.IsLoaded ? page : null);
+			return viewModel;
+		}
+
+		private static IEnumerable<DependencyObject> Descendants(DependencyObject element)
+			=> Enumerable.Range(0, VisualTreeHelper.GetChildrenCount(element))
+				.Select(i => VisualTreeHelper.GetChild(element, i))
+				.SelectMany(child => new[] { child }.Concat(Descendants(child)));
+
+		private static Task Run(ViewModelBase viewModel, string command, object parameter = null)
+			=> UI.Run(() => ((System.Windows.Input.ICommand)viewModel[command]).Execute(parameter));
+
 		/// <summary>Starts the app as a new process of it would: its Android application created, then App's start.</summary>
 		private static async Task<IMultiNavigationController> StartApp(LaunchParameters launchParameters)
 		{
@@ -102,7 +234,7 @@ namespace CALLAZA.Messenger.Tests.Start
 			await Shown<AcceptTermsViewModel>(navigation);
 		}
 
-		private static Task Shown<TViewModel>(IMultiNavigationController navigation)
+		private static Task<Umbrella.Navigation.Presentation.NavigationRequest> Shown<TViewModel>(IMultiNavigationController navigation)
 			=> Until(() => navigation.History.LastOrDefault()?.TargetViewModel == typeof(TViewModel) ? navigation.History.Last() : null);
 
 		private static async Task<T> Until<T>(Func<T> find) where T : class

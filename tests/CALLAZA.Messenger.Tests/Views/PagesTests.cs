@@ -45,7 +45,7 @@ namespace CALLAZA.Messenger.Tests.Views
 		/// <summary>
 		/// The view models only the running app makes: the tabs' (they need its navigation controller, which the
 		/// shell's frames give once the app has started) and those made from a caller's data (a contact, a message,
-		/// a picker's choices).
+		/// a picker's choices). The start tests open their pages in the started app.
 		/// </summary>
 		private static readonly Type[] _madeByTheRunningApp =
 		{
@@ -143,35 +143,6 @@ namespace CALLAZA.Messenger.Tests.Views
 			public Task NavigateBackToAsync<TViewModel>(CancellationToken ct) where TViewModel : ViewModelBase => throw new NotSupportedException();
 
 			public IObservable<NavigationNotification> ObserveNavigation() => Observable.Never<NavigationNotification>();
-		}
-
-		/// <summary>The warnings logged (a resource the view looks up and does not find) while it is in use.</summary>
-		private sealed class Warnings : ILoggerProvider, ILogger
-		{
-			private readonly ILoggerFactory _previous = Uno.Extensions.LogExtensionPoint.AmbientLoggerFactory;
-
-			public Warnings()
-			{
-				Uno.Extensions.LogExtensionPoint.AmbientLoggerFactory = LoggerFactory.Create(builder => builder.AddProvider(this));
-			}
-
-			public List<string> Messages { get; } = new List<string>();
-
-			public ILogger CreateLogger(string categoryName) => categoryName == typeof(Uno.UI.ResourceResolver).FullName ? this : Microsoft.Extensions.Logging.Abstractions.NullLogger.Instance;
-
-			public IDisposable BeginScope<TState>(TState state) => null;
-
-			public bool IsEnabled(LogLevel logLevel) => logLevel >= LogLevel.Warning;
-
-			public void Log<TState>(LogLevel logLevel, EventId eventId, TState state, Exception exception, Func<TState, Exception, string> formatter)
-			{
-				lock (Messages)
-				{
-					Messages.Add(formatter(state, exception));
-				}
-			}
-
-			public void Dispose() => Uno.Extensions.LogExtensionPoint.AmbientLoggerFactory = _previous;
 		}
 	}
 }

@@ -75,7 +75,8 @@ namespace CALLAZA.Messenger
 
 			internal global::Windows.UI.Xaml.ResourceDictionary Border_872df645cc8c3f0a029ee0da9fd41e75_ResourceDictionary
 				=> _dictionary ??= Dictionary("ms-resource:///Files/Styles/Controls/Border.xaml",
-					("BorderSeperatorStyle", () => new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.Border))));
+					("BorderSeperatorStyle", () => new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.Border))),
+					("VerticalBorderSeperatorStyle", () => new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.Border))));
 
 			global::Windows.UI.Xaml.ResourceDictionary global::Uno.UI.IXamlResourceDictionaryProvider.GetResourceDictionary() => Border_872df645cc8c3f0a029ee0da9fd41e75_ResourceDictionary;
 		}

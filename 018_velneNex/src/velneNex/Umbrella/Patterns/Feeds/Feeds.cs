@@ -35,8 +35,12 @@ namespace velneNex.Umbrella.Patterns.Feeds
 			=> new LazyState<TOwner, T>(new LazyFeedProperty<TOwner, State<T>>(name, FeedKind.State, factory, filePath, lineNumber));
 
 		/// <summary>A state property starting with <paramref name="value"/>.</summary>
-		public State<T> GetState<T>(T value = default(T), [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = 0)
+		public State<T> GetState<T>(T value, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = 0)
 			=> GetState<T>(_ => default(Feeds<TOwner>).StateFromValue(value, null, filePath, lineNumber), name, filePath, lineNumber);
+
+		/// <summary>A state property with no value until one is set.</summary>
+		public State<T> GetState<T>([CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = 0)
+			=> GetState<T>(_ => new States.SourcedState<T>(Uno.Option.None<T>(), null, Diagnostics.FeedMetadata.CaptureOrDynamic(filePath, lineNumber, null, "GetState")), name, filePath, lineNumber);
 
 		public CollectionFeed<T> GetCollectionFeed<T>(LazyFeedProperty<TOwner, CollectionFeed<T>>.Factory factory, [CallerMemberName] string name = null, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = 0)
 			=> new LazyCollectionFeed<TOwner, T>(new LazyFeedProperty<TOwner, CollectionFeed<T>>(name, FeedKind.CollectionFeed, factory, filePath, lineNumber));

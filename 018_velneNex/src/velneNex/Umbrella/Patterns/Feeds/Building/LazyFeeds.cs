@@ -22,7 +22,7 @@ namespace velneNex.Umbrella.Patterns.Feeds.Building
 		private readonly LazyFeedProperty<TOwner, Feed<T>> _property;
 
 		public LazyFeed(LazyFeedProperty<TOwner, Feed<T>> property)
-			: base(FeedMetadata.CreateForLegacyBuilding(property.Name, property.FileName, property.LineNumber, null))
+			: base(FeedMetadata.ForProperty(property.Name, property.FileName, property.LineNumber))
 		{
 			_property = property;
 		}
@@ -128,7 +128,7 @@ namespace velneNex.Umbrella.Patterns.Feeds.Building
 		private readonly LazyFeedProperty<TOwner, State<T>> _property;
 
 		public LazyState(LazyFeedProperty<TOwner, State<T>> property)
-			: base(FeedMetadata.CreateForLegacyBuilding(property.Name, property.FileName, property.LineNumber, null), null)
+			: base(FeedMetadata.ForProperty(property.Name, property.FileName, property.LineNumber), null)
 		{
 			_property = property;
 		}

@@ -37,6 +37,10 @@ namespace velneNex.Umbrella.Patterns.Feeds.Diagnostics
 		public static FeedMetadata CreateForLegacyBuilding(string name, string fileName, int lineNumber, IScheduler scheduler)
 			=> new FeedMetadata(name, fileName, lineNumber, CurrentOr(scheduler));
 
+		/// <summary>The metadata of a feed property: its own name, also when it is made while another property is built.</summary>
+		public static FeedMetadata ForProperty(string name, string fileName, int lineNumber)
+			=> new FeedMetadata(name, fileName, lineNumber, new FeedPropertyInfo(null, null, 0, Schedulers.Default));
+
 		/// <summary>The metadata of a feed built at run time, with no call site.</summary>
 		public static FeedMetadata Dynamic(IScheduler scheduler)
 			=> new FeedMetadata(null, null, 0, new FeedPropertyInfo(null, null, 0, scheduler ?? Schedulers.Default));
