@@ -25,38 +25,9 @@ using Xunit;
 
 namespace CALLAZA.Messenger.Tests.Start
 {
-	/// <summary>
-	/// The program's start as App.OnLaunched does it (ModulesInitializer, then ApplicationInitializer.Start with the
-	/// shell), on a UI thread, with the app's Android application created, against the stand-in server and a data
-	/// folder of its own.
-	/// </summary>
-	public sealed class StartTests : IDisposable
+	/// <summary>The start, and the pages only the running app makes.</summary>
+	public sealed class StartTests : RunningApp
 	{
-		private static readonly TimeSpan Timeout = TimeSpan.FromSeconds(30);
-		private static readonly UIThread UI = UIThread.Start();
-		private readonly string _folder = Path.Combine(Path.GetTempPath(), "callaza-start-" + Guid.NewGuid().ToString("N"));
-		private readonly StandInServer.ApiServer _server;
-
-		public StartTests()
-		{
-			Directory.CreateDirectory(_folder);
-			Environment.SetEnvironmentVariable("CALLAZA_FILES", _folder);
-			_server = new StandInServer.ApiServer(Path.Combine(AppContext.BaseDirectory, "seed.json"), new byte[16], "<CLIENT_SECRET>");
-			Environment.SetEnvironmentVariable("CALLAZA_HOSTS", _server.Start(0));
-		}
-
-		public void Dispose()
-		{
-			_server.Dispose();
-			try
-			{
-				Directory.Delete(_folder, true);
-			}
-			catch (IOException)
-			{
-			}
-		}
-
 		/// <summary>
 		/// One device, started three times (one scenario, since the app's start holds process-wide state: the container
 		/// the service locator gives, the modules' hooks): no user stored, Login comes first; once a user has signed in,
@@ -169,86 +140,11 @@ namespace CALLAZA.Messenger.Tests.Start
 			Assert.Empty(warnings.Messages);
 		}
 
-		/// <summary>The items of the lists of the page shown.</summary>
-		private static IEnumerable<T> Items<T>(IMultiNavigationController navigation)
-			=> Descendants((Page)navigation.History.Last().Page).OfType<ListViewBase>()
-				.SelectMany(list => (list.ItemsSource as IEnumerable)?.OfType<T>() ?? Enumerable.Empty<T>())
-				.ToList();
-
 		private static byte[] Png()
 		{
 			using var bitmap = new SkiaSharp.SKBitmap(4, 4);
 			using var image = SkiaSharp.SKImage.FromBitmap(bitmap);
 			return image.Encode(SkiaSharp.SKEncodedImageFormat.Png, 100).ToArray();
-		}
-
-		/// <summary>Signs in with the Login page, then accepts the terms: the conversations open.</summary>
-		private async Task<ViewModelBase> SignInAndAcceptTheTerms(IMultiNavigationController navigation)
-		{
-			await SignIn();
-			var terms = await Opened<AcceptTermsViewModel>(navigation);
-			await UI.Run(() => terms["AreTermsAndConditionsAgreed"] = true);
-			await Run(terms, "AcceptTermsAndConditions");
-			return await Opened<ConversationsPageViewModel>(navigation);
-		}
-
-		private static async Task<ViewModelBase> Opened<TViewModel>(IMultiNavigationController navigation)
-		{
-			var request = await Shown<TViewModel>(navigation);
-			var viewModel = await request.ViewModelProvider(CancellationToken.None);
-			var page = Assert.IsAssignableFrom<Page>(request.Page);
-			Assert.Same(viewModel, page.DataContext);
-			await Until(() => page.IsLoaded ? page : null);
-			return viewModel;
-		}
-
-		private static IEnumerable<DependencyObject> Descendants(DependencyObject element)
-			=> Enumerable.Range(0, VisualTreeHelper.GetChildrenCount(element))
-				.Select(i => VisualTreeHelper.GetChild(element, i))
-				.SelectMany(child => new[] { child }.Concat(Descendants(child)));
-
-		private static Task Run(ViewModelBase viewModel, string command, object parameter = null)
-			=> UI.Run(() => ((System.Windows.Input.ICommand)viewModel[command]).Execute(parameter));
-
-		/// <summary>Starts the app as a new process of it would: its Android application created, then App's start.</summary>
-		private static async Task<IMultiNavigationController> StartApp(LaunchParameters launchParameters)
-		{
-			await UI.Run(() =>
-			{
-				new CALLAZA.Messenger.Application(IntPtr.Zero, JniHandleOwnership.DoNotTransfer).OnCreate();
-				ApplicationViewModuleConfiguration.SetLaunchParameters(launchParameters);
-				ModulesInitializer.Initialize();
-				ApplicationInitializer.Start(typeof(Shell), () => new ShellViewModel(), null, null);
-			});
-			return ApplicationInitializer.Container.Resolve<IMultiNavigationController>();
-		}
-
-		/// <summary>
-		/// The Login page's web view follows Azure AD's redirects (the stand-in signs the seed's user in) and hands the code
-		/// to the page; this waits for the pages that follow (the user set up, the terms to accept).
-		/// </summary>
-		private async Task SignIn()
-		{
-			var navigation = ApplicationInitializer.Container.Resolve<IMultiNavigationController>();
-			// The app goes on to set the user up, then asks to accept the terms; the next start waits for that.
-			await Shown<AcceptTermsViewModel>(navigation);
-		}
-
-		private static Task<Umbrella.Navigation.Presentation.NavigationRequest> Shown<TViewModel>(IMultiNavigationController navigation)
-			=> Until(() => navigation.History.LastOrDefault()?.TargetViewModel == typeof(TViewModel) ? navigation.History.Last() : null);
-
-		private static async Task<T> Until<T>(Func<T> find) where T : class
-		{
-			var until = DateTime.UtcNow + Timeout;
-			while (DateTime.UtcNow < until)
-			{
-				if (find() is { } found)
-				{
-					return found;
-				}
-				await Task.Delay(50);
-			}
-			throw new TimeoutException("Not shown in time.");
 		}
 	}
 }
