@@ -15,7 +15,8 @@ namespace Umbrella.View.MessageDialog
 		CANCEL = Cancel,
 		Ok = 1,
 		OK = Ok,
-		Accept = 2,
+		// The accept command answers OK: the app checks an AcceptCommand's answer against OK as well as Accept.
+		Accept = Ok,
 	}
 
 	public interface IMessageDialogService
