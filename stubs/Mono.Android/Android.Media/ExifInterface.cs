@@ -37,7 +37,19 @@ namespace Android.Media
 
 	public static class ThumbnailUtils
 	{
-		/// <summary>There is no video decoder here, so, as Android does for a video it can't read, null.</summary>
-		public static Task<Bitmap> CreateVideoThumbnailAsync(string filePath, ThumbnailKind kind) => Task.FromResult<Bitmap>(null);
+		/// <summary>
+		/// There is no video decoder here: a video file's frame is a blank placeholder of the kind's size (a mini
+		/// thumbnail is 512×384); a file that isn't there gives null, as on Android.
+		/// </summary>
+		public static Task<Bitmap> CreateVideoThumbnailAsync(string filePath, ThumbnailKind kind)
+		{
+			if (!System.IO.File.Exists(filePath))
+			{
+				return Task.FromResult<Bitmap>(null);
+			}
+			var frame = new SKBitmap(512, 384);
+			frame.Erase(SKColors.Black);
+			return Task.FromResult(new Bitmap(frame));
+		}
 	}
 }
