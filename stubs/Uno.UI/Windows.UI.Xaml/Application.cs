@@ -2,6 +2,7 @@
 // one window whose content joins the loaded tree; the dispatcher runs work on the calling thread or the one the
 // host set as the UI thread.
 using System;
+using System.Globalization;
 using System.Threading;
 using System.Threading.Tasks;
 using Windows.ApplicationModel;
@@ -76,7 +77,11 @@ namespace Windows.UI.Xaml
 		}
 
 		public CoreDispatcher Dispatcher => CoreDispatcher.Main;
-		public Rect Bounds => new Rect(0, 0, 360, 640);
+		/// <summary>The device's screen: CALLAZA_SCREEN ("800x1280"), else a phone's 360×640.</summary>
+		public Rect Bounds
+			=> System.Environment.GetEnvironmentVariable("CALLAZA_SCREEN")?.Split('x') is [var width, var height]
+				? new Rect(0, 0, double.Parse(width, CultureInfo.InvariantCulture), double.Parse(height, CultureInfo.InvariantCulture))
+				: new Rect(0, 0, 360, 640);
 		public bool Visible { get; private set; }
 
 		public event WindowActivatedEventHandler Activated;
