@@ -1,0 +1,140 @@
+using System;
+using System.Linq;
+using System.Reactive.Linq;
+using System.Reactive.Threading.Tasks;
+using System.Threading;
+using System.Threading.Tasks;
+using CALLAZA.Messenger.Business;
+using CALLAZA.Messenger.Presentation;
+using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients;
+using Umbrella.Modules.Application;
+using Umbrella.Navigation.Presentation.Multi;
+using Umbrella.View.MessageDialog;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
+using velneNex.Umbrella.Patterns.Feeds;
+using velneNex.Umbrella.Presentation.Light;
+using Xunit;
+
+namespace CALLAZA.Messenger.Tests.Start
+{
+	/// <summary>The settings hub and the pages it opens: signature, personal number, client diagnostics; a call to a client.</summary>
+	public sealed class SettingsTests : RunningApp
+	{
+		/// <summary>The signature page shows the user's signature; a changed one saved reaches the server, and the page goes back.</summary>
+		[Fact]
+		public async Task The_signature_page_shows_the_signature_and_saves_a_changed_one()
+		{
+			using var warnings = new CALLAZA.Messenger.Tests.Views.Warnings();
+			var (navigation, settings) = await OpenSettings();
+
+			await Click(navigation, settings, "ShowSignature");
+			var signature = await Opened<SignaturePageViewModel>(navigation);
+			var box = await Until(() => Descendants(Page(navigation)).OfType<TextBox>().FirstOrDefault(t => t.Text == "Dr. Jane Doe"));
+			await UI.Run(() => box.Text = "Dr. J. Doe, DVM");
+			await Click(navigation, signature, "UpdateSignature");
+
+			await Opened<SettingsPageViewModel>(navigation);
+			Assert.Equal("Dr. J. Doe, DVM", _server.Store.FindUser(_server.Store.SignedInUser).Signature);
+			Assert.Empty(warnings.Messages);
+		}
+
+		/// <summary>The personal number page stores a 10-digit number, "1"-prefixed, in the app's settings, goes back, and the hub shows it.</summary>
+		[Fact]
+		public async Task The_personal_number_page_stores_the_number_and_goes_back()
+		{
+			using var warnings = new CALLAZA.Messenger.Tests.Views.Warnings();
+			var (navigation, settings) = await OpenSettings();
+
+			await Click(navigation, settings, "ShowPersonalNumberPage");
+			await EnterPersonalNumber(navigation, "5125550199");
+
+			await Opened<SettingsPageViewModel>(navigation);
+			var numbers = await ApplicationInitializer.Container.Resolve<IApplicationSettingsService>().UserPersonalNumbers.Get.ToTask(CancellationToken.None);
+			Assert.Equal("15125550199", Assert.Single(numbers).Value);
+			await Until(() => settings["PersonalNumber"] as string == "15125550199" ? settings : null);
+			Assert.Empty(warnings.Messages);
+		}
+
+		/// <summary>
+		/// Calling a contact's phone without a personal number offers the personal number page; once it is stored, the
+		/// call asks the server for a callback from the user's number to the client's.
+		/// </summary>
+		[Fact]
+		public async Task Calling_a_client_asks_for_the_personal_number_then_for_a_callback()
+		{
+			using var warnings = new CALLAZA.Messenger.Tests.Views.Warnings();
+			var navigation = await StartApp(null);
+			var conversations = await SignInAndAcceptTheTerms(navigation);
+			var dialogs = ((MessageDialogService)ApplicationInitializer.Container.Resolve<IMessageDialogService>()).Shown.Replay();
+			using var shown = dialogs.Connect();
+			await Run((ViewModelBase)conversations["MenuViewModel"], "ActivateContacts");
+			var contacts = await Opened<ContactsPageViewModel>(navigation);
+			var contact = await Until(() => Items<System.Collections.IEnumerable>(navigation).SelectMany(group => group.Cast<ContactItemViewModel>()).FirstOrDefault());
+			await Run(contacts, "ShowContactDetails", contact);
+			var details = await Opened<ContactDetailsPageViewModel>(navigation);
+			var call = await Until(() => Descendants(Page(navigation)).OfType<ButtonBase>().FirstOrDefault(b => b.Command == details["InitiatePhoneCall"] && b.CommandParameter is ClientPhone));
+			var phone = (ClientPhone)call.CommandParameter;
+
+			await UI.Run(() => call.Command.Execute(call.CommandParameter));
+			var notRegistered = await dialogs.FirstAsync().Timeout(Timeout).ToTask();
+			Assert.Equal("Not registered", notRegistered.Title);
+			notRegistered.Choose(MessageDialogResult.Ok);
+			await EnterPersonalNumber(navigation, "5125550199");
+			await Opened<ContactDetailsPageViewModel>(navigation);
+			await UI.Run(() => call.Command.Execute(call.CommandParameter));
+
+			var initiated = await dialogs.Skip(1).FirstAsync().Timeout(Timeout).ToTask();
+			Assert.Equal("Call initiated", initiated.Title);
+			var callback = Assert.Single(_server.Store.PhoneCalls);
+			Assert.Equal("+15125550199", callback.From);
+			Assert.Equal("+1" + phone.PhoneNumber, callback.To);
+			Assert.Empty(warnings.Messages);
+		}
+
+		/// <summary>The client diagnostics page opens from the hub and sends an error report: an incident opened for the user.</summary>
+		[Fact]
+		public async Task The_client_diagnostics_page_sends_an_error_report()
+		{
+			using var warnings = new CALLAZA.Messenger.Tests.Views.Warnings();
+			var (navigation, settings) = await OpenSettings();
+
+			await Click(navigation, settings, "ShowClientDiagnosticsPage");
+			var diagnostics = await Opened<ClientDiagnosticsPageViewModel>(navigation);
+			await Click(navigation, (ViewModelBase)diagnostics["Loggers"], "SendReport");
+
+			var incident = await Until(() => _server.Store.Incidents.FirstOrDefault());
+			Assert.Equal("Messenger Diagnostics Report", (string)incident.Data["ShortDescription"]);
+			Assert.Equal(_server.Store.SignedInUser, (string)incident.Data["ReportedBy"]);
+			Assert.Empty(warnings.Messages);
+		}
+
+		private async Task<(IMultiNavigationController, ViewModelBase)> OpenSettings()
+		{
+			var navigation = await StartApp(null);
+			var conversations = await SignInAndAcceptTheTerms(navigation);
+			await Run((ViewModelBase)conversations["MenuViewModel"], "ActivateSettings");
+			return (navigation, await Opened<SettingsPageViewModel>(navigation));
+		}
+
+		/// <summary>Types the number into the personal number page and saves it.</summary>
+		private static async Task EnterPersonalNumber(IMultiNavigationController navigation, string number)
+		{
+			var page = await Opened<PersonalNumberPageViewModel>(navigation);
+			var box = await Until(() => Descendants(Page(navigation)).OfType<TextBox>().FirstOrDefault());
+			await UI.Run(() => box.Text = number);
+			await Click(navigation, page, "UpdatePersonalNumber");
+		}
+
+		private static Page Page(IMultiNavigationController navigation) => (Page)navigation.History.Last().Page;
+
+		/// <summary>Taps the visible button of the page shown that runs the view model's command.</summary>
+		private static async Task Click(IMultiNavigationController navigation, ViewModelBase viewModel, string command)
+		{
+			var button = await Until(() => Descendants(Page(navigation)).OfType<ButtonBase>()
+				.FirstOrDefault(b => b.Command != null && b.Command == viewModel[command] && b.Visibility == Visibility.Visible));
+			await UI.Run(() => button.Command.Execute(button.CommandParameter));
+		}
+	}
+}
