@@ -28,7 +28,7 @@ namespace CALLAZA.Messenger.Presentation
 {
     public partial class ConversationThreadPageViewModel : ViewModelBase, IDetailsViewModel
     {
-        private State<string> MediaSource { get; } = _feeds.GetState<string>();
+        private State<string> MediaSource { get; } = _feeds.GetState(string.Empty);
 
         private Feed<MessageMediaData> MessageMedia { get; }
             = _feeds.GetFeed(that => _feeds.FeedFromAsync<string, MessageMediaData>(async (ct, filePath) =>
