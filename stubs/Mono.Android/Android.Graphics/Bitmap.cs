@@ -77,7 +77,8 @@ namespace Android.Graphics
 	{
 		public static Bitmap DecodeStream(Stream stream)
 		{
-			var image = SKBitmap.Decode(stream);
+			// Android leaves the stream open (the app rewinds it after decoding); Skia's codec would close it.
+			var image = SKBitmap.Decode(new SKManagedStream(stream, false));
 			return image == null ? null : new Bitmap(image);
 		}
 

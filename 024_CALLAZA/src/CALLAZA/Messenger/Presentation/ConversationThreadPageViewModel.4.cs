@@ -28,7 +28,7 @@ namespace CALLAZA.Messenger.Presentation
 {
     public partial class ConversationThreadPageViewModel : ViewModelBase, IDetailsViewModel
     {
-        private State<string> MediaSource { get; } = _feeds.GetState(string.Empty);
+        private State<string> MediaSource { get; } = _feeds.GetState(that => _feeds.StateFromValue(string.Empty).UpdatedBy(that.CapturePicture).UpdatedBy(that.CaptureVideo).UpdatedBy(that.ChoosePicture).UpdatedBy(that.ChooseVideo).UpdatedBy(that.RemoveMedia));
 
         private Feed<MessageMediaData> MessageMedia { get; }
             = _feeds.GetFeed(that => _feeds.FeedFromAsync<string, MessageMediaData>(async (ct, filePath) =>
