@@ -51,9 +51,10 @@ namespace Umbrella.Navigation.Feeds
 		public Task NavigateToAsync<TViewModel>(CancellationToken ct, Func<TViewModel> viewModel) where TViewModel : ViewModelBase
 			=> Change(ct, async history => history.Add(await Show(viewModel())));
 
+		/// <summary>Leaves the view model alone in the history: a new one, or the root already of its type unless told to clear it.</summary>
 		public Task NavigateToAndClearAsync<TViewModel>(CancellationToken ct, Func<TViewModel> viewModel, bool clearIfAlreadyExists = true) where TViewModel : ViewModelBase
 			=> Change(ct, async history => !clearIfAlreadyExists && history.FirstOrDefault()?.TargetViewModel == typeof(TViewModel)
-				? history
+				? (history.Count > 1 ? history.GetRange(0, 1) : history)
 				: ImmutableList.Create(await Show(viewModel())));
 
 		public Task GoBackAsync(CancellationToken ct)

@@ -1,0 +1,75 @@
+using System.Linq;
+using System.Threading.Tasks;
+using CALLAZA.Messenger.Presentation;
+using Windows.UI.Xaml;
+using velneNex.Umbrella.Presentation.Light;
+using Xunit;
+
+namespace CALLAZA.Messenger.Tests.Start
+{
+	/// <summary>The passcode lock of the started app: unlocking it, and changing the passcode.</summary>
+	public sealed class PasscodeTests : RunningApp
+	{
+		private const string User = "jane.doe@callaza.example";
+
+		/// <summary>
+		/// Signed in once, a new start asks for the passcode: a wrong one is counted as a failed attempt and keeps the
+		/// lock; the seed user's passcode closes the passcode modal and shows the conversations.
+		/// </summary>
+		[Fact]
+		public async Task A_new_start_asks_for_the_passcode_a_wrong_one_keeps_the_lock_and_the_right_one_shows_the_conversations()
+		{
+			using var warnings = new CALLAZA.Messenger.Tests.Views.Warnings();
+			var navigation = await StartApp(null);
+			await SignInAndAcceptTheTerms(navigation);
+
+			navigation = await StartApp(null);
+			var passcode = await Opened<PasscodePageViewModel>(navigation);
+			var stored = _server.Store.FindUser(User).Passcode;
+			await Enter(passcode, PasscodePageStatus.EnterPasscode, "9999");
+			// The app shows the error over the page; the user closes it.
+			var error = await Until(() => Descendants(Window.Current.Content).OfType<FrameworkElement>()
+				.Select(element => element.DataContext).OfType<ErrorReportingViewModel>().FirstOrDefault());
+			Assert.Equal(1, stored.FailedAttempts);
+			await Run(error, "Cancel");
+			Assert.Equal(typeof(PasscodePageViewModel), navigation.History.Last().TargetViewModel);
+
+			await Enter(passcode, PasscodePageStatus.EnterPasscode, "1234");
+			await Opened<ConversationsPageViewModel>(navigation);
+			Assert.Equal(0, stored.FailedAttempts);
+			Assert.Empty(warnings.Messages);
+		}
+
+		/// <summary>The settings' change of passcode asks for the new one twice and stores it on the server.</summary>
+		[Fact]
+		public async Task Changing_the_passcode_from_the_settings_stores_the_new_one()
+		{
+			var navigation = await StartApp(null);
+			var conversations = await SignInAndAcceptTheTerms(navigation);
+			await Run((ViewModelBase)conversations["MenuViewModel"], "ActivateSettings");
+			var settings = await Opened<SettingsPageViewModel>(navigation);
+
+			await Run(settings, "ShowChangeSecurityPasscode");
+			var passcode = await Opened<PasscodePageViewModel>(navigation);
+			await Enter(passcode, PasscodePageStatus.ResetPasscode, "5678");
+			await Enter(passcode, PasscodePageStatus.ConfirmPasscode, "5678");
+
+			await Opened<SettingsPageViewModel>(navigation);
+			Assert.Equal("5678", _server.Store.FindUser(User).Passcode.Code);
+		}
+
+		/// <summary>
+		/// Once the page asks for what is expected, presses the digits one after the other, each once the page shows the
+		/// one before and its key is enabled.
+		/// </summary>
+		private static async Task Enter(ViewModelBase passcode, PasscodePageStatus status, string digits)
+		{
+			await Until(() => status.Equals(passcode["PageStatus"]) ? passcode : null);
+			for (var i = 0; i < digits.Length; i++)
+			{
+				await Until(() => (passcode["Passcode"] as string)?.Length == i && ((System.Windows.Input.ICommand)passcode["AddDigit"]).CanExecute(null) ? passcode : null);
+				await Run(passcode, "AddDigit", digits[i].ToString());
+			}
+		}
+	}
+}
