@@ -1,6 +1,9 @@
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using CALLAZA.Messenger.Presentation;
+using Umbrella.Modules.Application;
+using velneNex.Umbrella.Patterns.Feeds;
 using Windows.UI.Xaml;
 using velneNex.Umbrella.Presentation.Light;
 using Xunit;
@@ -56,6 +59,59 @@ namespace CALLAZA.Messenger.Tests.Start
 
 			await Opened<SettingsPageViewModel>(navigation);
 			Assert.Equal("5678", _server.Store.FindUser(User).Passcode.Code);
+		}
+
+		/// <summary>
+		/// Two accounts on the device (Sam added from the user picker, setting up his passcode): a new start asks for the
+		/// last one's passcode; changing user lists both, and Jane picked, her passcode signs her in again.
+		/// </summary>
+		[Fact]
+		public async Task Changing_user_lists_the_accounts_signed_in_and_the_one_picked_unlocks_with_its_passcode()
+		{
+			var navigation = await StartApp(null);
+			await SignInAndAcceptTheTerms(navigation);
+			navigation = await StartApp(null);
+			await Run(await Opened<PasscodePageViewModel>(navigation), "ChangeUser");
+			var users = await Opened<SelectUserPageViewModel>(navigation);
+			_server.Store.SignedInUser = "sam.lee@callaza.example";
+			await Run(users, "AddNewUser");
+			var setUp = await Opened<PasscodePageViewModel>(navigation);
+			await Enter(setUp, PasscodePageStatus.SetUpPasscode, "1111");
+			await Enter(setUp, PasscodePageStatus.ConfirmPasscode, "1111");
+			await Opened<ConversationsPageViewModel>(navigation);
+			Assert.Equal("1111", _server.Store.FindUser("sam.lee@callaza.example").Passcode.Code);
+
+			navigation = await StartApp(null);
+			await Run(await Opened<PasscodePageViewModel>(navigation), "ChangeUser");
+			users = await Opened<SelectUserPageViewModel>(navigation);
+			var jane = await Until(() => Items<AuthUserViewModel>(navigation).ToList() is { Count: 2 } both ? both.Single(u => u.User.Username == User) : null);
+			await Run(users, "SelectUser", jane.User);
+			var passcode = await Opened<PasscodePageViewModel>(navigation);
+			await Enter(passcode, PasscodePageStatus.EnterPasscode, "1234");
+			await Opened<ConversationsPageViewModel>(navigation);
+			var authentication = ApplicationInitializer.Container.Resolve<CALLAZA.Messenger.Business.IAuthenticationService>();
+			Assert.Equal(User, (await authentication.AuthenticatedUser.ToTask(CancellationToken.None)).Username);
+		}
+
+		/// <summary>
+		/// Jane works for two hospitals: from the settings she enters the other one's number, and the conversations
+		/// shown are that hospital's.
+		/// </summary>
+		[Fact]
+		public async Task Selecting_another_hospital_shows_its_conversations()
+		{
+			_server.Store.FindHospital("2045").IsApiRegistered = true;
+			var navigation = await StartApp(null);
+			var conversations = await SignInAndAcceptTheTerms(navigation);
+			await Run((ViewModelBase)conversations["MenuViewModel"], "ActivateSettings");
+			await Run(await Opened<SettingsPageViewModel>(navigation), "ChangeHospital");
+			var hospital = await Opened<SelectHospitalPageViewModel>(navigation);
+			await UI.Run(() => hospital["HospitalId"] = "A2045");
+			await Run(hospital, "GoNext");
+
+			await Opened<ConversationsPageViewModel>(navigation);
+			var phones = await Until(() => Items<ConversationItemViewModel>(navigation).Select(c => c.Entity.ClientPhone).ToList() is { Count: > 0 } shown ? shown : null);
+			Assert.Equal(new[] { "15125550201" }, phones);
 		}
 
 		/// <summary>
