@@ -64,15 +64,6 @@ namespace Umbrella.View.Controls
 				IsEnabled = ActiveCommand?.CanExecute(CommandParameter) == true;
 			}
 		}
-
-		protected override void OnClick()
-		{
-			base.OnClick();
-			if (ActiveCommand?.CanExecute(CommandParameter) == true)
-			{
-				ActiveCommand.Execute(CommandParameter);
-			}
-		}
 	}
 
 	/// <summary>An icon drawn by a path its template binds to the control's foreground and stretch.</summary>

@@ -73,7 +73,5 @@ namespace Android.App
 		private readonly System.Collections.Generic.Dictionary<(string, int), Notification> _active = new System.Collections.Generic.Dictionary<(string, int), Notification>();
 
 		public void Notify(string tag, int id, Notification notification) => _active[(tag, id)] = notification;
-
-		public Notification[] GetActiveNotifications() => System.Linq.Enumerable.ToArray(_active.Values);
 	}
 }

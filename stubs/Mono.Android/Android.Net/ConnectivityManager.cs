@@ -9,39 +9,11 @@ namespace Android.Net
 	public class ConnectivityManager : Java.Lang.Object
 	{
 		internal static readonly ConnectivityManager Instance = new ConnectivityManager();
-		private readonly List<NetworkCallback> _callbacks = new List<NetworkCallback>();
-		private readonly Network _network = new Network();
 		private bool _connected = true;
 
 		public static ConnectivityManager FromContext(Context context) => (ConnectivityManager)context.GetSystemService(Context.ConnectivityService);
 
 		public NetworkInfo ActiveNetworkInfo => _connected ? new NetworkInfo() : null;
-
-		public void RegisterDefaultNetworkCallback(NetworkCallback networkCallback)
-		{
-			_callbacks.Add(networkCallback);
-			if (_connected)
-			{
-				networkCallback.OnAvailable(_network);
-			}
-		}
-
-		/// <summary>Host hook: the device gains or loses its network.</summary>
-		public static void SetConnected(bool connected)
-		{
-			Instance._connected = connected;
-			foreach (var callback in Instance._callbacks.ToArray())
-			{
-				if (connected)
-				{
-					callback.OnAvailable(Instance._network);
-				}
-				else
-				{
-					callback.OnLost(Instance._network);
-				}
-			}
-		}
 
 		public class NetworkCallback : Java.Lang.Object
 		{

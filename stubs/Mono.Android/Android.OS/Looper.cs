@@ -7,26 +7,9 @@ namespace Android.OS
 {
 	public class Looper : Java.Lang.Object
 	{
-		[ThreadStatic]
-		private static Looper _current;
-
 		private readonly BlockingCollection<Action> _messages = new BlockingCollection<Action>();
 
 		public static Looper MainLooper { get; private set; }
-
-		public static Looper MyLooper() => _current;
-
-		public static void PrepareMainLooper() => MainLooper = _current = new Looper();
-
-		public static void Loop()
-		{
-			foreach (var message in _current._messages.GetConsumingEnumerable())
-			{
-				message();
-			}
-		}
-
-		public void Quit() => _messages.CompleteAdding();
 
 		internal bool Post(Action message) => !_messages.IsAddingCompleted && _messages.TryAdd(message);
 	}

@@ -27,11 +27,6 @@ namespace Android.Views
 		public Color BackgroundColor { get; private set; }
 
 		public virtual void SetBackgroundColor(Color color) => BackgroundColor = color;
-
-		/// <summary>No keyboard focus without a screen.</summary>
-		public void ClearFocus()
-		{
-		}
 	}
 
 	public class ViewGroup : View

@@ -31,8 +31,5 @@ namespace Java.Lang
 
 	public class SecurityException : System.Exception
 	{
-		public SecurityException(string message) : base(message)
-		{
-		}
 	}
 }

@@ -4,23 +4,4 @@ using System;
 
 namespace Umbrella.Modules.Base
 {
-	public enum ModulePhasePosition
-	{
-		First,
-		Default,
-		Last,
-	}
-
-	[AttributeUsage(AttributeTargets.Class)]
-	public sealed class ModuleAttribute : Attribute
-	{
-		public string Phase { get; set; }
-
-		public ModulePhasePosition Position { get; set; } = ModulePhasePosition.Default;
-	}
-
-	[AttributeUsage(AttributeTargets.Method)]
-	public sealed class ModuleActionAttribute : Attribute
-	{
-	}
 }

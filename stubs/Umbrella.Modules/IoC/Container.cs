@@ -29,14 +29,6 @@ namespace velneNex.Umbrella.Patterns.IoC
 
 		public T ResolveNamed<T>(string name) => (T)Resolve(typeof(T), name);
 
-		public bool IsRegistered<T>(string name = null)
-		{
-			lock (_gate)
-			{
-				return _factories.ContainsKey((typeof(T), name));
-			}
-		}
-
 		public object Resolve(Type type, string name)
 		{
 			// The lock is re-entrant, so a factory can resolve what it needs.

@@ -7,9 +7,6 @@ namespace Umbrella.Notifications.Badge
 {
 	public interface IBadgeService
 	{
-		Task<int> GetCount(CancellationToken ct);
-
-		Task SetCount(CancellationToken ct, int count);
 	}
 
 	public class BadgeService : IBadgeService
@@ -23,9 +20,5 @@ namespace Umbrella.Notifications.Badge
 			_save = save;
 			_load = load;
 		}
-
-		public Task<int> GetCount(CancellationToken ct) => _load(ct);
-
-		public Task SetCount(CancellationToken ct, int count) => _save(ct, count);
 	}
 }

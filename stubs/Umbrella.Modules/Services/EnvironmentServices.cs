@@ -91,9 +91,6 @@ namespace velneNex.Umbrella.Services.Input
 	public interface IBackButtonManager
 	{
 		IDisposable RegisterHandler(BackButtonHandlerPriority priority, IObservable<bool> canHandle, Func<CancellationToken, Task> handle, IScheduler scheduler);
-
-		/// <summary>Gives the back press to the handler of highest priority that can handle it; false when none can.</summary>
-		Task<bool> HandleBack(CancellationToken ct);
 	}
 
 	public sealed class BackButtonManager : IBackButtonManager
@@ -118,21 +115,6 @@ namespace velneNex.Umbrella.Services.Input
 			});
 		}
 
-		public async Task<bool> HandleBack(CancellationToken ct)
-		{
-			Handler handler;
-			lock (_handlers)
-			{
-				handler = _handlers.Where(h => h.CanHandle).OrderByDescending(h => h.Priority).FirstOrDefault();
-			}
-			if (handler == null)
-			{
-				return false;
-			}
-			await handler.Handle(ct);
-			return true;
-		}
-
 		private sealed class Handler
 		{
 			public BackButtonHandlerPriority Priority;
@@ -155,8 +137,6 @@ namespace Umbrella.Modules.ExtendedSplashScreen
 	public sealed class ExtendedSplashScreenService : IExtendedSplashScreenService
 	{
 		private readonly BehaviorSubject<bool> _isShown = new BehaviorSubject<bool>(true);
-
-		public IObservable<bool> IsShown => _isShown;
 
 		public void Show() => _isShown.OnNext(true);
 

@@ -23,8 +23,6 @@ namespace velneNex.Umbrella.Presentation.Light.Extensions
 
 		public Exception Error { get; private set; }
 
-		public bool HasError => Error != null;
-
 		public bool IsEmpty => !IsLoading && Error == null && (Data == null || (Data is ICollection collection && collection.Count == 0));
 
 		public ViewModelBase Parent => _owner;

@@ -18,8 +18,6 @@ namespace velneNex.Umbrella.Presentation.Light.Extensions.DynamicProperties
 
 		IDynamicPropertiesViewModelBuilder Attach<T>(State<T> state, [CallerFilePath] string filePath = null, [CallerLineNumber] int lineNumber = -1);
 
-		IDynamicPropertiesViewModelBuilder Attach<T>(IDynamicProperty<T> property);
-
 		IDynamicPropertiesViewModelBuilder Attach<T>(IDynamicProperty<T> property, Func<T> initialValue);
 
 		IDynamicPropertiesViewModelBuilder Attach<T>(IDynamicProperty<T> property, Func<CancellationToken, Task<T>> initialValue, Func<T, CancellationToken, Task> setter = null);

@@ -193,8 +193,6 @@ namespace velneNex.Umbrella.Presentation.Light
 			return item;
 		}
 
-		internal CancellationToken Lifetime => _lifetime.Token;
-
 		internal void RaiseIndexerChanged(string name)
 		{
 			var args = new PropertyChangedEventArgs("Item[" + name + "]");

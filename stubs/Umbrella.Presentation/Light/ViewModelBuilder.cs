@@ -203,9 +203,6 @@ namespace velneNex.Umbrella.Presentation.Light
 			return Subscribe(name, FeedAdapter.Observe(state));
 		}
 
-		public IDynamicPropertiesViewModelBuilder Attach<T>(IDynamicProperty<T> property)
-			=> this;
-
 		public IDynamicPropertiesViewModelBuilder Attach<T>(IDynamicProperty<T> property, Func<T> initialValue)
 			=> Initialize(property, async ct => initialValue(), null);
 

@@ -24,8 +24,6 @@ namespace Uno.Serialization.Json
 
 		public string Token { get; }
 
-		public T Payload => _payload.Value;
-
 		private static byte[] DecodePart(string part)
 		{
 			var base64 = part.Replace('-', '+').Replace('_', '/');

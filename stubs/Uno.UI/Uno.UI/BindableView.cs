@@ -28,13 +28,9 @@ namespace Uno.UI.Controls
 
 		public object GetValue(DependencyProperty dp) => Store.GetValue(dp);
 		public void SetValue(DependencyProperty dp, object value) => Store.SetValue(dp, value, DependencyPropertyValuePrecedences.Local);
-		public void ClearValue(DependencyProperty dp) => Store.ClearValue(dp, DependencyPropertyValuePrecedences.Local);
 		public object ReadLocalValue(DependencyProperty dp) => Store.ReadLocalValue(dp);
 		public void SetBinding(DependencyProperty dp, BindingBase binding) => Store.SetBinding(dp, binding);
-		public void SetBinding(string propertyName, BindingBase binding) => Store.SetBinding(propertyName, binding);
-		public BindingExpression GetBindingExpression(DependencyProperty dp) => Store.GetBinding(dp);
 		public long RegisterPropertyChangedCallback(DependencyProperty dp, DependencyPropertyChangedCallback callback) => Store.RegisterCallback(dp, callback);
-		public void UnregisterPropertyChangedCallback(DependencyProperty dp, long token) => Store.UnregisterCallback(dp, token);
 		public CoreDispatcher Dispatcher => CoreDispatcher.Main;
 
 		public virtual void ClearFocus()

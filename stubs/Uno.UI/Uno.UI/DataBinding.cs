@@ -11,16 +11,11 @@ namespace Uno.UI.DataBinding
 	public interface IBindableType
 	{
 		Type Type { get; }
-		ActivatorDelegate CreateInstance();
-		IBindableProperty GetProperty(string name);
 	}
 
 	public interface IBindableProperty
 	{
 		string Name { get; }
-		Type PropertyType { get; }
-		object GetValue(object instance, DependencyPropertyValuePrecedences? precedence);
-		void SetValue(object instance, object value, DependencyPropertyValuePrecedences? precedence);
 	}
 
 	public interface IBindableMetadataProvider
@@ -65,12 +60,6 @@ namespace Uno.UI.DataBinding
 				(instance, precedence) => ((DependencyObject)instance).GetValue(property),
 				(instance, value, precedence) => ((DependencyObject)instance).SetValue(property, value));
 
-		public void AddIndexer(Func<object, string, object> getter, Action<object, string, object> setter) { }
-
-		public ActivatorDelegate CreateInstance() => _activator;
-
-		public IBindableProperty GetProperty(string name) => _properties.TryGetValue(name, out var property) ? property : null;
-
 		private sealed class BindableProperty : IBindableProperty
 		{
 			private readonly PropertyGetterHandler _getter;
@@ -86,8 +75,6 @@ namespace Uno.UI.DataBinding
 
 			public string Name { get; }
 			public Type PropertyType { get; }
-			public object GetValue(object instance, DependencyPropertyValuePrecedences? precedence) => _getter?.Invoke(instance, precedence);
-			public void SetValue(object instance, object value, DependencyPropertyValuePrecedences? precedence) => _setter?.Invoke(instance, value, precedence);
 		}
 	}
 

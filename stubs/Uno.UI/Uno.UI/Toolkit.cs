@@ -31,9 +31,7 @@ namespace Uno.UI.Toolkit
 	public static class CommandBarExtensions
 	{
 		public static DependencyProperty BackButtonForegroundProperty { get; } = DependencyProperty.RegisterAttached("BackButtonForeground", typeof(Brush), typeof(CommandBarExtensions), new PropertyMetadata(null));
-		public static DependencyProperty BackButtonTitleProperty { get; } = DependencyProperty.RegisterAttached("BackButtonTitle", typeof(string), typeof(CommandBarExtensions), new PropertyMetadata(null));
 		public static DependencyProperty NavigationCommandProperty { get; } = DependencyProperty.RegisterAttached("NavigationCommand", typeof(AppBarButton), typeof(CommandBarExtensions), new PropertyMetadata(null));
-		public static DependencyProperty SubtitleProperty { get; } = DependencyProperty.RegisterAttached("Subtitle", typeof(string), typeof(CommandBarExtensions), new PropertyMetadata(null));
 
 		public static Brush GetBackButtonForeground(CommandBar commandBar) => (Brush)commandBar.GetValue(BackButtonForegroundProperty);
 		public static void SetBackButtonForeground(CommandBar commandBar, Brush value) => commandBar.SetValue(BackButtonForegroundProperty, value);
@@ -100,9 +98,6 @@ namespace Windows.UI.Xaml.Controls
 {
 	public class MediaTransportControls : Control
 	{
-		public bool IsCompact { get; set; }
-		public bool IsFullWindowButtonVisible { get; set; }
-		public bool IsZoomButtonVisible { get; set; }
 	}
 }
 
@@ -111,13 +106,10 @@ namespace Windows.UI.Xaml.Automation
 	public static class AutomationProperties
 	{
 		public static DependencyProperty NameProperty { get; } = DependencyProperty.RegisterAttached("Name", typeof(string), typeof(AutomationProperties), new PropertyMetadata(null));
-		public static DependencyProperty AutomationIdProperty { get; } = DependencyProperty.RegisterAttached("AutomationId", typeof(string), typeof(AutomationProperties), new PropertyMetadata(null));
 		public static DependencyProperty AccessibilityViewProperty { get; } = DependencyProperty.RegisterAttached("AccessibilityView", typeof(Peers.AccessibilityView), typeof(AutomationProperties), new PropertyMetadata(Peers.AccessibilityView.Content));
 
 		public static string GetName(DependencyObject element) => (string)element.GetValue(NameProperty);
 		public static void SetName(DependencyObject element, string value) => element.SetValue(NameProperty, value);
-		public static string GetAutomationId(DependencyObject element) => (string)element.GetValue(AutomationIdProperty);
-		public static void SetAutomationId(DependencyObject element, string value) => element.SetValue(AutomationIdProperty, value);
 		public static Peers.AccessibilityView GetAccessibilityView(DependencyObject element) => (Peers.AccessibilityView)element.GetValue(AccessibilityViewProperty);
 		public static void SetAccessibilityView(DependencyObject element, Peers.AccessibilityView value) => element.SetValue(AccessibilityViewProperty, value);
 	}

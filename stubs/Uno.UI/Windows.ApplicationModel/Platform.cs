@@ -4,11 +4,6 @@ using System.Threading.Tasks;
 
 namespace Windows.ApplicationModel.DataTransfer
 {
-	public static class StandardDataFormats
-	{
-		public static string Text => "Text";
-	}
-
 	public class DataPackage
 	{
 		private string _text;
@@ -23,10 +18,6 @@ namespace Windows.ApplicationModel.DataTransfer
 		private readonly string _text;
 
 		internal DataPackageView(string text) => _text = text;
-
-		public bool Contains(string formatId) => formatId == StandardDataFormats.Text && _text != null;
-
-		public Task<string> GetTextAsync() => Task.FromResult(_text);
 	}
 
 	/// <summary>The device's clipboard: what was set last.</summary>
@@ -43,8 +34,6 @@ namespace Windows.ApplicationModel.DataTransfer
 		}
 
 		public static DataPackageView GetContent() => (_content ?? new DataPackage()).GetView();
-
-		public static void Clear() => SetContent(null);
 	}
 }
 
@@ -57,21 +46,6 @@ namespace Windows.UI.ViewManagement
 		public static StatusBar GetForCurrentView() => _current;
 
 		public Color? ForegroundColor { get; set; }
-		public Color? BackgroundColor { get; set; }
-		public double BackgroundOpacity { get; set; }
-		public bool IsVisible { get; private set; } = true;
-
-		public Task ShowAsync()
-		{
-			IsVisible = true;
-			return Task.CompletedTask;
-		}
-
-		public Task HideAsync()
-		{
-			IsVisible = false;
-			return Task.CompletedTask;
-		}
 	}
 }
 
@@ -83,12 +57,6 @@ namespace Windows.Graphics.Display
 	public sealed class DisplayInformation
 	{
 		public static DisplayOrientations AutoRotationPreferences { get; set; }
-
-		public static DisplayInformation GetForCurrentView() => new DisplayInformation();
-
-		public DisplayOrientations CurrentOrientation => (AutoRotationPreferences & DisplayOrientations.Portrait) != 0 || AutoRotationPreferences == DisplayOrientations.None ? DisplayOrientations.Portrait : DisplayOrientations.Landscape;
-		public double LogicalDpi => 160;
-		public double RawPixelsPerViewPixel => 1;
 	}
 }
 

@@ -29,9 +29,6 @@ namespace Windows.ApplicationModel.Resources
 		}
 
 		public static ResourceLoader GetForCurrentView() => _current;
-		public static ResourceLoader GetForCurrentView(string name) => _current;
-		public static ResourceLoader GetForViewIndependentUse() => _current;
-		public static ResourceLoader GetForViewIndependentUse(string name) => _current;
 
 		/// <summary>The string of <paramref name="resource"/> ("Key" or "Key/Property"), empty when there is none.</summary>
 		public string GetString(string resource) => Strings().TryGetValue(resource.Replace('/', '.'), out var value) ? value : string.Empty;

@@ -46,7 +46,6 @@ namespace Windows.UI.Xaml.Controls
 	public class DataTemplateSelector
 	{
 		public DataTemplate SelectTemplate(object item, DependencyObject container) => SelectTemplateCore(item, container) ?? SelectTemplateCore(item);
-		public DataTemplate SelectTemplate(object item) => SelectTemplateCore(item);
 		protected virtual DataTemplate SelectTemplateCore(object item, DependencyObject container) => null;
 		protected virtual DataTemplate SelectTemplateCore(object item) => null;
 	}
@@ -69,17 +68,12 @@ namespace Windows.UI.Xaml.Controls
 		public static DependencyProperty FontWeightProperty { get; } = Reg<Control>("FontWeight", FontWeights.Normal);
 		public static DependencyProperty FontStyleProperty { get; } = Reg<Control>("FontStyle", FontStyle.Normal);
 		public static DependencyProperty FontFamilyProperty { get; } = Reg<Control, FontFamily>("FontFamily");
-		public static DependencyProperty CharacterSpacingProperty { get; } = Reg<Control>("CharacterSpacing", 0);
 		public static DependencyProperty HorizontalContentAlignmentProperty { get; } = Reg<Control>("HorizontalContentAlignment", HorizontalAlignment.Center);
 		public static DependencyProperty VerticalContentAlignmentProperty { get; } = Reg<Control>("VerticalContentAlignment", VerticalAlignment.Center);
 		public static DependencyProperty IsTextScaleFactorEnabledProperty { get; } = Reg<Control>("IsTextScaleFactorEnabled", true);
 		public static DependencyProperty IsTabStopProperty { get; } = Reg<Control>("IsTabStop", true);
-		public static DependencyProperty TabIndexProperty { get; } = Reg<Control>("TabIndex", int.MaxValue);
 		public static DependencyProperty TabNavigationProperty { get; } = Reg<Control>("TabNavigation", Input.KeyboardNavigationMode.Local);
 		public static DependencyProperty UseSystemFocusVisualsProperty { get; } = Reg<Control>("UseSystemFocusVisuals", false);
-		public static DependencyProperty IsFocusEngagementEnabledProperty { get; } = Reg<Control>("IsFocusEngagementEnabled", false);
-		public static DependencyProperty ElementSoundModeProperty { get; } = Reg<Control>("ElementSoundMode", ElementSoundMode.Default);
-		public static DependencyProperty FocusVisualMarginProperty { get; } = Reg<Control>("FocusVisualMargin", default(Thickness));
 
 		private UIElement _templateRoot;
 
@@ -93,19 +87,14 @@ namespace Windows.UI.Xaml.Controls
 		public FontWeight FontWeight { get => (FontWeight)GetValue(FontWeightProperty); set => SetValue(FontWeightProperty, value); }
 		public FontStyle FontStyle { get => (FontStyle)GetValue(FontStyleProperty); set => SetValue(FontStyleProperty, value); }
 		public FontFamily FontFamily { get => (FontFamily)GetValue(FontFamilyProperty); set => SetValue(FontFamilyProperty, value); }
-		public int CharacterSpacing { get => (int)GetValue(CharacterSpacingProperty); set => SetValue(CharacterSpacingProperty, value); }
 		public HorizontalAlignment HorizontalContentAlignment { get => (HorizontalAlignment)GetValue(HorizontalContentAlignmentProperty); set => SetValue(HorizontalContentAlignmentProperty, value); }
 		public VerticalAlignment VerticalContentAlignment { get => (VerticalAlignment)GetValue(VerticalContentAlignmentProperty); set => SetValue(VerticalContentAlignmentProperty, value); }
 		public bool IsTextScaleFactorEnabled { get => (bool)GetValue(IsTextScaleFactorEnabledProperty); set => SetValue(IsTextScaleFactorEnabledProperty, value); }
 		public bool IsTabStop { get => (bool)GetValue(IsTabStopProperty); set => SetValue(IsTabStopProperty, value); }
-		public int TabIndex { get => (int)GetValue(TabIndexProperty); set => SetValue(TabIndexProperty, value); }
 		public Input.KeyboardNavigationMode TabNavigation { get => (Input.KeyboardNavigationMode)GetValue(TabNavigationProperty); set => SetValue(TabNavigationProperty, value); }
 		public bool UseSystemFocusVisuals { get => (bool)GetValue(UseSystemFocusVisualsProperty); set => SetValue(UseSystemFocusVisualsProperty, value); }
-		public ElementSoundMode ElementSoundMode { get => (ElementSoundMode)GetValue(ElementSoundModeProperty); set => SetValue(ElementSoundModeProperty, value); }
 
 		public FocusState FocusState { get; private set; }
-
-		protected object DefaultStyleKey { get; set; }
 
 		public event RoutedEventHandler GotFocus;
 		public event RoutedEventHandler LostFocus;

@@ -28,7 +28,6 @@ namespace Windows.UI.Xaml.Controls
 		public static DependencyProperty ItemContainerStyleProperty { get; } = Reg<ItemsControl, Style>("ItemContainerStyle");
 		public static DependencyProperty ItemContainerStyleSelectorProperty { get; } = Reg<ItemsControl, StyleSelector>("ItemContainerStyleSelector");
 		public static DependencyProperty ItemContainerTransitionsProperty { get; } = Reg<ItemsControl, TransitionCollection>("ItemContainerTransitions");
-		public static DependencyProperty DisplayMemberPathProperty { get; } = Reg<ItemsControl, string>("DisplayMemberPath");
 
 		private readonly List<UIElement> _containers = new List<UIElement>();
 
@@ -52,18 +51,9 @@ namespace Windows.UI.Xaml.Controls
 		public Style ItemContainerStyle { get => (Style)GetValue(ItemContainerStyleProperty); set => SetValue(ItemContainerStyleProperty, value); }
 		public StyleSelector ItemContainerStyleSelector { get => (StyleSelector)GetValue(ItemContainerStyleSelectorProperty); set => SetValue(ItemContainerStyleSelectorProperty, value); }
 		public TransitionCollection ItemContainerTransitions { get => (TransitionCollection)GetValue(ItemContainerTransitionsProperty); set => SetValue(ItemContainerTransitionsProperty, value); }
-		public string DisplayMemberPath { get => (string)GetValue(DisplayMemberPathProperty); set => SetValue(DisplayMemberPathProperty, value); }
 
 		/// <summary>The items shown: the items source when there is one, else <see cref="Items"/>.</summary>
 		internal IList<object> ShownItems => ItemsSource is IEnumerable source ? source.Cast<object>().ToList() : Items.ToList();
-
-		/// <summary>The containers of the items, in order.</summary>
-		internal IReadOnlyList<UIElement> Containers => _containers;
-
-		public DependencyObject ContainerFromItem(object item) => _containers.OfType<FrameworkElement>().FirstOrDefault(c => Equals(c.DataContext, item) || c == item);
-		public DependencyObject ContainerFromIndex(int index) => index >= 0 && index < _containers.Count ? _containers[index] : null;
-		public object ItemFromContainer(DependencyObject container) => (container as FrameworkElement)?.DataContext;
-		public int IndexFromContainer(DependencyObject container) => _containers.IndexOf(container as UIElement);
 
 		private void OnItemsSourceChanged(object oldValue, object newValue)
 		{
@@ -137,35 +127,12 @@ namespace Windows.UI.Xaml.Controls
 	public class ItemsPresenter : FrameworkElement
 	{
 		public static DependencyProperty PaddingProperty { get; } = Reg<ItemsPresenter>("Padding", default(Thickness));
-		public static DependencyProperty HeaderProperty { get; } = Reg<ItemsPresenter, object>("Header");
-		public static DependencyProperty FooterProperty { get; } = Reg<ItemsPresenter, object>("Footer");
 		public Thickness Padding { get => (Thickness)GetValue(PaddingProperty); set => SetValue(PaddingProperty, value); }
-		public object Header { get => GetValue(HeaderProperty); set => SetValue(HeaderProperty, value); }
-		public object Footer { get => GetValue(FooterProperty); set => SetValue(FooterProperty, value); }
 	}
-
-	public class ItemsStackPanel : Panel
-	{
-		public static DependencyProperty OrientationProperty { get; } = Reg<ItemsStackPanel>("Orientation", Orientation.Vertical);
-		public Orientation Orientation { get => (Orientation)GetValue(OrientationProperty); set => SetValue(OrientationProperty, value); }
-		public ItemsUpdatingScrollMode ItemsUpdatingScrollMode { get; set; }
-		public GroupHeaderPlacement GroupHeaderPlacement { get; set; }
-		public bool AreStickyGroupHeadersEnabled { get; set; }
-	}
-
-	public class ItemsWrapGrid : Panel
-	{
-		public Orientation Orientation { get; set; }
-		public int MaximumRowsOrColumns { get; set; }
-	}
-
-	public enum ItemsUpdatingScrollMode { KeepItemsInView = 0, KeepScrollOffset = 1, KeepLastItemInView = 2 }
-	public enum GroupHeaderPlacement { Top = 0, Left = 1 }
 
 	public class GroupStyle : DependencyObjectBase
 	{
 		public DataTemplate HeaderTemplate { get; set; }
-		public Style HeaderContainerStyle { get; set; }
 		public bool HidesIfEmpty { get; set; }
 	}
 
@@ -186,39 +153,26 @@ namespace Windows.UI.Xaml.Controls
 
 	public sealed class ItemClickEventArgs : RoutedEventArgs
 	{
-		public ItemClickEventArgs() { }
-		internal ItemClickEventArgs(object item) => ClickedItem = item;
 		public object ClickedItem { get; }
 	}
 
 	public class SelectorItem : ContentControl
 	{
-		public static DependencyProperty IsSelectedProperty { get; } = Reg<SelectorItem>("IsSelected", false);
-		public bool IsSelected { get => (bool)GetValue(IsSelectedProperty); set => SetValue(IsSelectedProperty, value); }
 	}
 
 	public class ListViewItem : SelectorItem { }
-	public class GridViewItem : SelectorItem { }
 	public class ComboBoxItem : SelectorItem { }
 	public class ListViewHeaderItem : ContentControl { }
-	public class GridViewHeaderItem : ContentControl { }
 
 	public class Selector : ItemsControl
 	{
 		public static DependencyProperty SelectedItemProperty { get; } = Reg<Selector, object>("SelectedItem", (d, e) => ((Selector)d).OnSelectedItemChanged(e.OldValue, e.NewValue));
 		public static DependencyProperty SelectedIndexProperty { get; } = Reg<Selector>("SelectedIndex", -1, (d, e) => ((Selector)d).OnSelectedIndexChanged((int)e.NewValue));
-		public static DependencyProperty SelectedValueProperty { get; } = Reg<Selector, object>("SelectedValue");
-		public static DependencyProperty SelectedValuePathProperty { get; } = Reg<Selector, string>("SelectedValuePath");
 
 		public object SelectedItem { get => GetValue(SelectedItemProperty); set => SetValue(SelectedItemProperty, value); }
 		public int SelectedIndex { get => (int)GetValue(SelectedIndexProperty); set => SetValue(SelectedIndexProperty, value); }
-		public object SelectedValue { get => GetValue(SelectedValueProperty); set => SetValue(SelectedValueProperty, value); }
-		public string SelectedValuePath { get => (string)GetValue(SelectedValuePathProperty); set => SetValue(SelectedValuePathProperty, value); }
 
 		public event SelectionChangedEventHandler SelectionChanged;
-
-		internal void RaiseSelectionChanged(IList<object> removedItems, IList<object> addedItems)
-			=> SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(removedItems, addedItems));
 
 		private void OnSelectedItemChanged(object oldItem, object newItem)
 		{
@@ -238,81 +192,25 @@ namespace Windows.UI.Xaml.Controls
 		public static DependencyProperty SelectionModeProperty { get; } = Reg<ListViewBase>("SelectionMode", ListViewSelectionMode.Single);
 		public static DependencyProperty IsItemClickEnabledProperty { get; } = Reg<ListViewBase>("IsItemClickEnabled", false);
 		public static DependencyProperty IsSwipeEnabledProperty { get; } = Reg<ListViewBase>("IsSwipeEnabled", true);
-		public static DependencyProperty HeaderProperty { get; } = Reg<ListViewBase, object>("Header");
 		public static DependencyProperty HeaderTemplateProperty { get; } = Reg<ListViewBase, DataTemplate>("HeaderTemplate");
-		public static DependencyProperty FooterProperty { get; } = Reg<ListViewBase, object>("Footer");
 		public static DependencyProperty FooterTemplateProperty { get; } = Reg<ListViewBase, DataTemplate>("FooterTemplate");
-		public static DependencyProperty ShowsScrollingPlaceholdersProperty { get; } = Reg<ListViewBase>("ShowsScrollingPlaceholders", true);
-		public static DependencyProperty IncrementalLoadingTriggerProperty { get; } = Reg<ListViewBase>("IncrementalLoadingTrigger", IncrementalLoadingTrigger.Edge);
-		public static DependencyProperty CanDragItemsProperty { get; } = Reg<ListViewBase>("CanDragItems", false);
-		public static DependencyProperty CanReorderItemsProperty { get; } = Reg<ListViewBase>("CanReorderItems", false);
-		public static DependencyProperty IsMultiSelectCheckBoxEnabledProperty { get; } = Reg<ListViewBase>("IsMultiSelectCheckBoxEnabled", true);
 		public static DependencyProperty RefreshOnCollectionChangedProperty { get; } = Reg<ListViewBase>("RefreshOnCollectionChanged", false);
 
 		public ListViewSelectionMode SelectionMode { get => (ListViewSelectionMode)GetValue(SelectionModeProperty); set => SetValue(SelectionModeProperty, value); }
 		public bool IsItemClickEnabled { get => (bool)GetValue(IsItemClickEnabledProperty); set => SetValue(IsItemClickEnabledProperty, value); }
 		public bool IsSwipeEnabled { get => (bool)GetValue(IsSwipeEnabledProperty); set => SetValue(IsSwipeEnabledProperty, value); }
-		public object Header { get => GetValue(HeaderProperty); set => SetValue(HeaderProperty, value); }
 		public DataTemplate HeaderTemplate { get => (DataTemplate)GetValue(HeaderTemplateProperty); set => SetValue(HeaderTemplateProperty, value); }
-		public object Footer { get => GetValue(FooterProperty); set => SetValue(FooterProperty, value); }
 		public DataTemplate FooterTemplate { get => (DataTemplate)GetValue(FooterTemplateProperty); set => SetValue(FooterTemplateProperty, value); }
-		public bool ShowsScrollingPlaceholders { get => (bool)GetValue(ShowsScrollingPlaceholdersProperty); set => SetValue(ShowsScrollingPlaceholdersProperty, value); }
-		public IncrementalLoadingTrigger IncrementalLoadingTrigger { get => (IncrementalLoadingTrigger)GetValue(IncrementalLoadingTriggerProperty); set => SetValue(IncrementalLoadingTriggerProperty, value); }
 		public bool RefreshOnCollectionChanged { get => (bool)GetValue(RefreshOnCollectionChangedProperty); set => SetValue(RefreshOnCollectionChangedProperty, value); }
 
 		public IList<object> SelectedItems { get; } = new List<object>();
 		public IList<GroupStyle> GroupStyle { get; } = new List<GroupStyle>();
 
 		public event ItemClickEventHandler ItemClick;
-
-		/// <summary>What a tap on an item does when item clicks are enabled.</summary>
-		internal void RaiseItemClick(object item)
-		{
-			if (IsItemClickEnabled)
-			{
-				ItemClick?.Invoke(this, new ItemClickEventArgs(item));
-			}
-			else if (SelectionMode == ListViewSelectionMode.Multiple)
-			{
-				// A tap in multiple selection adds the item to the selection or takes it out.
-				var removed = SelectedItems.Remove(item);
-				if (!removed)
-				{
-					SelectedItems.Add(item);
-				}
-				RaiseSelectionChanged(removed ? new[] { item } : new object[0], removed ? new object[0] : new[] { item });
-			}
-			else if (SelectionMode != ListViewSelectionMode.None)
-			{
-				SelectedItem = item;
-			}
-		}
-
-		public void ScrollIntoView(object item) { }
-		public void ScrollIntoView(object item, ScrollIntoViewAlignment alignment) { }
 	}
-
-	public enum ScrollIntoViewAlignment { Default = 0, Leading = 1 }
 
 	public class ListView : ListViewBase
 	{
 		protected override DependencyObject GetContainerForItemOverride() => new ListViewItem();
-	}
-
-	public class GridView : ListViewBase
-	{
-		protected override DependencyObject GetContainerForItemOverride() => new GridViewItem();
-	}
-
-	public class ComboBox : Selector
-	{
-		public static DependencyProperty HeaderProperty { get; } = Reg<ComboBox, object>("Header");
-		public static DependencyProperty PlaceholderTextProperty { get; } = Reg<ComboBox, string>("PlaceholderText");
-		public static DependencyProperty IsDropDownOpenProperty { get; } = Reg<ComboBox>("IsDropDownOpen", false);
-		public object Header { get => GetValue(HeaderProperty); set => SetValue(HeaderProperty, value); }
-		public string PlaceholderText { get => (string)GetValue(PlaceholderTextProperty); set => SetValue(PlaceholderTextProperty, value); }
-		public bool IsDropDownOpen { get => (bool)GetValue(IsDropDownOpenProperty); set => SetValue(IsDropDownOpenProperty, value); }
-
-		protected override DependencyObject GetContainerForItemOverride() => new ComboBoxItem();
 	}
 }

@@ -10,7 +10,6 @@ namespace Windows.UI.Xaml.Controls
 	/// <summary>The native-view face of a panel's children.</summary>
 	public interface BatchCollection<T>
 	{
-		void Add(T item);
 	}
 
 	public class UIElementCollection : OwnedCollection<UIElement>, BatchCollection<Android.Views.View>
@@ -22,7 +21,6 @@ namespace Windows.UI.Xaml.Controls
 
 	public abstract class Panel : FrameworkElement
 	{
-		public static DependencyProperty ChildrenTransitionsProperty { get; } = Reg<Panel, Media.Animation.TransitionCollection>("ChildrenTransitions");
 		public static DependencyProperty BorderBrushProperty { get; } = Reg<Panel, Brush>("BorderBrush");
 		public static DependencyProperty BorderThicknessProperty { get; } = Reg<Panel>("BorderThickness", default(Thickness));
 		public static DependencyProperty CornerRadiusProperty { get; } = Reg<Panel>("CornerRadius", default(CornerRadius));
@@ -35,8 +33,6 @@ namespace Windows.UI.Xaml.Controls
 		public Thickness BorderThickness { get => (Thickness)GetValue(BorderThicknessProperty); set => SetValue(BorderThicknessProperty, value); }
 		public CornerRadius CornerRadius { get => (CornerRadius)GetValue(CornerRadiusProperty); set => SetValue(CornerRadiusProperty, value); }
 		public Thickness Padding { get => (Thickness)GetValue(PaddingProperty); set => SetValue(PaddingProperty, value); }
-
-		public Media.Animation.TransitionCollection ChildrenTransitions { get => (Media.Animation.TransitionCollection)GetValue(ChildrenTransitionsProperty); set => SetValue(ChildrenTransitionsProperty, value); }
 
 		internal override IEnumerable<UIElement> GetChildren() => Children;
 	}
@@ -77,17 +73,12 @@ namespace Windows.UI.Xaml.Controls
 		public static DependencyProperty ColumnProperty { get; } = Attached<Grid, int>("Column", 0);
 		public static DependencyProperty RowSpanProperty { get; } = Attached<Grid, int>("RowSpan", 1);
 		public static DependencyProperty ColumnSpanProperty { get; } = Attached<Grid, int>("ColumnSpan", 1);
-		public static DependencyProperty RowSpacingProperty { get; } = Reg<Grid>("RowSpacing", 0.0);
-		public static DependencyProperty ColumnSpacingProperty { get; } = Reg<Grid>("ColumnSpacing", 0.0);
 
 		private RowDefinitionCollection _rows;
 		private ColumnDefinitionCollection _columns;
 
 		public RowDefinitionCollection RowDefinitions => _rows ??= new RowDefinitionCollection(this);
 		public ColumnDefinitionCollection ColumnDefinitions => _columns ??= new ColumnDefinitionCollection(this);
-
-		public double RowSpacing { get => (double)GetValue(RowSpacingProperty); set => SetValue(RowSpacingProperty, value); }
-		public double ColumnSpacing { get => (double)GetValue(ColumnSpacingProperty); set => SetValue(ColumnSpacingProperty, value); }
 
 		public static int GetRow(DependencyObject element) => (int)element.GetValue(RowProperty);
 		public static void SetRow(DependencyObject element, int value) => element.SetValue(RowProperty, value);
@@ -102,23 +93,8 @@ namespace Windows.UI.Xaml.Controls
 	public class StackPanel : Panel
 	{
 		public static DependencyProperty OrientationProperty { get; } = Reg<StackPanel>("Orientation", Orientation.Vertical);
-		public static DependencyProperty SpacingProperty { get; } = Reg<StackPanel>("Spacing", 0.0);
 
 		public Orientation Orientation { get => (Orientation)GetValue(OrientationProperty); set => SetValue(OrientationProperty, value); }
-		public double Spacing { get => (double)GetValue(SpacingProperty); set => SetValue(SpacingProperty, value); }
-	}
-
-	public class Canvas : Panel
-	{
-		public static DependencyProperty LeftProperty { get; } = Attached<Canvas, double>("Left", 0.0);
-		public static DependencyProperty TopProperty { get; } = Attached<Canvas, double>("Top", 0.0);
-		public static DependencyProperty ZIndexProperty { get; } = Attached<Canvas, int>("ZIndex", 0);
-		public static double GetLeft(DependencyObject element) => (double)element.GetValue(LeftProperty);
-		public static void SetLeft(DependencyObject element, double value) => element.SetValue(LeftProperty, value);
-		public static double GetTop(DependencyObject element) => (double)element.GetValue(TopProperty);
-		public static void SetTop(DependencyObject element, double value) => element.SetValue(TopProperty, value);
-		public static int GetZIndex(DependencyObject element) => (int)element.GetValue(ZIndexProperty);
-		public static void SetZIndex(DependencyObject element, int value) => element.SetValue(ZIndexProperty, value);
 	}
 
 	public class Border : FrameworkElement
@@ -128,14 +104,12 @@ namespace Windows.UI.Xaml.Controls
 		public static DependencyProperty BorderThicknessProperty { get; } = Reg<Border>("BorderThickness", default(Thickness));
 		public static DependencyProperty CornerRadiusProperty { get; } = Reg<Border>("CornerRadius", default(CornerRadius));
 		public static DependencyProperty PaddingProperty { get; } = Reg<Border>("Padding", default(Thickness));
-		public static DependencyProperty ChildTransitionsProperty { get; } = Reg<Border, Media.Animation.TransitionCollection>("ChildTransitions");
 
 		public UIElement Child { get => (UIElement)GetValue(ChildProperty); set => SetValue(ChildProperty, value); }
 		public Brush BorderBrush { get => (Brush)GetValue(BorderBrushProperty); set => SetValue(BorderBrushProperty, value); }
 		public Thickness BorderThickness { get => (Thickness)GetValue(BorderThicknessProperty); set => SetValue(BorderThicknessProperty, value); }
 		public CornerRadius CornerRadius { get => (CornerRadius)GetValue(CornerRadiusProperty); set => SetValue(CornerRadiusProperty, value); }
 		public Thickness Padding { get => (Thickness)GetValue(PaddingProperty); set => SetValue(PaddingProperty, value); }
-		public Media.Animation.TransitionCollection ChildTransitions { get => (Media.Animation.TransitionCollection)GetValue(ChildTransitionsProperty); set => SetValue(ChildTransitionsProperty, value); }
 	}
 }
 
@@ -145,7 +119,5 @@ namespace Windows.UI.Xaml.Controls
 	{
 		public static DependencyProperty OrientationProperty { get; } = Reg<WrapPanel>("Orientation", Orientation.Horizontal);
 		public Orientation Orientation { get => (Orientation)GetValue(OrientationProperty); set => SetValue(OrientationProperty, value); }
-		public double ItemWidth { get; set; } = double.NaN;
-		public double ItemHeight { get; set; } = double.NaN;
 	}
 }

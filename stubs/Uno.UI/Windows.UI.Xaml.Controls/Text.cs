@@ -22,7 +22,6 @@ namespace Windows.UI.Xaml.Documents
 		public FontStyle FontStyle { get => (FontStyle)GetValue(FontStyleProperty); set => SetValue(FontStyleProperty, value); }
 		public FontFamily FontFamily { get => (FontFamily)GetValue(FontFamilyProperty); set => SetValue(FontFamilyProperty, value); }
 		public Brush Foreground { get => (Brush)GetValue(ForegroundProperty); set => SetValue(ForegroundProperty, value); }
-		public TextDecorations TextDecorations { get; set; }
 
 		internal abstract string PlainText { get; }
 	}
@@ -38,11 +37,6 @@ namespace Windows.UI.Xaml.Documents
 		internal override string PlainText => Text;
 	}
 
-	public sealed class LineBreak : Inline
-	{
-		internal override string PlainText => "\n";
-	}
-
 	public class Span : Inline
 	{
 		private InlineCollection _inlines;
@@ -51,13 +45,6 @@ namespace Windows.UI.Xaml.Documents
 	}
 
 	public sealed class Bold : Span { }
-	public sealed class Italic : Span { }
-	public sealed class Underline : Span { }
-
-	public sealed class Hyperlink : Span
-	{
-		public Uri NavigateUri { get; set; }
-	}
 
 	public sealed class InlineCollection : OwnedCollection<Inline>
 	{
@@ -78,16 +65,11 @@ namespace Windows.UI.Xaml.Controls
 		public static DependencyProperty TextAlignmentProperty { get; } = Reg<TextBlock>("TextAlignment", TextAlignment.Left);
 		public static DependencyProperty TextWrappingProperty { get; } = Reg<TextBlock>("TextWrapping", TextWrapping.NoWrap);
 		public static DependencyProperty TextTrimmingProperty { get; } = Reg<TextBlock>("TextTrimming", TextTrimming.None);
-		public static DependencyProperty TextDecorationsProperty { get; } = Reg<TextBlock>("TextDecorations", TextDecorations.None);
 		public static DependencyProperty MaxLinesProperty { get; } = Reg<TextBlock>("MaxLines", 0);
 		public static DependencyProperty LineHeightProperty { get; } = Reg<TextBlock>("LineHeight", 0.0);
 		public static DependencyProperty LineStackingStrategyProperty { get; } = Reg<TextBlock>("LineStackingStrategy", LineStackingStrategy.MaxHeight);
-		public static DependencyProperty CharacterSpacingProperty { get; } = Reg<TextBlock>("CharacterSpacing", 0);
 		public static DependencyProperty PaddingProperty { get; } = Reg<TextBlock>("Padding", default(Thickness));
-		public static DependencyProperty IsTextSelectionEnabledProperty { get; } = Reg<TextBlock>("IsTextSelectionEnabled", false);
-		public static DependencyProperty OpticalMarginAlignmentProperty { get; } = Reg<TextBlock>("OpticalMarginAlignment", OpticalMarginAlignment.None);
 		public static DependencyProperty TextLineBoundsProperty { get; } = Reg<TextBlock>("TextLineBounds", TextLineBounds.Full);
-		public static DependencyProperty TextReadingOrderProperty { get; } = Reg<TextBlock>("TextReadingOrder", TextReadingOrder.Default);
 
 		private InlineCollection _inlines;
 
@@ -107,16 +89,11 @@ namespace Windows.UI.Xaml.Controls
 		public TextAlignment TextAlignment { get => (TextAlignment)GetValue(TextAlignmentProperty); set => SetValue(TextAlignmentProperty, value); }
 		public TextWrapping TextWrapping { get => (TextWrapping)GetValue(TextWrappingProperty); set => SetValue(TextWrappingProperty, value); }
 		public TextTrimming TextTrimming { get => (TextTrimming)GetValue(TextTrimmingProperty); set => SetValue(TextTrimmingProperty, value); }
-		public TextDecorations TextDecorations { get => (TextDecorations)GetValue(TextDecorationsProperty); set => SetValue(TextDecorationsProperty, value); }
 		public int MaxLines { get => (int)GetValue(MaxLinesProperty); set => SetValue(MaxLinesProperty, value); }
 		public double LineHeight { get => (double)GetValue(LineHeightProperty); set => SetValue(LineHeightProperty, value); }
 		public LineStackingStrategy LineStackingStrategy { get => (LineStackingStrategy)GetValue(LineStackingStrategyProperty); set => SetValue(LineStackingStrategyProperty, value); }
-		public int CharacterSpacing { get => (int)GetValue(CharacterSpacingProperty); set => SetValue(CharacterSpacingProperty, value); }
 		public Thickness Padding { get => (Thickness)GetValue(PaddingProperty); set => SetValue(PaddingProperty, value); }
-		public bool IsTextSelectionEnabled { get => (bool)GetValue(IsTextSelectionEnabledProperty); set => SetValue(IsTextSelectionEnabledProperty, value); }
-		public OpticalMarginAlignment OpticalMarginAlignment { get => (OpticalMarginAlignment)GetValue(OpticalMarginAlignmentProperty); set => SetValue(OpticalMarginAlignmentProperty, value); }
 		public TextLineBounds TextLineBounds { get => (TextLineBounds)GetValue(TextLineBoundsProperty); set => SetValue(TextLineBoundsProperty, value); }
-		public TextReadingOrder TextReadingOrder { get => (TextReadingOrder)GetValue(TextReadingOrderProperty); set => SetValue(TextReadingOrderProperty, value); }
 	}
 
 	public delegate void TextChangedEventHandler(object sender, TextChangedEventArgs e);
@@ -128,7 +105,6 @@ namespace Windows.UI.Xaml.Controls
 
 	public sealed class TextBoxTextChangingEventArgs : EventArgs
 	{
-		public bool IsContentChanging => true;
 	}
 
 	public enum InputScopeNameValue
@@ -154,7 +130,6 @@ namespace Windows.UI.Xaml.Controls
 	{
 		public static DependencyProperty TextProperty { get; } = Reg<TextBox>("Text", string.Empty, (d, e) => ((TextBox)d).OnTextChanged());
 		public static DependencyProperty PlaceholderTextProperty { get; } = Reg<TextBox, string>("PlaceholderText");
-		public static DependencyProperty HeaderProperty { get; } = Reg<TextBox, object>("Header");
 		public static DependencyProperty HeaderTemplateProperty { get; } = Reg<TextBox, DataTemplate>("HeaderTemplate");
 		public static DependencyProperty AcceptsReturnProperty { get; } = Reg<TextBox>("AcceptsReturn", false);
 		public static DependencyProperty IsReadOnlyProperty { get; } = Reg<TextBox>("IsReadOnly", false);
@@ -163,14 +138,9 @@ namespace Windows.UI.Xaml.Controls
 		public static DependencyProperty TextAlignmentProperty { get; } = Reg<TextBox>("TextAlignment", TextAlignment.Left);
 		public static DependencyProperty InputScopeProperty { get; } = Reg<TextBox, InputScope>("InputScope");
 		public static DependencyProperty IsSpellCheckEnabledProperty { get; } = Reg<TextBox>("IsSpellCheckEnabled", true);
-		public static DependencyProperty IsTextPredictionEnabledProperty { get; } = Reg<TextBox>("IsTextPredictionEnabled", true);
-		public static DependencyProperty PlaceholderForegroundProperty { get; } = Reg<TextBox, Brush>("PlaceholderForeground");
-		public static DependencyProperty SelectionHighlightColorProperty { get; } = Reg<TextBox, SolidColorBrush>("SelectionHighlightColor");
-		public static DependencyProperty DescriptionProperty { get; } = Reg<TextBox, object>("Description");
 
 		public string Text { get => (string)GetValue(TextProperty); set => SetValue(TextProperty, value ?? string.Empty); }
 		public string PlaceholderText { get => (string)GetValue(PlaceholderTextProperty); set => SetValue(PlaceholderTextProperty, value); }
-		public object Header { get => GetValue(HeaderProperty); set => SetValue(HeaderProperty, value); }
 		public DataTemplate HeaderTemplate { get => (DataTemplate)GetValue(HeaderTemplateProperty); set => SetValue(HeaderTemplateProperty, value); }
 		public bool AcceptsReturn { get => (bool)GetValue(AcceptsReturnProperty); set => SetValue(AcceptsReturnProperty, value); }
 		public bool IsReadOnly { get => (bool)GetValue(IsReadOnlyProperty); set => SetValue(IsReadOnlyProperty, value); }
@@ -179,23 +149,11 @@ namespace Windows.UI.Xaml.Controls
 		public TextAlignment TextAlignment { get => (TextAlignment)GetValue(TextAlignmentProperty); set => SetValue(TextAlignmentProperty, value); }
 		public InputScope InputScope { get => (InputScope)GetValue(InputScopeProperty); set => SetValue(InputScopeProperty, value); }
 		public bool IsSpellCheckEnabled { get => (bool)GetValue(IsSpellCheckEnabledProperty); set => SetValue(IsSpellCheckEnabledProperty, value); }
-		public bool IsTextPredictionEnabled { get => (bool)GetValue(IsTextPredictionEnabledProperty); set => SetValue(IsTextPredictionEnabledProperty, value); }
-		public Brush PlaceholderForeground { get => (Brush)GetValue(PlaceholderForegroundProperty); set => SetValue(PlaceholderForegroundProperty, value); }
 
 		public int SelectionStart { get; set; }
-		public int SelectionLength { get; set; }
-		public string SelectedText => (Text ?? string.Empty).Substring(Math.Min(SelectionStart, (Text ?? string.Empty).Length), Math.Min(SelectionLength, Math.Max(0, (Text ?? string.Empty).Length - SelectionStart)));
 
 		public event TextChangedEventHandler TextChanged;
 		public event Foundation.TypedEventHandler<TextBox, TextBoxTextChangingEventArgs> TextChanging;
-
-		public void Select(int start, int length)
-		{
-			SelectionStart = start;
-			SelectionLength = length;
-		}
-
-		public void SelectAll() => Select(0, Text?.Length ?? 0);
 
 		private void OnTextChanged()
 		{

@@ -45,7 +45,6 @@ namespace Windows.UI.Xaml.Data
 		public RelativeSourceMode Mode { get; set; }
 
 		public static RelativeSource TemplatedParent { get; } = new RelativeSource(RelativeSourceMode.TemplatedParent);
-		public static RelativeSource Self { get; } = new RelativeSource(RelativeSourceMode.Self);
 	}
 
 	/// <summary>Holds an element that bindings name before the element exists.</summary>
@@ -215,9 +214,6 @@ namespace Windows.UI.Xaml.Data
 				_updating = false;
 			}
 		}
-
-		/// <summary>Writes the target's value back to the source (TwoWay bindings).</summary>
-		public void UpdateSource() => UpdateSource(_target.Store.GetValue(_targetProperty), force: true);
 
 		internal void UpdateSource(object value, bool force = false)
 		{

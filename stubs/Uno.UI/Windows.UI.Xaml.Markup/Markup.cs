@@ -9,17 +9,6 @@ namespace Windows.UI.Xaml.Markup
 		object FindName(string name);
 	}
 
-	[AttributeUsage(AttributeTargets.Class, Inherited = true)]
-	public sealed class ContentPropertyAttribute : Attribute
-	{
-		public string Name { get; set; }
-	}
-
-	public static class XamlReader
-	{
-		public static object Load(string xaml) => Uno.UI.Xaml.XamlLoader.Load(xaml);
-	}
-
 	public static class XamlBindingHelper
 	{
 		public static object ConvertValue(Type type, object value) => Uno.UI.Xaml.XamlConverter.Convert(value, type);

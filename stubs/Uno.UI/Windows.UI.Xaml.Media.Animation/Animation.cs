@@ -9,8 +9,6 @@ using Windows.UI.Xaml;
 namespace Windows.UI.Xaml.Media.Animation
 {
 	public enum EasingMode { EaseOut = 0, EaseIn = 1, EaseInOut = 2 }
-	public enum FillBehavior { HoldEnd = 0, Stop = 1 }
-	public enum ClockState { Active = 0, Filling = 1, Stopped = 2 }
 
 	public struct KeyTime
 	{
@@ -46,17 +44,12 @@ namespace Windows.UI.Xaml.Media.Animation
 
 	public class QuadraticEase : EasingFunctionBase { }
 	public class CubicEase : EasingFunctionBase { }
-	public class SineEase : EasingFunctionBase { }
-	public class ExponentialEase : EasingFunctionBase { public double Exponent { get; set; } }
 
 	public abstract class Timeline : DependencyObjectBase
 	{
 		public Duration Duration { get; set; }
 		public TimeSpan? BeginTime { get; set; }
-		public bool AutoReverse { get; set; }
 		public RepeatBehavior RepeatBehavior { get; set; }
-		public FillBehavior FillBehavior { get; set; }
-		public bool EnableDependentAnimation { get; set; }
 
 		public event EventHandler<object> Completed;
 
@@ -79,8 +72,6 @@ namespace Windows.UI.Xaml.Media.Animation
 		private TimelineCollection _children;
 
 		public TimelineCollection Children => _children ??= new TimelineCollection(this);
-
-		public ClockState GetCurrentState() => ClockState.Stopped;
 
 		public static void SetTargetName(Timeline element, string name) => element.SetValue(TargetNameProperty, name);
 		public static string GetTargetName(Timeline element) => (string)element.GetValue(TargetNameProperty);
@@ -110,11 +101,6 @@ namespace Windows.UI.Xaml.Media.Animation
 			}
 			RaiseCompleted();
 		}
-
-		public void Stop() { }
-		public void Pause() { }
-		public void Resume() { }
-		public void SkipToFill() => Begin();
 	}
 
 	/// <summary>Sets a target property to its final value.</summary>
@@ -143,7 +129,6 @@ namespace Windows.UI.Xaml.Media.Animation
 	{
 		public double? From { get; set; }
 		public double? To { get; set; }
-		public double? By { get; set; }
 		public EasingFunctionBase EasingFunction { get; set; }
 
 		internal override void SkipToEnd(DependencyObject scope) => SetFinal(scope, To);
@@ -186,16 +171,9 @@ namespace Windows.UI.Xaml.Media.Animation
 	public sealed class EntranceThemeTransition : Transition
 	{
 		public bool IsStaggeringEnabled { get; set; }
-		public double FromHorizontalOffset { get; set; }
-		public double FromVerticalOffset { get; set; }
 	}
 
 	public sealed class AddDeleteThemeTransition : Transition { }
 	public sealed class ContentThemeTransition : Transition { }
 	public sealed class ReorderThemeTransition : Transition { }
-	public sealed class PopupThemeTransition : Transition { }
-
-	public class NavigationTransitionInfo : DependencyObjectBase { }
-	public sealed class SuppressNavigationTransitionInfo : NavigationTransitionInfo { }
-	public sealed class DrillInNavigationTransitionInfo : NavigationTransitionInfo { }
 }

@@ -14,10 +14,6 @@ namespace Windows.UI.Xaml.Media
 {
 	public enum Stretch { None = 0, Fill = 1, Uniform = 2, UniformToFill = 3 }
 	public enum FillRule { EvenOdd = 0, Nonzero = 1 }
-	public enum AlignmentX { Left = 0, Center = 1, Right = 2 }
-	public enum AlignmentY { Top = 0, Center = 1, Bottom = 2 }
-	public enum BrushMappingMode { Absolute = 0, RelativeToBoundingBox = 1 }
-	public enum GradientSpreadMethod { Pad = 0, Reflect = 1, Repeat = 2 }
 
 	public class Brush : DependencyObjectBase
 	{
@@ -40,26 +36,15 @@ namespace Windows.UI.Xaml.Media
 	public sealed class GradientStop : DependencyObjectBase
 	{
 		public Color Color { get; set; }
-		public double Offset { get; set; }
 	}
 
 	public class GradientBrush : Brush
 	{
 		public IList<GradientStop> GradientStops { get; set; } = new List<GradientStop>();
-		public BrushMappingMode MappingMode { get; set; }
-		public GradientSpreadMethod SpreadMethod { get; set; }
-	}
-
-	public class LinearGradientBrush : GradientBrush
-	{
-		public Point StartPoint { get; set; }
-		public Point EndPoint { get; set; }
 	}
 
 	public class ImageSource : DependencyObjectBase
 	{
-		public static implicit operator ImageSource(string uri) => new Imaging.BitmapImage(new Uri(uri, UriKind.RelativeOrAbsolute));
-		public static implicit operator ImageSource(Uri uri) => new Imaging.BitmapImage(uri);
 	}
 
 	public class FontFamily
@@ -85,39 +70,18 @@ namespace Windows.UI.Xaml.Media
 	{
 		public static DependencyProperty AngleProperty { get; } = UIElement.Reg<RotateTransform>("Angle", 0.0);
 		public double Angle { get => (double)GetValue(AngleProperty); set => SetValue(AngleProperty, value); }
-		public double CenterX { get; set; }
-		public double CenterY { get; set; }
-	}
-
-	public class ScaleTransform : Transform
-	{
-		public static DependencyProperty ScaleXProperty { get; } = UIElement.Reg<ScaleTransform>("ScaleX", 1.0);
-		public static DependencyProperty ScaleYProperty { get; } = UIElement.Reg<ScaleTransform>("ScaleY", 1.0);
-		public double ScaleX { get => (double)GetValue(ScaleXProperty); set => SetValue(ScaleXProperty, value); }
-		public double ScaleY { get => (double)GetValue(ScaleYProperty); set => SetValue(ScaleYProperty, value); }
-		public double CenterX { get; set; }
-		public double CenterY { get; set; }
 	}
 
 	public class CompositeTransform : Transform
 	{
-		public double TranslateX { get; set; }
-		public double TranslateY { get; set; }
-		public double ScaleX { get; set; } = 1;
-		public double ScaleY { get; set; } = 1;
-		public double Rotation { get; set; }
-		public double CenterX { get; set; }
-		public double CenterY { get; set; }
 	}
 
 	public class Geometry : DependencyObjectBase
 	{
-		public Transform Transform { get; set; }
 	}
 
 	public class RectangleGeometry : Geometry
 	{
-		public Rect Rect { get; set; }
 	}
 
 	public sealed class PointCollection : List<Point>
@@ -145,14 +109,6 @@ namespace Windows.UI.Xaml.Media
 		public static int GetChildrenCount(DependencyObject reference) => (reference as UIElement)?.GetChildren().Count() ?? 0;
 
 		public static DependencyObject GetChild(DependencyObject reference, int childIndex) => ((UIElement)reference).GetChildren().ElementAt(childIndex);
-
-		public static IReadOnlyList<Controls.Primitives.Popup> GetOpenPopups(Window window)
-		{
-			lock (Controls.Primitives.Popup.Open)
-			{
-				return Controls.Primitives.Popup.Open.ToList();
-			}
-		}
 	}
 }
 
@@ -160,8 +116,6 @@ namespace Windows.UI.Xaml.Media.Imaging
 {
 	public class BitmapSource : ImageSource
 	{
-		public int PixelWidth { get; protected set; }
-		public int PixelHeight { get; protected set; }
 	}
 
 	public class BitmapImage : BitmapSource
@@ -170,7 +124,6 @@ namespace Windows.UI.Xaml.Media.Imaging
 		public BitmapImage(Uri uriSource) => UriSource = uriSource;
 
 		public Uri UriSource { get; set; }
-		public int DecodePixelWidth { get; set; }
 
 		/// <summary>The image's bytes, when it was set from a stream.</summary>
 		public byte[] Source { get; private set; }
@@ -183,7 +136,6 @@ namespace Windows.UI.Xaml.Media.Imaging
 				Source = memory.ToArray();
 			}
 		}
-		public int DecodePixelHeight { get; set; }
 
 		public override string ToString() => UriSource?.ToString() ?? base.ToString();
 	}
@@ -200,10 +152,8 @@ namespace Windows.UI.Xaml
 		public static SolidColorBrush DimGray => new SolidColorBrush(Colors.DimGray);
 		public static SolidColorBrush DarkCyan => new SolidColorBrush(Colors.DarkCyan);
 		public static SolidColorBrush LightBlue => new SolidColorBrush(Colors.LightBlue);
-		public static SolidColorBrush Red => new SolidColorBrush(Colors.Red);
 		public static SolidColorBrush Gray => new SolidColorBrush(Colors.Gray);
 
-		public static SolidColorBrush FromARGB(byte a, byte r, byte g, byte b) => new SolidColorBrush(Color.FromArgb(a, r, g, b));
 		public static SolidColorBrush Parse(string color) => new SolidColorBrush(Uno.UI.Xaml.XamlConverter.ParseColor(color));
 	}
 }
@@ -228,8 +178,6 @@ namespace Uno.Media
 		public void BeginFigure(Point startPoint, bool isFilled, bool isClosed) => _geometry.Points.Add(startPoint);
 		public void LineTo(Point point, bool isStroked, bool isSmoothJoin) => _geometry.Points.Add(point);
 		public void BezierTo(Point point1, Point point2, Point point3, bool isStroked, bool isSmoothJoin) => _geometry.Points.Add(point3);
-		public void QuadraticBezierTo(Point point1, Point point2, bool isStroked, bool isSmoothJoin) => _geometry.Points.Add(point2);
-		public void ArcTo(Point point, Size size, double rotationAngle, bool isLargeArc, Windows.UI.Xaml.Media.SweepDirection sweepDirection, bool isStroked, bool isSmoothJoin) => _geometry.Points.Add(point);
 		public void SetClosedState(bool closed) { }
 		public void Dispose() { }
 	}
@@ -250,7 +198,6 @@ namespace Uno.Media
 
 namespace Windows.UI.Xaml.Media
 {
-	public enum SweepDirection { Counterclockwise = 0, Clockwise = 1 }
 	public enum PenLineCap { Flat = 0, Square = 1, Round = 2, Triangle = 3 }
 	public enum PenLineJoin { Miter = 0, Bevel = 1, Round = 2 }
 }

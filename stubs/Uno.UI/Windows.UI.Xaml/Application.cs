@@ -35,7 +35,6 @@ namespace Windows.UI.Xaml
 
 		public event SuspendingEventHandler Suspending;
 		public event EventHandler<object> Resuming;
-		public event EventHandler<UnhandledExceptionEventArgs> UnhandledException;
 
 		protected virtual void OnLaunched(LaunchActivatedEventArgs args) { }
 		protected virtual void OnActivated(IActivatedEventArgs args) { }
@@ -43,20 +42,9 @@ namespace Windows.UI.Xaml
 		/// <summary>Starts the application as the platform does (the host calls it through the native application).</summary>
 		internal void Launch(LaunchActivatedEventArgs args) => OnLaunched(args);
 
-		internal void Activate(IActivatedEventArgs args) => OnActivated(args);
-
 		internal void RaiseSuspending() => Suspending?.Invoke(this, new SuspendingEventArgs());
 
 		internal void RaiseResuming() => Resuming?.Invoke(this, null);
-
-		public void Exit() { }
-	}
-
-	public sealed class UnhandledExceptionEventArgs : EventArgs
-	{
-		public Exception Exception { get; internal set; }
-		public string Message => Exception?.Message;
-		public bool Handled { get; set; }
 	}
 
 	public sealed class Window
@@ -85,27 +73,18 @@ namespace Windows.UI.Xaml
 		public bool Visible { get; private set; }
 
 		public event WindowActivatedEventHandler Activated;
-		public event WindowSizeChangedEventHandler SizeChanged;
 
 		public void Activate()
 		{
 			Visible = true;
 			Activated?.Invoke(this, new WindowActivatedEventArgs());
 		}
-
-		public void Close() => Visible = false;
 	}
 
 	public delegate void WindowActivatedEventHandler(object sender, WindowActivatedEventArgs e);
-	public delegate void WindowSizeChangedEventHandler(object sender, WindowSizeChangedEventArgs e);
 
 	public sealed class WindowActivatedEventArgs : EventArgs
 	{
-	}
-
-	public sealed class WindowSizeChangedEventArgs : EventArgs
-	{
-		public Size Size { get; internal set; }
 	}
 }
 
@@ -147,15 +126,6 @@ namespace Windows.UI.Core
 			}, null);
 			return done.Task;
 		}
-
-		public Task RunIdleAsync(IdleDispatchedHandler agileCallback) => RunAsync(CoreDispatcherPriority.Idle, () => agileCallback(null));
-	}
-
-	public delegate void IdleDispatchedHandler(IdleDispatchedHandlerArgs e);
-
-	public sealed class IdleDispatchedHandlerArgs
-	{
-		public bool IsDispatcherIdle => true;
 	}
 }
 
@@ -163,30 +133,19 @@ namespace Windows.ApplicationModel
 {
 	public sealed class SuspendingEventArgs : EventArgs
 	{
-		public SuspendingOperation SuspendingOperation { get; } = new SuspendingOperation();
 	}
 
 	public sealed class SuspendingOperation
 	{
-		public DateTimeOffset Deadline => DateTimeOffset.Now.AddSeconds(5);
-		public SuspendingDeferral GetDeferral() => new SuspendingDeferral();
-	}
-
-	public sealed class SuspendingDeferral
-	{
-		public void Complete() { }
 	}
 }
 
 namespace Windows.ApplicationModel.Activation
 {
 	public enum ActivationKind { Launch = 0, Protocol = 4, ToastNotification = 1010 }
-	public enum ApplicationExecutionState { NotRunning = 0, Running = 1, Suspended = 2, Terminated = 3, ClosedByUser = 4 }
 
 	public interface IActivatedEventArgs
 	{
-		ActivationKind Kind { get; }
-		ApplicationExecutionState PreviousExecutionState { get; }
 		SplashScreen SplashScreen { get; }
 	}
 
@@ -197,26 +156,7 @@ namespace Windows.ApplicationModel.Activation
 	public sealed class LaunchActivatedEventArgs : IActivatedEventArgs
 	{
 		public LaunchActivatedEventArgs() { }
-		public LaunchActivatedEventArgs(ActivationKind kind, string arguments)
-		{
-			Kind = kind;
-			Arguments = arguments;
-		}
 
-		public ActivationKind Kind { get; } = ActivationKind.Launch;
-		public string Arguments { get; }
-		public string TileId => "App";
-		public ApplicationExecutionState PreviousExecutionState => ApplicationExecutionState.NotRunning;
 		public SplashScreen SplashScreen { get; } = new SplashScreen();
-		public bool PrelaunchActivated => false;
-	}
-
-	public sealed class ProtocolActivatedEventArgs : IActivatedEventArgs
-	{
-		public ProtocolActivatedEventArgs(Uri uri) => Uri = uri;
-		public Uri Uri { get; }
-		public ActivationKind Kind => ActivationKind.Protocol;
-		public ApplicationExecutionState PreviousExecutionState => ApplicationExecutionState.Running;
-		public SplashScreen SplashScreen => null;
 	}
 }

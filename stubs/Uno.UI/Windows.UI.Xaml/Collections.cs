@@ -44,14 +44,11 @@ namespace Windows.UI.Xaml
 
 	public class DependencyObjectCollection<T> : OwnedCollection<T>
 	{
-		public DependencyObjectCollection() { }
 		internal DependencyObjectCollection(DependencyObject owner) : base(owner) { }
 	}
 
 	public sealed class SetterBaseCollection : DependencyObjectCollection<SetterBase>
 	{
-		public SetterBaseCollection() { }
 		internal SetterBaseCollection(DependencyObject owner) : base(owner) { }
-		public bool IsSealed { get; internal set; }
 	}
 }

@@ -15,10 +15,6 @@ namespace Windows.UI.Xaml
 
 		object GetValue(DependencyProperty dp) => Store.GetValue(dp);
 		void SetValue(DependencyProperty dp, object value) => Store.SetValue(dp, value, DependencyPropertyValuePrecedences.Local);
-		void ClearValue(DependencyProperty dp) => Store.ClearValue(dp, DependencyPropertyValuePrecedences.Local);
-		object ReadLocalValue(DependencyProperty dp) => Store.ReadLocalValue(dp);
-		long RegisterPropertyChangedCallback(DependencyProperty dp, DependencyPropertyChangedCallback callback) => Store.RegisterCallback(dp, callback);
-		void UnregisterPropertyChangedCallback(DependencyProperty dp, long token) => Store.UnregisterCallback(dp, token);
 		CoreDispatcher Dispatcher => CoreDispatcher.Main;
 	}
 
@@ -31,8 +27,6 @@ namespace Windows.UI.Xaml
 
 		public object GetValue(DependencyProperty dp) => ((DependencyObject)this).Store.GetValue(dp);
 		public void SetValue(DependencyProperty dp, object value) => ((DependencyObject)this).Store.SetValue(dp, value, DependencyPropertyValuePrecedences.Local);
-		public void ClearValue(DependencyProperty dp) => ((DependencyObject)this).Store.ClearValue(dp, DependencyPropertyValuePrecedences.Local);
-		public object ReadLocalValue(DependencyProperty dp) => ((DependencyObject)this).Store.ReadLocalValue(dp);
 		public void SetBinding(DependencyProperty dp, BindingBase binding) => ((DependencyObject)this).Store.SetBinding(dp, binding);
 		public CoreDispatcher Dispatcher => CoreDispatcher.Main;
 		public object DataContext
@@ -46,7 +40,6 @@ namespace Windows.UI.Xaml
 	{
 		public static void SetBinding(this DependencyObject target, DependencyProperty dp, BindingBase binding) => target.Store.SetBinding(dp, binding);
 		public static void SetBinding(this DependencyObject target, string propertyName, BindingBase binding) => target.Store.SetBinding(propertyName, binding);
-		public static BindingExpression GetBindingExpression(this DependencyObject target, DependencyProperty dp) => target.Store.GetBinding(dp);
 		public static DependencyObject GetParent(this DependencyObject target) => target.Store.Parent;
 		public static object GetValue(this DependencyObject target, DependencyProperty dp, DependencyPropertyValuePrecedences precedence) => target.Store.GetValue(dp, precedence);
 		public static void SetValue(this DependencyObject target, DependencyProperty dp, object value, DependencyPropertyValuePrecedences precedence) => target.Store.SetValue(dp, value, precedence);
@@ -99,8 +92,6 @@ namespace Windows.UI.Xaml
 			=> _values.TryGetValue(dp, out var layers) && layers.TryGetValue(precedence, out var value) ? value : DependencyProperty.UnsetValue;
 
 		public object ReadLocalValue(DependencyProperty dp) => GetValue(dp, DependencyPropertyValuePrecedences.Local);
-
-		public bool HasValue(DependencyProperty dp, DependencyPropertyValuePrecedences precedence) => GetValue(dp, precedence) != DependencyProperty.UnsetValue;
 
 		public void SetValue(DependencyProperty dp, object value, DependencyPropertyValuePrecedences precedence)
 			=> SetValue(dp, value, precedence, fromBinding: false);
@@ -193,8 +184,6 @@ namespace Windows.UI.Xaml
 			return _lastToken;
 		}
 
-		public void UnregisterCallback(DependencyProperty dp, long token) => _callbacks.RemoveAll(c => c.token == token);
-
 		public void SetBinding(DependencyProperty dp, BindingBase binding)
 		{
 			if (_bindings.Remove(dp, out var previous))
@@ -215,8 +204,6 @@ namespace Windows.UI.Xaml
 				?? throw new InvalidOperationException($"{Owner.GetType().Name} has no dependency property {propertyName}");
 			SetBinding(dp, binding);
 		}
-
-		public BindingExpression GetBinding(DependencyProperty dp) => _bindings.TryGetValue(dp, out var expression) ? expression : null;
 
 		/// <summary>Walks up the parents (templated parents too).</summary>
 		public IEnumerable<DependencyObject> Ancestors()

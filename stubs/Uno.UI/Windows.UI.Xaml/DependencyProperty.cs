@@ -9,8 +9,6 @@ namespace Windows.UI.Xaml
 
 	public delegate void DependencyPropertyChangedCallback(DependencyObject sender, DependencyProperty dp);
 
-	public delegate object CoerceValueCallback(DependencyObject d, object baseValue);
-
 	public enum DependencyPropertyValuePrecedences
 	{
 		Coercion,
@@ -34,25 +32,15 @@ namespace Windows.UI.Xaml
 			PropertyChangedCallback = propertyChangedCallback;
 		}
 
-		public PropertyMetadata(object defaultValue, PropertyChangedCallback propertyChangedCallback, CoerceValueCallback coerceValueCallback)
-			: this(defaultValue, propertyChangedCallback) => CoerceValueCallback = coerceValueCallback;
-
 		public PropertyMetadata(PropertyChangedCallback propertyChangedCallback) => PropertyChangedCallback = propertyChangedCallback;
 
 		public object DefaultValue { get; }
 		public PropertyChangedCallback PropertyChangedCallback { get; }
-		public CoerceValueCallback CoerceValueCallback { get; }
-
-		public static PropertyMetadata Create(object defaultValue) => new PropertyMetadata(defaultValue);
-		public static PropertyMetadata Create(object defaultValue, PropertyChangedCallback propertyChangedCallback) => new PropertyMetadata(defaultValue, propertyChangedCallback);
 	}
 
 	public class FrameworkPropertyMetadata : PropertyMetadata
 	{
-		public FrameworkPropertyMetadata(object defaultValue) : base(defaultValue) { }
-		public FrameworkPropertyMetadata(object defaultValue, PropertyChangedCallback propertyChangedCallback) : base(defaultValue, propertyChangedCallback) { }
 		public FrameworkPropertyMetadata(object defaultValue, FrameworkPropertyMetadataOptions options) : base(defaultValue) => Options = options;
-		public FrameworkPropertyMetadata(object defaultValue, FrameworkPropertyMetadataOptions options, PropertyChangedCallback propertyChangedCallback) : base(defaultValue, propertyChangedCallback) => Options = options;
 
 		public FrameworkPropertyMetadataOptions Options { get; }
 	}
@@ -107,8 +95,6 @@ namespace Windows.UI.Xaml
 		internal bool Inherits => (Metadata as FrameworkPropertyMetadata)?.Options.HasFlag(FrameworkPropertyMetadataOptions.Inherits) ?? false;
 
 		internal object DefaultValue => Metadata.DefaultValue ?? (Type.IsValueType && Nullable.GetUnderlyingType(Type) == null ? Activator.CreateInstance(Type) : null);
-
-		public PropertyMetadata GetMetadata(Type forType) => Metadata;
 
 		public static DependencyProperty Register(string name, Type propertyType, Type ownerType, PropertyMetadata typeMetadata)
 			=> Add(new DependencyProperty(name, propertyType, ownerType, typeMetadata, false));

@@ -44,10 +44,6 @@ namespace Windows.Foundation
 		public double Width { get; set; }
 		public double Height { get; set; }
 	}
-
-	public interface IAsyncAction
-	{
-	}
 }
 
 namespace Windows.UI
@@ -69,16 +65,10 @@ namespace Windows.UI
 		public static Color Transparent => Color.FromArgb(0, 255, 255, 255);
 		public static Color White => Color.FromArgb(255, 255, 255, 255);
 		public static Color Black => Color.FromArgb(255, 0, 0, 0);
-		public static Color Red => Color.FromArgb(255, 255, 0, 0);
-		public static Color Green => Color.FromArgb(255, 0, 128, 0);
-		public static Color Blue => Color.FromArgb(255, 0, 0, 255);
 		public static Color Gray => Color.FromArgb(255, 128, 128, 128);
 		public static Color DimGray => Color.FromArgb(255, 105, 105, 105);
 		public static Color DarkCyan => Color.FromArgb(255, 0, 139, 139);
 		public static Color LightBlue => Color.FromArgb(255, 173, 216, 230);
-		public static Color LightGray => Color.FromArgb(255, 211, 211, 211);
-		public static Color Orange => Color.FromArgb(255, 255, 165, 0);
-		public static Color Yellow => Color.FromArgb(255, 255, 255, 0);
 	}
 }
 
@@ -92,21 +82,15 @@ namespace Windows.UI.Text
 
 	public static class FontWeights
 	{
-		public static FontWeight Thin => new FontWeight(100);
-		public static FontWeight ExtraLight => new FontWeight(200);
 		public static FontWeight Light => new FontWeight(300);
-		public static FontWeight SemiLight => new FontWeight(350);
 		public static FontWeight Normal => new FontWeight(400);
 		public static FontWeight Medium => new FontWeight(500);
 		public static FontWeight SemiBold => new FontWeight(600);
 		public static FontWeight Bold => new FontWeight(700);
-		public static FontWeight ExtraBold => new FontWeight(800);
 		public static FontWeight Black => new FontWeight(900);
 	}
 
 	public enum FontStyle { Normal = 0, Oblique = 1, Italic = 2 }
-
-	public enum FontStretch { Undefined = 0, Normal = 5 }
 
 	public enum TextDecorations { None = 0, Underline = 1, Strikethrough = 2 }
 }
@@ -167,9 +151,6 @@ namespace Windows.UI.Xaml
 
 		public double Value { get; }
 		public GridUnitType GridUnitType { get; }
-		public bool IsAuto => GridUnitType == GridUnitType.Auto;
-		public bool IsStar => GridUnitType == GridUnitType.Star;
-		public bool IsAbsolute => GridUnitType == GridUnitType.Pixel;
 
 		public static GridLength Auto => new GridLength(1, GridUnitType.Auto);
 
@@ -193,10 +174,7 @@ namespace Windows.UI.Xaml
 	{
 		public Duration(TimeSpan timeSpan) => TimeSpan = timeSpan;
 		public TimeSpan TimeSpan { get; }
-		public bool HasTimeSpan => true;
-		public static Duration Automatic => default;
 		public static Duration Forever => new Duration(TimeSpan.MaxValue);
-		public static implicit operator Duration(TimeSpan timeSpan) => new Duration(timeSpan);
 	}
 
 	public enum Visibility { Visible = 0, Collapsed = 1 }

@@ -91,13 +91,11 @@ namespace Windows.UI.Xaml
 
 	public abstract class SetterBase : DependencyObjectBase
 	{
-		public bool IsSealed { get; internal set; }
 	}
 
 	/// <summary>The element (a name, an <see cref="ElementNameSubject"/> or the element itself) and property a visual state setter targets.</summary>
 	public sealed class TargetPropertyPath
 	{
-		public TargetPropertyPath() { }
 		public TargetPropertyPath(object target, PropertyPath path)
 		{
 			Target = target;
@@ -196,15 +194,12 @@ namespace Windows.UI.Xaml
 
 		public Type TargetType { get; set; }
 		public Style BasedOn { get; set; }
-		public bool IsSealed { get; private set; }
 
 		public SetterBaseCollection Setters
 		{
 			get => _setters ??= new SetterBaseCollection(this);
 			set => _setters = value;
 		}
-
-		public void Seal() => IsSealed = true;
 
 		public void Add(SetterBase setter) => Setters.Add(setter);
 
@@ -258,8 +253,6 @@ namespace Windows.UI.Xaml
 		public static Markup.INameScope GetNameScope(DependencyObject dependencyObject) => (Markup.INameScope)dependencyObject.GetValue(NameScopeProperty);
 
 		public void RegisterName(string name, object scopedElement) => _names[name] = scopedElement;
-
-		public void UnregisterName(string name) => _names.Remove(name);
 
 		public object FindName(string name) => _names.TryGetValue(name, out var element) ? element : null;
 

@@ -28,12 +28,9 @@ namespace Windows.UI.Xaml
 		public static DependencyProperty OpacityProperty { get; } = Reg<UIElement>("Opacity", 1.0);
 		public static DependencyProperty IsHitTestVisibleProperty { get; } = Reg<UIElement>("IsHitTestVisible", true);
 		public static DependencyProperty IsHoldingEnabledProperty { get; } = Reg<UIElement>("IsHoldingEnabled", true);
-		public static DependencyProperty IsTapEnabledProperty { get; } = Reg<UIElement>("IsTapEnabled", true);
 		public static DependencyProperty ManipulationModeProperty { get; } = Reg<UIElement>("ManipulationMode", ManipulationModes.System);
 		public static DependencyProperty RenderTransformProperty { get; } = Reg<UIElement, Transform>("RenderTransform");
 		public static DependencyProperty RenderTransformOriginProperty { get; } = Reg<UIElement>("RenderTransformOrigin", default(Point));
-		public static DependencyProperty TransitionsProperty { get; } = Reg<UIElement, TransitionCollection>("Transitions");
-		public static DependencyProperty ClipProperty { get; } = Reg<UIElement, RectangleGeometry>("Clip");
 
 		/// <summary>Registers a property of <typeparamref name="TOwner"/> (the shorthand of this stand-in).</summary>
 		internal static DependencyProperty Reg<TOwner>(string name, object defaultValue, PropertyChangedCallback changed = null)
@@ -49,25 +46,13 @@ namespace Windows.UI.Xaml
 		public double Opacity { get => (double)GetValue(OpacityProperty); set => SetValue(OpacityProperty, value); }
 		public bool IsHitTestVisible { get => (bool)GetValue(IsHitTestVisibleProperty); set => SetValue(IsHitTestVisibleProperty, value); }
 		public bool IsHoldingEnabled { get => (bool)GetValue(IsHoldingEnabledProperty); set => SetValue(IsHoldingEnabledProperty, value); }
-		public bool IsTapEnabled { get => (bool)GetValue(IsTapEnabledProperty); set => SetValue(IsTapEnabledProperty, value); }
 		public ManipulationModes ManipulationMode { get => (ManipulationModes)GetValue(ManipulationModeProperty); set => SetValue(ManipulationModeProperty, value); }
 		public Transform RenderTransform { get => (Transform)GetValue(RenderTransformProperty); set => SetValue(RenderTransformProperty, value); }
 		public Point RenderTransformOrigin { get => (Point)GetValue(RenderTransformOriginProperty); set => SetValue(RenderTransformOriginProperty, value); }
-		public TransitionCollection Transitions { get => (TransitionCollection)GetValue(TransitionsProperty); set => SetValue(TransitionsProperty, value); }
-		public RectangleGeometry Clip { get => (RectangleGeometry)GetValue(ClipProperty); set => SetValue(ClipProperty, value); }
-
-		public Size DesiredSize => default;
-		public Size RenderSize => default;
 
 		public bool IsLoaded { get; private set; }
 
 		public event TappedEventHandler Tapped;
-
-		public void Measure(Size availableSize) { }
-		public void Arrange(Rect finalRect) { }
-		public void InvalidateMeasure() { }
-		public void InvalidateArrange() { }
-		public void UpdateLayout() { }
 
 		/// <summary>The element's children in the tree, in order.</summary>
 		internal virtual IEnumerable<UIElement> GetChildren() => Store.Children.OfType<UIElement>();
@@ -147,8 +132,6 @@ namespace Windows.UI.Xaml
 		public static DependencyProperty TagProperty { get; } = Reg<FrameworkElement, object>("Tag");
 		public static DependencyProperty NameProperty { get; } = Reg<FrameworkElement, string>("Name");
 		public static DependencyProperty FlowDirectionProperty { get; } = Reg<FrameworkElement>("FlowDirection", FlowDirection.LeftToRight);
-		public static DependencyProperty RequestedThemeProperty { get; } = Reg<FrameworkElement>("RequestedTheme", ElementTheme.Default);
-		public static DependencyProperty LanguageProperty { get; } = Reg<FrameworkElement, string>("Language");
 		public static DependencyProperty IsEnabledProperty { get; } = Reg<FrameworkElement>("IsEnabled", true);
 
 		private ResourceDictionary _resources;
@@ -168,12 +151,7 @@ namespace Windows.UI.Xaml
 		public object Tag { get => GetValue(TagProperty); set => SetValue(TagProperty, value); }
 		public string Name { get => (string)GetValue(NameProperty); set => SetValue(NameProperty, value); }
 		public FlowDirection FlowDirection { get => (FlowDirection)GetValue(FlowDirectionProperty); set => SetValue(FlowDirectionProperty, value); }
-		public ElementTheme RequestedTheme { get => (ElementTheme)GetValue(RequestedThemeProperty); set => SetValue(RequestedThemeProperty, value); }
-		public string Language { get => (string)GetValue(LanguageProperty); set => SetValue(LanguageProperty, value); }
 		public bool IsEnabled { get => (bool)GetValue(IsEnabledProperty); set => SetValue(IsEnabledProperty, value); }
-
-		public double ActualWidth => 0;
-		public double ActualHeight => 0;
 
 		public ResourceDictionary Resources
 		{
@@ -193,8 +171,6 @@ namespace Windows.UI.Xaml
 		public event RoutedEventHandler Loaded;
 		public event RoutedEventHandler Unloaded;
 		public event Foundation.TypedEventHandler<FrameworkElement, object> Loading;
-		public event SizeChangedEventHandler SizeChanged;
-		public event Foundation.TypedEventHandler<FrameworkElement, object> LayoutUpdated;
 		public event Foundation.TypedEventHandler<FrameworkElement, DataContextChangedEventArgs> DataContextChanged;
 
 		public FrameworkElement()
@@ -239,9 +215,6 @@ namespace Windows.UI.Xaml
 		private protected virtual void OnLoadedCore() { }
 
 		private protected override void OnUnloaded() => Unloaded?.Invoke(this, new RoutedEventArgs(this));
-
-		protected virtual Size MeasureOverride(Size availableSize) => default;
-		protected virtual Size ArrangeOverride(Size finalSize) => finalSize;
 	}
 
 	public sealed class DataContextChangedEventArgs : EventArgs
@@ -249,13 +222,5 @@ namespace Windows.UI.Xaml
 		internal DataContextChangedEventArgs(object newValue) => NewValue = newValue;
 		public object NewValue { get; }
 		public bool Handled { get; set; }
-	}
-
-	public delegate void SizeChangedEventHandler(object sender, SizeChangedEventArgs e);
-
-	public sealed class SizeChangedEventArgs : RoutedEventArgs
-	{
-		public Size NewSize { get; }
-		public Size PreviousSize { get; }
 	}
 }

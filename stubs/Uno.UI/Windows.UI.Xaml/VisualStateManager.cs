@@ -31,7 +31,6 @@ namespace Windows.UI.Xaml
 	{
 		public string Name { get; set; }
 		public IList<VisualState> States { get; } = new List<VisualState>();
-		public IList<VisualTransition> Transitions { get; } = new List<VisualTransition>();
 		public VisualState CurrentState { get; private set; }
 
 		public event VisualStateChangedEventHandler CurrentStateChanging;
@@ -68,23 +67,14 @@ namespace Windows.UI.Xaml
 		public string From { get; set; }
 		public string To { get; set; }
 		public Storyboard Storyboard { get; set; }
-		public Duration GeneratedDuration { get; set; }
 	}
 
 	public abstract class StateTriggerBase : DependencyObjectBase
 	{
-		protected void SetActive(bool isActive) => IsTriggerActive = isActive;
-		internal bool IsTriggerActive { get; private set; }
-	}
-
-	public class StateTrigger : StateTriggerBase
-	{
-		public bool IsActive { get => IsTriggerActive; set => SetActive(value); }
 	}
 
 	public class AdaptiveTrigger : StateTriggerBase
 	{
-		public double MinWindowWidth { get; set; }
 		public double MinWindowHeight { get; set; }
 	}
 
