@@ -1,6 +1,6 @@
 // Stand-in for Umbrella.View.Controls (and Umbrella.Modules.ExtendedSplashScreen), the view library's controls the app's XAML and generated styles use: the
 // async-value presenter (shows a view model's async value through its waiting, value, empty and error templates),
-// the active button (runs its active command), the star stack panel, the delayed, animated and path controls.
+// the active button (enabled as its active command can execute), the star stack panel, the delayed, animated and path controls.
 using System;
 using System.Collections;
 using System.ComponentModel;

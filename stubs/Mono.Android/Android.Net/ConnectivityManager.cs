@@ -1,7 +1,5 @@
 // Stand-in for android.net.ConnectivityManager, its network callbacks and the Wi-Fi manager. The
-// device is connected unless the host says otherwise (SetConnected), which tells every registered
-// callback; the Wi-Fi network's name is the host's too (none known by default, as Android reports it).
-using System.Collections.Generic;
+// device is connected; the Wi-Fi network's name is the host's (none known by default, as Android reports it).
 using Android.Content;
 
 namespace Android.Net

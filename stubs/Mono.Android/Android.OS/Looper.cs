@@ -1,5 +1,4 @@
-// Stand-in for android.os.Looper and Handler: the host's UI thread prepares the main looper and runs
-// Loop(), which runs each message posted to it in turn until Quit().
+// Stand-in for android.os.Looper and Handler: a handler posts its messages to its looper's queue.
 using System;
 using System.Collections.Concurrent;
 

@@ -1,6 +1,5 @@
 // Stand-in for the platform services the app calls at start and from its view models: the clipboard
 // (Windows.ApplicationModel.DataTransfer), the status bar, display orientation and Uno's feature switches.
-using System.Threading.Tasks;
 
 namespace Windows.ApplicationModel.DataTransfer
 {

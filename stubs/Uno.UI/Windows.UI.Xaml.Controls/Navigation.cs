@@ -1,11 +1,7 @@
-// Stand-in for Frame, Page and Windows.UI.Xaml.Navigation: a frame creates the page of the type it is asked for,
-// shows it as its content, keeps the back and forward stacks, and tells the pages and listeners.
+// Stand-in for Frame, Page and Windows.UI.Xaml.Navigation: a page knows the frame it is shown in; the navigation
+// failure the app handles.
 using System;
-using System.Collections.Generic;
 using System.Linq;
-using Windows.UI.Xaml.Controls;
-using Windows.UI.Xaml.Media.Animation;
-using Windows.UI.Xaml.Navigation;
 
 namespace Windows.UI.Xaml.Navigation
 {
@@ -14,10 +10,6 @@ namespace Windows.UI.Xaml.Navigation
 		public Type SourcePageType { get; }
 		public Exception Exception { get; }
 		public bool Handled { get; set; }
-	}
-
-	public sealed class PageStackEntry
-	{
 	}
 }
 

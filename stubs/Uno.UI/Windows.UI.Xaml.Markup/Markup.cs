@@ -1,5 +1,4 @@
-// Stand-in for Windows.UI.Xaml.Markup: the name scope contract, the content property attribute, the XAML reader
-// and the value conversion the generated code calls.
+// Stand-in for Windows.UI.Xaml.Markup: the name scope contract and the value conversion the generated code calls.
 using System;
 
 namespace Windows.UI.Xaml.Markup

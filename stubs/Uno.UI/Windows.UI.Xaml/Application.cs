@@ -134,10 +134,6 @@ namespace Windows.ApplicationModel
 	public sealed class SuspendingEventArgs : EventArgs
 	{
 	}
-
-	public sealed class SuspendingOperation
-	{
-	}
 }
 
 namespace Windows.ApplicationModel.Activation
