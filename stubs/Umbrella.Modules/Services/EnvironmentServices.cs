@@ -3,7 +3,6 @@
 // button (handlers by priority), the current activity, the permissions and the extended splash screen.
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Reactive;
 using System.Reactive.Concurrency;
 using System.Reactive.Disposables;
