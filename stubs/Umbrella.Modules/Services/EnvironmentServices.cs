@@ -3,7 +3,6 @@
 // button (handlers by priority), the current activity, the permissions and the extended splash screen.
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Reactive;
 using System.Reactive.Concurrency;
 using System.Reactive.Disposables;
@@ -91,9 +90,6 @@ namespace velneNex.Umbrella.Services.Input
 	public interface IBackButtonManager
 	{
 		IDisposable RegisterHandler(BackButtonHandlerPriority priority, IObservable<bool> canHandle, Func<CancellationToken, Task> handle, IScheduler scheduler);
-
-		/// <summary>Gives the back press to the handler of highest priority that can handle it; false when none can.</summary>
-		Task<bool> HandleBack(CancellationToken ct);
 	}
 
 	public sealed class BackButtonManager : IBackButtonManager
@@ -118,21 +114,6 @@ namespace velneNex.Umbrella.Services.Input
 			});
 		}
 
-		public async Task<bool> HandleBack(CancellationToken ct)
-		{
-			Handler handler;
-			lock (_handlers)
-			{
-				handler = _handlers.Where(h => h.CanHandle).OrderByDescending(h => h.Priority).FirstOrDefault();
-			}
-			if (handler == null)
-			{
-				return false;
-			}
-			await handler.Handle(ct);
-			return true;
-		}
-
 		private sealed class Handler
 		{
 			public BackButtonHandlerPriority Priority;
@@ -155,8 +136,6 @@ namespace Umbrella.Modules.ExtendedSplashScreen
 	public sealed class ExtendedSplashScreenService : IExtendedSplashScreenService
 	{
 		private readonly BehaviorSubject<bool> _isShown = new BehaviorSubject<bool>(true);
-
-		public IObservable<bool> IsShown => _isShown;
 
 		public void Show() => _isShown.OnNext(true);
 

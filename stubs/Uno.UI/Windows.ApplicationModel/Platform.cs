@@ -1,14 +1,8 @@
 // Stand-in for the platform services the app calls at start and from its view models: the clipboard
 // (Windows.ApplicationModel.DataTransfer), the status bar, display orientation and Uno's feature switches.
-using System.Threading.Tasks;
 
 namespace Windows.ApplicationModel.DataTransfer
 {
-	public static class StandardDataFormats
-	{
-		public static string Text => "Text";
-	}
-
 	public class DataPackage
 	{
 		private string _text;
@@ -23,10 +17,6 @@ namespace Windows.ApplicationModel.DataTransfer
 		private readonly string _text;
 
 		internal DataPackageView(string text) => _text = text;
-
-		public bool Contains(string formatId) => formatId == StandardDataFormats.Text && _text != null;
-
-		public Task<string> GetTextAsync() => Task.FromResult(_text);
 	}
 
 	/// <summary>The device's clipboard: what was set last.</summary>
@@ -43,8 +33,6 @@ namespace Windows.ApplicationModel.DataTransfer
 		}
 
 		public static DataPackageView GetContent() => (_content ?? new DataPackage()).GetView();
-
-		public static void Clear() => SetContent(null);
 	}
 }
 
@@ -57,21 +45,6 @@ namespace Windows.UI.ViewManagement
 		public static StatusBar GetForCurrentView() => _current;
 
 		public Color? ForegroundColor { get; set; }
-		public Color? BackgroundColor { get; set; }
-		public double BackgroundOpacity { get; set; }
-		public bool IsVisible { get; private set; } = true;
-
-		public Task ShowAsync()
-		{
-			IsVisible = true;
-			return Task.CompletedTask;
-		}
-
-		public Task HideAsync()
-		{
-			IsVisible = false;
-			return Task.CompletedTask;
-		}
 	}
 }
 
@@ -83,12 +56,6 @@ namespace Windows.Graphics.Display
 	public sealed class DisplayInformation
 	{
 		public static DisplayOrientations AutoRotationPreferences { get; set; }
-
-		public static DisplayInformation GetForCurrentView() => new DisplayInformation();
-
-		public DisplayOrientations CurrentOrientation => (AutoRotationPreferences & DisplayOrientations.Portrait) != 0 || AutoRotationPreferences == DisplayOrientations.None ? DisplayOrientations.Portrait : DisplayOrientations.Landscape;
-		public double LogicalDpi => 160;
-		public double RawPixelsPerViewPixel => 1;
 	}
 }
 
