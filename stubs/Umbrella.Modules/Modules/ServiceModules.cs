@@ -71,7 +71,15 @@ namespace Umbrella.Modules.Network
 		public static Func<CancellationToken, Task<bool>> GetIsMockedNetworkAvailable { get; set; }
 
 		public static void Initialize(Container container)
+			=> container.Register<Umbrella.Environment.Network.INetworkService>(c => new NetworkService());
+
+		/// <summary>The device's network: the mocked answer when the app gives one, else the machine's.</summary>
+		private sealed class NetworkService : Umbrella.Environment.Network.INetworkService
 		{
+			public IObservable<bool> GetAndObserveIsNetworkAvailable()
+				=> GetIsMockedNetworkAvailable is { } mocked
+					? System.Reactive.Linq.Observable.FromAsync(mocked)
+					: System.Reactive.Linq.Observable.Return(System.Net.NetworkInformation.NetworkInterface.GetIsNetworkAvailable());
 		}
 	}
 }
