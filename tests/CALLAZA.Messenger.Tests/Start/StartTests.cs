@@ -1,25 +1,18 @@
 using System;
 using System.Collections;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
-using Android.Runtime;
 using CALLAZA.Messenger.AppFramework.Entities;
-using CALLAZA.Messenger.Business;
 using CALLAZA.Messenger.Client;
 using CALLAZA.Messenger.Presentation;
-using CALLAZA.Messenger.Views;
 using Umbrella.Modules.Application;
 using Umbrella.Navigation.Presentation.Multi;
 using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients;
 using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients;
-using Windows.UI.Core;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
-using Windows.UI.Xaml.Media;
 using velneNex.Umbrella.Presentation.Light;
 using Xunit;
 

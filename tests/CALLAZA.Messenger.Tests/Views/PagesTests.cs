@@ -7,7 +7,6 @@ using System.Threading.Tasks;
 using CALLAZA.Messenger.Presentation;
 using CALLAZA.Messenger.Views;
 using CALLAZA.Messenger.Views.Content;
-using Microsoft.Extensions.Logging;
 using Umbrella.Modules.Navigation;
 using Umbrella.Navigation.Presentation;
 using velneNex.Umbrella.Presentation.Light;
