@@ -1,7 +1,8 @@
 // No Android counterpart: the part of the Android system that the host example drives. It starts the
-// app's activities (OnCreate, OnStart, OnResume), keeps them in a back stack, hands a finished
-// activity's result to the one that asked for it, starts services, and hands intents that no class
-// of the app handles (camera, gallery, mail, browser) to the other apps, played by the host.
+// app's activities (OnCreate, OnStart, OnResume), pauses and resumes them as the app leaves the
+// screen and comes back, keeps them in a back stack, hands a finished activity's result to the one
+// that asked for it, starts services, and hands intents that no class of the app handles (camera,
+// gallery, mail, browser) to the other apps, played by the host.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -29,6 +30,22 @@ namespace Android.App
 			activity.OnPause();
 			activity.OnNewIntent(intent);
 			activity.OnResume();
+		}
+
+		/// <summary>The user leaves the app (the home button): its activity on top is paused, then stopped.</summary>
+		public static void MoveToBackground()
+		{
+			var top = _activities.LastOrDefault();
+			top?.OnPause();
+			top?.OnStop();
+		}
+
+		/// <summary>The user comes back to the app: its activity on top is started and resumed again.</summary>
+		public static void MoveToForeground()
+		{
+			var top = _activities.LastOrDefault();
+			top?.OnStart();
+			top?.OnResume();
 		}
 
 		internal static Activity Start(Intent intent, Activity caller, int requestCode)
