@@ -1,4 +1,4 @@
-// Stands in for Umbrella.Notifications.Badge: the count shown on the app's icon, kept where the app says.
+// Stands in for Umbrella.Notifications.Badge: the count shown on the app's icon, which the app registers and never sets.
 using System;
 using System.Threading;
 using System.Threading.Tasks;
@@ -11,14 +11,9 @@ namespace Umbrella.Notifications.Badge
 
 	public class BadgeService : IBadgeService
 	{
-		private readonly Func<CancellationToken, int, Task> _save;
-		private readonly Func<CancellationToken, Task<int>> _load;
-
-		/// <param name="context">The context of the app's icon (on the device, the launcher reads the count saved).</param>
+		/// <summary>The app shows no count on its icon: nothing sets one, so nothing is saved or loaded.</summary>
 		public BadgeService(Func<CancellationToken, int, Task> save, Func<CancellationToken, Task<int>> load, Func<CancellationToken, Task<object>> context)
 		{
-			_save = save;
-			_load = load;
 		}
 	}
 }

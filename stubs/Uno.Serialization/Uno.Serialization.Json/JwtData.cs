@@ -1,34 +1,22 @@
-// Stand-in for Uno.Serialization.Json.JwtData<T> and JwtDataDeserializer<T>: a JSON web token kept as its text, with
-// its payload (the middle, base64url part) read into T.
+// Stand-in for Uno.Serialization.Json.JwtData<T> and JwtDataDeserializer<T>: a JSON web token kept as its text (the
+// app reads no payload from it).
 using System;
-using System.IO;
-using System.Text;
 
 namespace Uno.Serialization.Json
 {
 	public class JwtData<T>
 	{
-		private readonly Lazy<T> _payload;
-
 		public JwtData(string token, ISerializer serializer)
 		{
 			Token = token;
-			_payload = new Lazy<T>(() => serializer.Deserialize<T>(new MemoryStream(DecodePart(token.Split('.')[1]))));
 		}
 
 		public JwtData(string token, IObjectSerializer serializer)
 		{
 			Token = token;
-			_payload = new Lazy<T>(() => (T)serializer.FromStream(new MemoryStream(DecodePart(token.Split('.')[1])), typeof(T)));
 		}
 
 		public string Token { get; }
-
-		private static byte[] DecodePart(string part)
-		{
-			var base64 = part.Replace('-', '+').Replace('_', '/');
-			return Convert.FromBase64String(base64.PadRight(base64.Length + (4 - base64.Length % 4) % 4, '='));
-		}
 	}
 
 	/// <summary>Reads and writes a JwtData as the token's text.</summary>
