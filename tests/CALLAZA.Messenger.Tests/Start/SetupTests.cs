@@ -17,13 +17,16 @@ namespace CALLAZA.Messenger.Tests.Start
 	{
 		/// <summary>
 		/// The signed-in user's hospital is not registered with the API: setting the account up says the account does not
-		/// exist, and the answer brings back the Login page with no user stored.
+		/// exist, and the answer brings back the Login page with no user stored, which signs the user in again once her
+		/// account is at a registered hospital.
 		/// </summary>
 		[Fact]
-		public async Task Signing_in_to_a_hospital_not_registered_says_so_and_returns_to_the_login()
+		public async Task Signing_in_to_a_hospital_not_registered_says_so_and_returns_to_the_login_which_signs_in_again()
 		{
 			using var warnings = new CALLAZA.Messenger.Tests.Views.Warnings();
-			_server.Store.FindHospital("1021").IsApiRegistered = false;
+			// Her first hospital is the seed's one not registered with the API.
+			var hospitals = _server.Store.FindUser(_server.Store.SignedInUser).Hospitals;
+			hospitals.Reverse();
 			var navigation = await StartApp(null);
 			var dialogs = ((MessageDialogService)ApplicationInitializer.Container.Resolve<IMessageDialogService>()).Shown.Replay();
 			using var shown = dialogs.Connect();
@@ -31,13 +34,19 @@ namespace CALLAZA.Messenger.Tests.Start
 
 			var dialog = await dialogs.FirstAsync().Timeout(Timeout).ToTask();
 			Assert.Equal(("Not exist", "Not exist."), (dialog.Title, dialog.Content));
-			dialog.Choose(MessageDialogResult.Ok);
-
-			await Opened<LoginPageViewModel>(navigation);
 			var authentication = ApplicationInitializer.Container.Resolve<IAuthenticationService>();
 			Assert.False(await authentication.IsAuthenticated.ToTask(CancellationToken.None));
-			var users = await ApplicationInitializer.Container.Resolve<IUserSecurityService>().GetAndObserveLoggedInUsers().FirstAsync().ToTask();
-			Assert.Empty(users);
+			var users = ApplicationInitializer.Container.Resolve<IUserSecurityService>().GetAndObserveLoggedInUsers();
+			Assert.Empty(await users.FirstAsync().ToTask());
+
+			// Her account now at the registered hospital (the app keeps a hospital's answer for an hour), the Login page
+			// shown again signs her in as the first one did.
+			hospitals.Reverse();
+			var login = navigation.ObserveNavigation().FirstAsync(n => n.History[^1].TargetViewModel == typeof(LoginPageViewModel)).Timeout(Timeout).ToTask();
+			dialog.Choose(MessageDialogResult.Ok);
+			await login;
+			await SignIn();
+			Assert.Single(await users.FirstAsync().ToTask());
 			Assert.Empty(warnings.Messages);
 		}
 	}

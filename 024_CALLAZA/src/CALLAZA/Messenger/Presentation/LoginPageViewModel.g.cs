@@ -155,7 +155,7 @@ namespace CALLAZA.Messenger.Presentation
 
 			await this._authenticationService.Invoke().RemoveCurrentUser.Execute(ct);
 			await this._authenticationService.Invoke().Logout.Execute(ct);
-			await this._navigationController.Invoke().NavigateToAndClearAsync(ct, () => new LoginPageViewModel(), false);
+			await this._navigationController.Invoke().NavigateToAndClearAsync(ct, () => new LoginPageViewModel(), true);
 		}
 
 		private async global::System.Threading.Tasks.Task ManageInvalidUser(global::System.Threading.CancellationToken ct)
@@ -166,7 +166,7 @@ namespace CALLAZA.Messenger.Presentation
 					.ContentResource("Authentication_NotExist_Body")
 							.OkCommand(),
 				MessageDialogResult.Ok);
-			await this._navigationController.Invoke().NavigateToAndClearAsync(ct, () => new LoginPageViewModel(), false);
+			await this._navigationController.Invoke().NavigateToAndClearAsync(ct, () => new LoginPageViewModel(), true);
 		}
 
 		private async global::System.Threading.Tasks.Task ReturnToLogin(global::System.Threading.CancellationToken ct)
