@@ -142,6 +142,34 @@ namespace CALLAZA.Messenger.Tests.Feeds
 			}
 		}
 
+		/// <summary>
+		/// As the settings: the push registration cleared by an intent of the whole settings while the hospital, a part of
+		/// them, is set; neither change is lost.
+		/// </summary>
+		[Fact]
+		public async Task An_intent_changing_a_state_and_a_change_made_meanwhile_both_hold()
+		{
+			var store = new AutoReplyEndpoint();
+			var settings = store.StateFromValue((hospital: "1021", registration: "r1"));
+			var hospital = store.StateFromState(settings, value => value.SomeOrDefault().hospital, (value, id) => (id, value.SomeOrDefault().registration));
+			var read = new TaskCompletionSource<bool>();
+			var write = new TaskCompletionSource<bool>();
+			var clear = settings.CreateIntent<string>(async (ct, value, id) =>
+			{
+				read.TrySetResult(true);
+				await write.Task;
+				return (value.SomeOrDefault().hospital, id);
+			});
+
+			var clearing = clear.Execute(Timeout, null);
+			await read.Task;
+			var setting = hospital.Set.Execute(Timeout, "2045");
+			write.SetResult(true);
+			await Task.WhenAll(clearing, setting);
+
+			Assert.Equal(("2045", (string)null), await settings.Get.ToTask(Timeout));
+		}
+
 		[Fact]
 		public async Task A_source_with_no_value_gives_no_value_to_the_feeds_built_on_it()
 		{

@@ -1,8 +1,14 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using Android.App;
+using Android.Content;
+using Android.Runtime;
 using CALLAZA.Messenger.Presentation;
 using Umbrella.Modules.Application;
+using Umbrella.Navigation.Presentation.Multi;
 using velneNex.Umbrella.Patterns.Feeds;
 using Windows.UI.Xaml;
 using velneNex.Umbrella.Presentation.Light;
@@ -94,15 +100,17 @@ namespace CALLAZA.Messenger.Tests.Start
 		}
 
 		/// <summary>
-		/// Jane works for two hospitals: from the settings she enters the other one's number, and the conversations
-		/// shown are that hospital's.
+		/// Jane works for two hospitals: from the settings she enters the other one's number; the conversations shown are
+		/// that hospital's, the device's push registration moves to it, and the app stays with it at its next start.
 		/// </summary>
 		[Fact]
-		public async Task Selecting_another_hospital_shows_its_conversations()
+		public async Task Selecting_another_hospital_shows_its_conversations_and_registers_the_device_for_it()
 		{
 			_server.Store.FindHospital("2045").IsApiRegistered = true;
-			var navigation = await StartApp(null);
+			Firebase.Iid.FirebaseInstanceId.Instance.Token = "device-1";
+			var navigation = await LaunchMainActivity();
 			var conversations = await SignInAndAcceptTheTerms(navigation);
+			var first = await Until(() => _server.Store.Registrations.Values.SingleOrDefault());
 			await Run((ViewModelBase)conversations["MenuViewModel"], "ActivateSettings");
 			await Run(await Opened<SettingsPageViewModel>(navigation), "ChangeHospital");
 			var hospital = await Opened<SelectHospitalPageViewModel>(navigation);
@@ -110,9 +118,31 @@ namespace CALLAZA.Messenger.Tests.Start
 			await Run(hospital, "GoNext");
 
 			await Opened<ConversationsPageViewModel>(navigation);
-			var phones = await Until(() => Items<ConversationItemViewModel>(navigation).Select(c => c.Entity.ClientPhone).ToList() is { Count: > 0 } shown ? shown : null);
-			Assert.Equal(new[] { "15125550201" }, phones);
+			Assert.Equal(new[] { "15125550201" }, await PhonesShown(navigation));
+			var registration = await Until(() => _server.Store.Registrations.Values.SingleOrDefault(r => r.Id != first.Id));
+			Assert.Equal("2045", registration.HospitalId);
+			Assert.Equal(new[] { registration }, _server.Store.Registrations.Values);
+
+			navigation = await StartApp(null);
+			await Enter(await Opened<PasscodePageViewModel>(navigation), PasscodePageStatus.EnterPasscode, "1234");
+			await Opened<ConversationsPageViewModel>(navigation);
+			Assert.Equal(new[] { "15125550201" }, await PhonesShown(navigation));
 		}
+
+		/// <summary>Starts the app as the launcher does (its main activity, which push notifications need).</summary>
+		private static async Task<IMultiNavigationController> LaunchMainActivity()
+		{
+			await UI.Run(() =>
+			{
+				var application = new CALLAZA.Messenger.Application(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
+				application.OnCreate();
+				AndroidHost.Launch(new Intent(application, typeof(MainActivity)));
+			});
+			return ApplicationInitializer.Container.Resolve<IMultiNavigationController>();
+		}
+
+		private static Task<List<string>> PhonesShown(IMultiNavigationController navigation)
+			=> Until(() => Items<ConversationItemViewModel>(navigation).Select(c => c.Entity.ClientPhone).ToList() is { Count: > 0 } shown ? shown : null);
 
 		/// <summary>
 		/// Once the page asks for what is expected, presses the digits one after the other, each once the page shows the

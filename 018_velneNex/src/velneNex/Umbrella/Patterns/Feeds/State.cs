@@ -19,6 +19,7 @@ namespace velneNex.Umbrella.Patterns.Feeds
 	{
 		private Feed<T> _get;
 		private Intent<T, Unit> _set;
+		private readonly SemaphoreSlim _updates = new SemaphoreSlim(1, 1);
 
 		private protected State(FeedMetadata meta, IEqualityComparer<T> comparer)
 		{
@@ -51,14 +52,30 @@ namespace velneNex.Umbrella.Patterns.Feeds
 		/// Replaces the value by what <paramref name="updateSelector"/> makes of it (in one step), and gives
 		/// back the way to read the new value.
 		/// </summary>
-		public abstract Task<Func<Option<T>>> Update<TParam>(CancellationToken ct, TParam param, Func<Option<T>, TParam, Option<T>> updateSelector);
+		public async Task<Func<Option<T>>> Update<TParam>(CancellationToken ct, TParam param, Func<Option<T>, TParam, Option<T>> updateSelector)
+		{
+			await _updates.WaitAsync(ct);
+			try
+			{
+				return await UpdateCore(ct, param, updateSelector);
+			}
+			finally
+			{
+				_updates.Release();
+			}
+		}
 
-		/// <summary>An intent that replaces the value by what <paramref name="update"/> makes of it and of the parameter.</summary>
+		private protected abstract Task<Func<Option<T>>> UpdateCore<TParam>(CancellationToken ct, TParam param, Func<Option<T>, TParam, Option<T>> updateSelector);
+
+		/// <summary>
+		/// An intent that replaces the value by what <paramref name="update"/> makes of it and of the parameter; the
+		/// other updates of the state wait until it has written the value back.
+		/// </summary>
 		public Intent<TItem, Unit> CreateIntent<TItem>(Func<CancellationToken, Option<T>, TItem, Task<T>> update)
-			=> IntentImplementation<TItem, Unit>.Create(async (ct, item) => await Replace(ct, await update(ct, await GetValue(ct), item)), Metadata);
+			=> IntentImplementation<TItem, Unit>.Create((ct, item) => ReadAndReplace(ct, value => update(ct, value, item)), Metadata);
 
 		public Intent<Unit> CreateIntent(Func<CancellationToken, Option<T>, Task<T>> update)
-			=> ClosedIntent<Unit>.Create(async ct => await Replace(ct, await update(ct, await GetValue(ct))), Metadata);
+			=> ClosedIntent<Unit>.Create(ct => ReadAndReplace(ct, value => update(ct, value)), Metadata);
 
 		public Intent<Unit> CreateIntent(Func<Option<T>, T> update)
 			=> CreateIntent(async (ct, value) => update(value));
@@ -67,6 +84,20 @@ namespace velneNex.Umbrella.Patterns.Feeds
 		{
 			await Update(ct, value, (_, newValue) => Option.Some(newValue));
 			return Unit.Default;
+		}
+
+		private async Task<Unit> ReadAndReplace(CancellationToken ct, Func<Option<T>, Task<T>> update)
+		{
+			await _updates.WaitAsync(ct);
+			try
+			{
+				await UpdateCore(ct, await update(await GetValue(ct)), (_, newValue) => Option.Some(newValue));
+				return Unit.Default;
+			}
+			finally
+			{
+				_updates.Release();
+			}
 		}
 
 		internal bool AreSame(Option<T> left, Option<T> right)

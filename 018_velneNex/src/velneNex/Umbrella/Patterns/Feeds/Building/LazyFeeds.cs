@@ -145,7 +145,7 @@ namespace velneNex.Umbrella.Patterns.Feeds.Building
 
 		public override Task<Option<T>> GetValue(CancellationToken ct) => _property.Value.GetValue(ct);
 
-		public override Task<Func<Option<T>>> Update<TParam>(CancellationToken ct, TParam param, Func<Option<T>, TParam, Option<T>> updateSelector)
+		private protected override Task<Func<Option<T>>> UpdateCore<TParam>(CancellationToken ct, TParam param, Func<Option<T>, TParam, Option<T>> updateSelector)
 			=> _property.Value.Update(ct, param, updateSelector);
 
 		public override void Dispose() => _property.Dispose();

@@ -56,7 +56,7 @@ namespace velneNex.Umbrella.Patterns.Feeds.States
 			return message.Value;
 		}
 
-		public override async Task<Func<Option<T>>> Update<TParam>(CancellationToken ct, TParam param, Func<Option<T>, TParam, Option<T>> updateSelector)
+		private protected override async Task<Func<Option<T>>> UpdateCore<TParam>(CancellationToken ct, TParam param, Func<Option<T>, TParam, Option<T>> updateSelector)
 		{
 			Connect();
 			Option<T> updated;
@@ -139,7 +139,7 @@ namespace velneNex.Umbrella.Patterns.Feeds.States
 		public override async Task<Option<T>> GetValue(CancellationToken ct)
 			=> _getter(await _parent.GetValue(ct)) ?? Option.None<T>();
 
-		public override async Task<Func<Option<T>>> Update<TParam>(CancellationToken ct, TParam param, Func<Option<T>, TParam, Option<T>> updateSelector)
+		private protected override async Task<Func<Option<T>>> UpdateCore<TParam>(CancellationToken ct, TParam param, Func<Option<T>, TParam, Option<T>> updateSelector)
 		{
 			var updated = Option.None<T>();
 			await _parent.Update(ct, param, (parent, p) =>
@@ -196,7 +196,7 @@ namespace velneNex.Umbrella.Patterns.Feeds.States
 			return _inner.GetValue(ct);
 		}
 
-		public override Task<Func<Option<T>>> Update<TParam>(CancellationToken ct, TParam param, Func<Option<T>, TParam, Option<T>> updateSelector)
+		private protected override Task<Func<Option<T>>> UpdateCore<TParam>(CancellationToken ct, TParam param, Func<Option<T>, TParam, Option<T>> updateSelector)
 		{
 			Connect();
 			return _inner.Update(ct, param, updateSelector);
