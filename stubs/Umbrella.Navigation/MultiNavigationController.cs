@@ -1,6 +1,7 @@
 // Stands in for Umbrella.Navigation.Presentation.Multi: one navigation controller per tab (registered by the
-// view model at its root), one of them active, and modals shown over them in the root panel. Navigation goes
-// to the top modal, else to the active tab; its history is the one the app sees.
+// view model at its root), one of them active, and modals shown over them in the root panel. Activating a tab
+// shows its stack as it was left, or takes the tab shown already back to its root. Navigation goes to the top
+// modal, else to the active tab; its history is the one the app sees.
 using System;
 using System.Collections.Generic;
 using System.Collections.Immutable;
@@ -22,7 +23,10 @@ namespace Umbrella.Navigation.Presentation.Multi
 	{
 		IEnumerable<ControllerRegistration> ControllerRegistrations { get; }
 
-		/// <summary>Shows the tab of the view model, with the view model at its root, then closes the modals (see NavigateToAndClearAsync).</summary>
+		/// <summary>
+		/// Shows the tab of the view model, then closes the modals: the tab's stack as it was left when the view model is at
+		/// its root, unless the tab is shown already (it goes back to its root) or told to clear it; else the view model alone.
+		/// </summary>
 		Task SetActiveController<TViewModel>(CancellationToken ct, bool clearIfAlreadyExists = false) where TViewModel : ViewModelBase;
 
 		Task ShowModalAsync<TViewModel>(CancellationToken ct, Func<TViewModel> viewModel, bool isFreshLogin = false) where TViewModel : ViewModelBase;
@@ -131,6 +135,7 @@ namespace Umbrella.Navigation.Presentation.Multi
 		public async Task SetActiveController<TViewModel>(CancellationToken ct, bool clearIfAlreadyExists = false) where TViewModel : ViewModelBase
 		{
 			var registration = _registrations.First(r => r.ViewModel == typeof(TViewModel));
+			var isShown = registration == _active && _modals.IsEmpty;
 			_active = registration;
 			await Dispatch(() =>
 			{
@@ -142,9 +147,12 @@ namespace Umbrella.Navigation.Presentation.Multi
 			});
 			var controller = registration.Builder();
 			var history = controller.History;
-			await controller.NavigateToAndClearAsync(ct, () => (TViewModel)Activator.CreateInstance(typeof(TViewModel)), clearIfAlreadyExists);
+			if (clearIfAlreadyExists || isShown || history.FirstOrDefault()?.TargetViewModel != typeof(TViewModel))
+			{
+				await controller.NavigateToAndClearAsync(ct, () => (TViewModel)Activator.CreateInstance(typeof(TViewModel)), clearIfAlreadyExists);
+			}
 			// The modals close once the tab is shown: the view model of a modal that asked for the tab is disposed
-			// with it (which cancels what it runs).
+			// with it, once the command it runs ends.
 			await CloseModals(CancellationToken.None);
 			if (history == controller.History)
 			{

@@ -50,7 +50,7 @@ namespace velneNex.Umbrella.Presentation.Light
 			Raise();
 			try
 			{
-				await _owner.RunCore(ct => _execute(ct, parameter), _onError);
+				await _owner.RunCommand(ct => _execute(ct, parameter), _onError);
 			}
 			finally
 			{

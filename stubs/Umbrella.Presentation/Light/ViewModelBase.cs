@@ -1,6 +1,7 @@
 // Stands in for velneNex.Umbrella.Presentation.Light.ViewModelBase: a view model whose properties, commands and
 // child view models are attached by name (Build) and exposed to the view through an indexer ([Name] bindings)
 // with change notification; its [Inject] services come from the service locator. It is the store of its feeds.
+// Disposed, it cancels what it runs, unless one of its commands disposed it (navigating away): then once that ends.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -31,6 +32,9 @@ namespace velneNex.Umbrella.Presentation.Light
 		private Func<CancellationToken, bool, Task> _loaded;
 		private List<Action> _attached = new List<Action>();
 		private int _loadCount;
+		private static readonly AsyncLocal<ViewModelBase> _commandOwner = new AsyncLocal<ViewModelBase>();
+		private int _running;
+		private int _isDisposed;
 
 		/// <summary>
 		/// The UI thread's context (set by the app's start), where the view is told of changes; else the context
@@ -216,6 +220,22 @@ namespace velneNex.Umbrella.Presentation.Light
 		/// <summary>Runs an action of this view model in the background; a failure goes to the error handler.</summary>
 		internal void RunAsync(Func<CancellationToken, Task> action) => _ = RunCore(action, null);
 
+		/// <summary>Runs a command of this view model; disposed by it (its navigation), the view model ends once it ends.</summary>
+		internal async Task RunCommand(Func<CancellationToken, Task> action, Func<CancellationToken, Exception, Task> onError)
+		{
+			Interlocked.Increment(ref _running);
+			_commandOwner.Value = this;
+			try
+			{
+				await RunCore(action, onError);
+			}
+			finally
+			{
+				Interlocked.Decrement(ref _running);
+				End();
+			}
+		}
+
 		internal async Task RunCore(Func<CancellationToken, Task> action, Func<CancellationToken, Exception, Task> onError)
 		{
 			var ct = _lifetime.Token;
@@ -267,12 +287,28 @@ namespace velneNex.Umbrella.Presentation.Light
 			GC.SuppressFinalize(this);
 		}
 
+		/// <summary>
+		/// Ends the view model's lifetime (cancelling what it runs) and its subscriptions; disposed by one of its commands
+		/// (a navigation away from its page), once its commands end.
+		/// </summary>
 		public virtual void Dispose(bool isDisposing)
 		{
-			if (isDisposing && !_lifetime.IsCancellationRequested)
+			if (isDisposing)
 			{
-				_lifetime.Cancel();
-				Subscriptions.Dispose();
+				Volatile.Write(ref _isDisposed, 1);
+				End(force: _commandOwner.Value != this);
+			}
+		}
+
+		private void End(bool force = false)
+		{
+			lock (_lifetime)
+			{
+				if ((force || Volatile.Read(ref _running) == 0) && Volatile.Read(ref _isDisposed) == 1 && !_lifetime.IsCancellationRequested)
+				{
+					_lifetime.Cancel();
+					Subscriptions.Dispose();
+				}
 			}
 		}
 	}

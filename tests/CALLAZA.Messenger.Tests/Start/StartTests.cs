@@ -4,6 +4,8 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using Android.App;
+using Android.Content;
 using CALLAZA.Messenger.AppFramework.Entities;
 using CALLAZA.Messenger.Client;
 using CALLAZA.Messenger.Presentation;
@@ -12,6 +14,7 @@ using Umbrella.Navigation.Presentation.Multi;
 using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients;
 using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients;
 using Windows.UI.Xaml;
+using Windows.UI.Xaml.Automation.Peers;
 using Windows.UI.Xaml.Controls;
 using velneNex.Umbrella.Presentation.Light;
 using Xunit;
@@ -24,30 +27,52 @@ namespace CALLAZA.Messenger.Tests.Start
 		/// <summary>
 		/// One device, started three times (one scenario, since the app's start holds process-wide state: the container
 		/// the service locator gives, the modules' hooks): no user stored, Login comes first; once a user has signed in,
-		/// Passcode comes first; a callaza-messenger://openconversation link opens its conversation behind the lock.
+		/// Passcode comes first. A callaza-messenger://openconversation link given at a start, or handed to the running
+		/// app while Passcode shows, opens its conversation once the passcode is tapped on the keypad.
 		/// </summary>
 		[Fact]
-		public async Task The_first_page_is_Login_then_Passcode_once_signed_in_and_a_deep_link_opens_its_conversation()
+		public async Task The_first_page_is_Login_then_Passcode_once_signed_in_behind_which_a_link_opens_its_conversation()
 		{
 			var navigation = await StartApp(null);
 			await Shown<LoginPageViewModel>(navigation);
-			await SignIn();
+			await SignInAndAcceptTheTerms(navigation);
+
+			navigation = await StartApp(new LaunchParameters(new Uri("callaza-messenger://openconversation?phoneID=15125550101"), null));
+			await TapPasscode(navigation, "1234");
+			Assert.Contains("Thanks! See you then.", await MessagesShown(navigation));
 
 			navigation = await StartApp(null);
-			await Shown<PasscodePageViewModel>(navigation);
+			var passcode = (PasscodePageViewModel)await Opened<PasscodePageViewModel>(navigation);
+			await UI.Run(() =>
+			{
+				// The app's activity (whose first resume finds the app started), to which Android hands the link.
+				var activity = AndroidHost.Launch(new Intent(global::Android.App.Application.Context, typeof(MainActivity)));
+				AndroidHost.NewIntent(activity, new Intent(Intent.ActionView) { Data = global::Android.Net.Uri.Parse("callaza-messenger://openconversation?phoneID=15125550102") });
+			});
+			// The app takes the link in the background: the passcode page holds its thread once taken.
+			await Until(() => passcode.ConversationThreadVM);
+			await TapPasscode(navigation, "1234");
+			Assert.Contains("Can we book Tuesday morning?", await MessagesShown(navigation));
+		}
 
-			var phone = _server.Store.Conversations.First().ClientPhone;
-			navigation = await StartApp(new LaunchParameters(new Uri("callaza-messenger://openconversation?phoneID=" + phone), null));
-			await Shown<PasscodePageViewModel>(navigation);
-			var thread = await Until(() => navigation.ControllerRegistrations
-				.Select(registration => registration.Builder().History.LastOrDefault())
-				.FirstOrDefault(page => page?.TargetViewModel == typeof(ConversationThreadPageViewModel)));
-			var viewModel = (ConversationThreadPageViewModel)await thread.ViewModelProvider(CancellationToken.None);
-			// The thread keeps the conversation it was opened with in a private field.
-			var conversation = (CALLAZA.Messenger.Business.Entities.Conversation)typeof(ConversationThreadPageViewModel)
-				.GetField("_conversation", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-				.GetValue(viewModel);
-			Assert.Equal(phone, conversation.ClientPhone);
+		/// <summary>Taps the digits on the Passcode page's keypad, each once the page shows those before it.</summary>
+		private static async Task TapPasscode(IMultiNavigationController navigation, string digits)
+		{
+			var page = (Page)(await Shown<PasscodePageViewModel>(navigation)).Page;
+			var box = (TextBox)page.FindName("PasscodeBox");
+			for (var i = 0; i < digits.Length; i++)
+			{
+				var key = Descendants(page).OfType<Button>().Single(button => (button.Content as string) == digits[i].ToString());
+				await Until(() => box.Text?.Length == i && key.Command?.CanExecute(key.CommandParameter) == true ? key : null);
+				await UI.Run(() => new ButtonAutomationPeer(key).Invoke());
+			}
+		}
+
+		/// <summary>The texts of the messages of the thread shown.</summary>
+		private static async Task<string[]> MessagesShown(IMultiNavigationController navigation)
+		{
+			await Opened<ConversationThreadPageViewModel>(navigation);
+			return await Until(() => Items<MessageItemViewModel>(navigation).Select(message => message.Entity.Message).ToArray() is { Length: > 0 } texts ? texts : null);
 		}
 
 		/// <summary>
