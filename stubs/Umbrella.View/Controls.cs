@@ -1,6 +1,6 @@
 // Stand-in for Umbrella.View.Controls (and Umbrella.Modules.ExtendedSplashScreen), the view library's controls the app's XAML and generated styles use: the
 // async-value presenter (shows a view model's async value through its waiting, value, empty and error templates),
-// the active button (enabled as its active command can execute), the star stack panel, the delayed, animated and path controls.
+// the active button (runs its active command when clicked, enabled as it can execute), the star stack panel, the delayed, animated and path controls.
 using System;
 using System.Collections;
 using System.ComponentModel;
@@ -62,6 +62,15 @@ namespace Umbrella.View.Controls
 			if (_isInitiallyDisabled)
 			{
 				IsEnabled = ActiveCommand?.CanExecute(CommandParameter) == true;
+			}
+		}
+
+		protected override void OnClick()
+		{
+			base.OnClick();
+			if (ActiveCommand?.CanExecute(CommandParameter) == true)
+			{
+				ActiveCommand.Execute(CommandParameter);
 			}
 		}
 	}

@@ -1,5 +1,5 @@
 // Stand-in for the buttons, toggles, icons, flyouts and command bars of Windows.UI.Xaml.Controls: a click runs the
-// bound command (when it can execute) and raises Click.
+// bound command (when it can execute) and raises Click; a button's click opens its flyout.
 using System;
 using System.Collections.Generic;
 using System.Windows.Input;
@@ -88,6 +88,17 @@ namespace Windows.UI.Xaml.Controls.Primitives
 		public bool UseNativePopup { get; set; }
 
 		public event EventHandler<object> Closed;
+
+		/// <summary>Opens the flyout at its target, whose data context it then shares.</summary>
+		public void ShowAt(FrameworkElement placementTarget)
+		{
+			Target = placementTarget;
+			if (placementTarget != null && this.GetParent() == null)
+			{
+				DependencyObjectStore.Adopt(placementTarget, this);
+			}
+			IsOpen = true;
+		}
 	}
 }
 
@@ -100,6 +111,12 @@ namespace Windows.UI.Xaml.Controls
 		public static DependencyProperty FlyoutProperty { get; } = Reg<Button, FlyoutBase>("Flyout");
 
 		public FlyoutBase Flyout { get => (FlyoutBase)GetValue(FlyoutProperty); set => SetValue(FlyoutProperty, value); }
+
+		protected override void OnClick()
+		{
+			base.OnClick();
+			Flyout?.ShowAt(this);
+		}
 	}
 
 	public class HyperlinkButton : ButtonBase

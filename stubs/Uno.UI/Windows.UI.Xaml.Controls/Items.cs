@@ -1,6 +1,6 @@
 // Stand-in for ItemsControl, ListView and the selectors of Windows.UI.Xaml.Controls: items (or the items source,
 // followed through INotifyCollectionChanged) are materialized through the item template into containers whose
-// data context is the item.
+// data context is the item; a list's footer template is materialized after them.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -193,7 +193,7 @@ namespace Windows.UI.Xaml.Controls
 		public static DependencyProperty IsItemClickEnabledProperty { get; } = Reg<ListViewBase>("IsItemClickEnabled", false);
 		public static DependencyProperty IsSwipeEnabledProperty { get; } = Reg<ListViewBase>("IsSwipeEnabled", true);
 		public static DependencyProperty HeaderTemplateProperty { get; } = Reg<ListViewBase, DataTemplate>("HeaderTemplate");
-		public static DependencyProperty FooterTemplateProperty { get; } = Reg<ListViewBase, DataTemplate>("FooterTemplate");
+		public static DependencyProperty FooterTemplateProperty { get; } = Reg<ListViewBase, DataTemplate>("FooterTemplate", (d, e) => ((ListViewBase)d).OnFooterTemplateChanged((DataTemplate)e.NewValue));
 		public static DependencyProperty RefreshOnCollectionChangedProperty { get; } = Reg<ListViewBase>("RefreshOnCollectionChanged", false);
 
 		public ListViewSelectionMode SelectionMode { get => (ListViewSelectionMode)GetValue(SelectionModeProperty); set => SetValue(SelectionModeProperty, value); }
@@ -207,6 +207,16 @@ namespace Windows.UI.Xaml.Controls
 		public IList<GroupStyle> GroupStyle { get; } = new List<GroupStyle>();
 
 		public event ItemClickEventHandler ItemClick;
+
+		private object _footer;
+
+		/// <summary>The footer, shown after the items with the list's data context (no footer object is given).</summary>
+		private void OnFooterTemplateChanged(DataTemplate template)
+		{
+			DependencyObjectStore.Release(this, _footer);
+			_footer = template?.LoadContent();
+			DependencyObjectStore.Adopt(this, _footer);
+		}
 	}
 
 	public class ListView : ListViewBase
