@@ -1,7 +1,7 @@
 // Stand-in for the Messenger API (v1/users/me/...): the conversations of the hospital named by
-// X-Hospital-Id (their id is the client's phone, 11 digits), messages with attachments, read/unread
-// status and deletes, the user's do-not-disturb entries and signature, device registration. JSON in
-// camelCase; errors as MessengerClientError.
+// X-Hospital-Id (their id is the client's phone, 11 digits), messages with attachments (refused to a
+// client's phone not opted in to texts), read/unread status and deletes, the user's do-not-disturb
+// entries and signature, device registration. JSON in camelCase; errors as MessengerClientError.
 using System;
 using System.Globalization;
 using System.Linq;
@@ -106,13 +106,20 @@ namespace StandInServer
 			return Reply.Json(new { nextPageToken = (string)null, items = messages.Take(limit).Select(m => MessageJson(call, m, 0)) });
 		}
 
-		/// <summary>Sends a message (multipart ClientId?, MessageGuid, Message?, Attachment?); a guid already sent gives the same message back.</summary>
+		/// <summary>
+		/// Sends a message (multipart ClientId?, MessageGuid, Message?, Attachment?); a guid already sent gives the same message
+		/// back. A phone of the hospital's clients that has not opted in to texts (OptInStatusId other than 1) is refused.
+		/// </summary>
 		Reply PostMessage(Call call)
 		{
 			var phone = Phone(call["phone"]);
 			if (phone == null)
 			{
 				return MessengerError(400, "Bad Request", "The conversation is not a phone number.", ("conversationId", "A phone number has 10 or 11 digits."));
+			}
+			if (Store.Clients.Any(c => c.HospitalId == call.Hospital.Id && c.Phones.Any(p => Phone((string)p["PhoneNumber"]) == phone && (int)p["OptInStatusId"] != 1)))
+			{
+				return MessengerError(403, "Forbidden", "The client has not opted in to text messages on this phone.");
 			}
 			if (!Guid.TryParse(call.Text("MessageGuid"), out var guid))
 			{

@@ -3,33 +3,69 @@ using System.Linq;
 using System.Threading.Tasks;
 using CALLAZA.Messenger.Presentation;
 using Umbrella.Navigation.Presentation.Multi;
+using Umbrella.View.Controls;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Automation.Peers;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Media;
 using velneNex.Umbrella.Presentation.Light;
 using velneNex.Umbrella.Presentation.Light.Extensions;
 using Xunit;
 
 namespace CALLAZA.Messenger.Tests.Start
 {
-	/// <summary>The conversations list and a conversation's thread: searching, marking, deleting, sending.</summary>
+	/// <summary>The conversations list and a conversation's thread: searching, marking, deleting, sending, failed sends.</summary>
 	public sealed class ConversationsTests : RunningApp
 	{
-		/// <summary>A text typed in a conversation's thread and sent reaches the server, and the thread shows it.</summary>
+		/// <summary>
+		/// Texts typed in a thread to a client's phone not opted in to texts are refused by the server: the thread shows
+		/// each failed, not sending. Deleted, one goes; the other, tried again once the client opted in, reaches the server
+		/// and the thread shows it once, sent.
+		/// </summary>
 		[Fact]
-		public async Task A_text_sent_in_a_thread_reaches_the_server_and_the_thread_shows_it()
+		public async Task A_text_the_server_refuses_shows_failed_and_is_deleted_or_sent_again()
 		{
-			var phone = _server.Store.Conversations.First().ClientPhone;
+			var phone = _server.Store.Clients.SelectMany(c => c.Phones).First(p => (string)p["PhoneNumber"] == "5125550101");
+			phone["OptInStatusId"] = 0;
 			var navigation = await StartApp(null);
 			var conversations = await SignInAndAcceptTheTerms(navigation);
-
-			var item = await Until(() => Items<ConversationItemViewModel>(navigation).FirstOrDefault(c => c.Entity.ClientPhone == phone));
+			var item = await Until(() => Items<ConversationItemViewModel>(navigation).FirstOrDefault(c => c.Entity.ClientPhone == "15125550101"));
 			await Run(conversations, "ShowMessageDetails", item);
 			var thread = await Opened<ConversationThreadPageViewModel>(navigation);
-			await Until(() => Items<MessageItemViewModel>(navigation).FirstOrDefault());
-			await UI.Run(() => thread["NewMessage"] = "See you at 3pm.");
-			await Run(thread, "SendMessage");
 
-			var sent = await Until(() => _server.Store.Messages.FirstOrDefault(m => m.Text == "See you at 3pm."));
-			Assert.Equal(phone, sent.ClientPhone);
-			await Until(() => Items<MessageItemViewModel>(navigation).FirstOrDefault(m => m.Entity.Message == "See you at 3pm."));
+			await SendRefused(navigation, thread, "Running late today.");
+			await SendRefused(navigation, thread, "Bella's tablets are ready.");
+			await Choose(navigation, "Running late today.", "Delete");
+			await Until(() => Items<MessageItemViewModel>(navigation).Any(m => m.Entity.Message == "Running late today.") ? null : thread);
+			phone["OptInStatusId"] = 1;
+			await Choose(navigation, "Bella's tablets are ready.", "Try again");
+
+			var sent = await Until(() => _server.Store.Messages.FirstOrDefault(m => m.Text == "Bella's tablets are ready."));
+			await Until(() => Items<MessageItemViewModel>(navigation).Where(m => m.Entity.Message == "Bella's tablets are ready.").ToList()
+				is { Count: 1 } shown && shown[0].Entity.Id == sent.Id && !shown[0].Entity.IsFailed ? thread : null);
+			Assert.DoesNotContain(Items<MessageItemViewModel>(navigation), m => m.Entity.Message == "Running late today.");
+			Assert.DoesNotContain(_server.Store.Messages, m => m.Text == "Running late today.");
+		}
+
+		/// <summary>
+		/// Composing, a typed number of the wrong length added as a recipient is refused with its error; once the error is
+		/// closed, a typed 10-digit number is added.
+		/// </summary>
+		[Fact]
+		public async Task A_typed_number_of_the_wrong_length_is_refused_and_a_valid_one_is_added_after()
+		{
+			var navigation = await StartApp(null);
+			var conversations = await SignInAndAcceptTheTerms(navigation);
+			await Run(conversations, "ShowComposeMessage");
+			var thread = await Opened<ConversationThreadPageViewModel>(navigation);
+
+			await AddNumber(thread, "5125550");
+			var error = await Until(() => Descendants(Window.Current.Content).OfType<FrameworkElement>().FirstOrDefault(e => e.DataContext is ErrorReportingViewModel));
+			Assert.Contains("Error", Descendants(error).OfType<TextBlock>().Select(t => t.Text));
+			await Tap(await Until(() => Descendants(error).OfType<ActiveButton>().FirstOrDefault(b => b.ActiveCommand == ((ViewModelBase)error.DataContext)["Cancel"] && IsShown(b))));
+			await AddNumber(thread, "5125550199");
+			await Until(() => thread["SelectedRecipients"] is ICollection<ContactItemViewModel> recipients
+				&& recipients.Any(r => r.Entity.CurrentPhone.PhoneNumber == "5125550199") ? thread : null);
 		}
 
 		/// <summary>
@@ -102,6 +138,45 @@ namespace CALLAZA.Messenger.Tests.Start
 			}
 			return thread;
 		}
+
+		/// <summary>Types the text in the thread's message box and taps send; the thread shows it failed, not sending.</summary>
+		private static async Task SendRefused(IMultiNavigationController navigation, ViewModelBase thread, string text)
+		{
+			var box = await Until(() => Descendants(Page(navigation)).OfType<TextBox>().FirstOrDefault(t => t.Name == "MessageInput"));
+			await UI.Run(() => box.Text = text);
+			await Until(() => thread["NewMessage"] as string == text ? thread : null);
+			await Tap(await Until(() => Descendants(Page(navigation)).OfType<ActiveButton>().FirstOrDefault(b => b.ActiveCommand == thread["SendMessage"] && IsShown(b))));
+			Assert.False(((MessageItemViewModel)(await Failed(navigation, text)).DataContext).Entity.IsSending);
+		}
+
+		/// <summary>Taps the failed button of the message shown with the text, then the item of its menu.</summary>
+		private static async Task Choose(IMultiNavigationController navigation, string text, string menuItem)
+		{
+			var failed = await Failed(navigation, text);
+			await Tap(failed);
+			var choice = ((MenuFlyout)failed.Flyout).Items.OfType<MenuFlyoutItem>().Single(i => i.Text == menuItem);
+			await UI.Run(() => choice.Command.Execute(choice.CommandParameter));
+		}
+
+		/// <summary>The button shown under a failed message ("not delivered"), which opens its menu.</summary>
+		private static Task<Button> Failed(IMultiNavigationController navigation, string text)
+			=> Until(() => Descendants(Page(navigation)).OfType<Button>()
+				.FirstOrDefault(b => b.Flyout is MenuFlyout && b.DataContext is MessageItemViewModel m && m.Entity.Message == text && IsShown(b)));
+
+		/// <summary>Searches for the number and adds it as a new recipient.</summary>
+		private static async Task AddNumber(ViewModelBase thread, string number)
+		{
+			await UI.Run(() => thread["SearchTerm"] = number);
+			var contact = await Until(() => thread["NewContact"] is ContactItemViewModel typed && typed.Entity.CurrentPhone.PhoneNumber == number ? typed : null);
+			await Run(thread, "AddNewRecipient", contact);
+		}
+
+		private static Task Tap(Button button) => UI.Run(() => new ButtonAutomationPeer(button).Invoke());
+
+		private static bool IsShown(UIElement element)
+			=> element == null || element.Visibility == Visibility.Visible && IsShown(VisualTreeHelper.GetParent(element) as UIElement);
+
+		private static Page Page(IMultiNavigationController navigation) => (Page)navigation.History.Last().Page;
 
 		/// <summary>The items of a list the page binds (its async value's data).</summary>
 		private static T[] Listed<T>(ViewModelBase viewModel, string name)

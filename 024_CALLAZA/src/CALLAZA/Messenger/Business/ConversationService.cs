@@ -92,9 +92,9 @@ namespace CALLAZA.Messenger.Business
 				that._applicationSettingsService().FailedMessages.UpdatedBy(that.SendMessage, that.DeleteFailedMessage)));
 
 		private Feed<string, ImmutableList<MessageData>> FailedConversationMessages { get; } = _feeds.GetFeed(
-			new LazyFeedProperty<ConversationService, Feed<string, ImmutableList<MessageData>>>.Factory(that => _feeds.FeedFromAsync<string, ImmutableList<MessageData>>(async (ct, conversationId) =>
+			new LazyFeedProperty<ConversationService, Feed<string, ImmutableList<MessageData>>>.Factory(that => _feeds.FeedFromAsync<(ImmutableDictionary<string, ImmutableList<MessageData>> failedMessages, string conversationId), ImmutableList<MessageData>>(async (ct, input) =>
 			{
-				var failedMessages = await that.FailedMessages.Get.ToTask(ct);
+				var (failedMessages, conversationId) = input;
 				var conversationIdFormatted = that.FormalizePhone(conversationId);
 
 				if (failedMessages.TryGetValue(conversationIdFormatted, out var messages))
@@ -103,7 +103,7 @@ namespace CALLAZA.Messenger.Business
 				}
 
 				return ImmutableList<MessageData>.Empty;
-			})));
+			}).With(that.FailedMessages.Get)));
 
 		public CollectionFeed<string, MessageData> History { get; } = _feeds.GetCollectionFeed(
 			new LazyFeedProperty<ConversationService, CollectionFeed<string, MessageData>>.Factory(that =>

@@ -36,11 +36,11 @@ namespace CALLAZA.Messenger.Client
 			this.Message = message;
 			this.Media = media;
 			this.IsFailed = isFailed;
-			// Each call stamps local time and marks the message as sending. Two messages built
-			// from identical arguments can still differ in Date and then are not equal. Id stays 0
-			// here, so KeyEquals can only match such a message through its guid.
+			// Each call stamps local time and marks the message as sending, unless it failed. Two
+			// messages built from identical arguments can still differ in Date and then are not
+			// equal. Id stays 0 here, so KeyEquals can only match such a message through its guid.
 			this.Date = DateTime.Now;
-			this.IsSending = true;
+			this.IsSending = !isFailed;
 		}
 		/// <summary>
 		/// Only Id and Message feed the hash. Every other property is checked in InnerEquals alone.
