@@ -69,6 +69,8 @@ namespace CALLAZA.Messenger.Tests.Start
 			var conversations = await SignInAndAcceptTheTerms(navigation);
 			var unread = await Until(() => Listed<ConversationItemViewModel>(conversations, "Conversations").FirstOrDefault(c => c.Entity.ClientPhone == "15125550101"));
 			Assert.True(unread.Entity.UnreadCount > 0);
+			await Until(() => Descendants((Windows.UI.Xaml.Controls.Page)navigation.History.Last().Page).OfType<Windows.UI.Xaml.Controls.CommandBar>()
+				.FirstOrDefault(bar => bar.Content as string == "Messages (1 unread)"));
 
 			await Run(conversations, "ToggleSearchMode");
 			await UI.Run(() => conversations["SearchTerm"] = " vaccination ");

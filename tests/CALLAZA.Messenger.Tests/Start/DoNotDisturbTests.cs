@@ -28,6 +28,7 @@ namespace CALLAZA.Messenger.Tests.Start
 			await Run(holiday, "Done");
 
 			await Until(() => (string)Entry("holiday-1")?["autoReply"] == "Closed until the new year." ? "" : null);
+			Assert.Equal("Holiday auto reply", (string)Entry("holiday-1")["title"]);
 			await Opened<SettingsPageViewModel>(navigation);
 			Assert.Empty(warnings.Messages);
 		}

@@ -78,14 +78,14 @@ namespace CALLAZA.Messenger.Tests.Start
 
 			await UI.Run(() => call.Command.Execute(call.CommandParameter));
 			var notRegistered = await dialogs.FirstAsync().Timeout(Timeout).ToTask();
-			Assert.Equal("Not registered", notRegistered.Title);
+			Assert.Equal("Your phone number is needed", notRegistered.Title);
 			notRegistered.Choose(MessageDialogResult.Ok);
 			await EnterPersonalNumber(navigation, "5125550199");
 			await Opened<ContactDetailsPageViewModel>(navigation);
 			await UI.Run(() => call.Command.Execute(call.CommandParameter));
 
 			var initiated = await dialogs.Skip(1).FirstAsync().Timeout(Timeout).ToTask();
-			Assert.Equal("Call initiated", initiated.Title);
+			Assert.Equal("Calling you", initiated.Title);
 			var callback = Assert.Single(_server.Store.PhoneCalls);
 			Assert.Equal("+15125550199", callback.From);
 			Assert.Equal("+1" + phone.PhoneNumber, callback.To);

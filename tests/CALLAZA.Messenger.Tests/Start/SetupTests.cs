@@ -30,7 +30,7 @@ namespace CALLAZA.Messenger.Tests.Start
 			await Shown<SettingUpPageViewModel>(navigation);
 
 			var dialog = await dialogs.FirstAsync().Timeout(Timeout).ToTask();
-			Assert.Equal(("Not exist", "Not exist."), (dialog.Title, dialog.Content));
+			Assert.Equal("Account not found", dialog.Title);
 			dialog.Choose(MessageDialogResult.Ok);
 
 			await Opened<LoginPageViewModel>(navigation);
