@@ -1,5 +1,6 @@
 // Stand-in for TextBlock, the inlines of Windows.UI.Xaml.Documents, TextBox and PasswordBox: text held in
-// dependency properties (a TextBlock with inlines reads as their text); a text box raises TextChanged.
+// dependency properties (a TextBlock with inlines reads as their text); a text box raises TextChanged, and the
+// text typed into it stops at its MaxLength.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -139,7 +140,8 @@ namespace Windows.UI.Xaml.Controls
 		public static DependencyProperty InputScopeProperty { get; } = Reg<TextBox, InputScope>("InputScope");
 		public static DependencyProperty IsSpellCheckEnabledProperty { get; } = Reg<TextBox>("IsSpellCheckEnabled", true);
 
-		public string Text { get => (string)GetValue(TextProperty); set => SetValue(TextProperty, value ?? string.Empty); }
+		/// <summary>Text typed (set here, not by a binding) stops at MaxLength, as the keyboard's input does.</summary>
+		public string Text { get => (string)GetValue(TextProperty); set => SetValue(TextProperty, MaxLength > 0 && value?.Length > MaxLength ? value.Substring(0, MaxLength) : value ?? string.Empty); }
 		public string PlaceholderText { get => (string)GetValue(PlaceholderTextProperty); set => SetValue(PlaceholderTextProperty, value); }
 		public DataTemplate HeaderTemplate { get => (DataTemplate)GetValue(HeaderTemplateProperty); set => SetValue(HeaderTemplateProperty, value); }
 		public bool AcceptsReturn { get => (bool)GetValue(AcceptsReturnProperty); set => SetValue(AcceptsReturnProperty, value); }

@@ -113,6 +113,7 @@ namespace CALLAZA.Messenger.Tests.Start
 			await Until(() => (string)Entry("lunch-1")?["title"] == "Long lunch" ? "" : null);
 			await Opened<OtherAutoRepliesPageViewModel>(navigation);
 			await Until(() => Items<DoNotDisturbData>(navigation).SingleOrDefault(r => r.Title == "Long lunch"));
+			await Until(() => Controls<TextBlock>(navigation).FirstOrDefault(block => block.Text == "Every Mon, Tue, Wed, Thu, Fri"));
 			Assert.Empty(warnings.Messages);
 		}
 
