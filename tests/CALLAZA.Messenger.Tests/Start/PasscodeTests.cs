@@ -1,10 +1,14 @@
 using System.Linq;
+using System.Reactive.Linq;
+using System.Reactive.Threading.Tasks;
 using System.Threading;
 using System.Threading.Tasks;
 using CALLAZA.Messenger.Presentation;
 using Umbrella.Modules.Application;
+using Umbrella.Navigation.Presentation.Multi;
+using Umbrella.View.MessageDialog;
 using velneNex.Umbrella.Patterns.Feeds;
-using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
 using velneNex.Umbrella.Presentation.Light;
 using Xunit;
 
@@ -16,8 +20,8 @@ namespace CALLAZA.Messenger.Tests.Start
 		private const string User = "jane.doe@callaza.example";
 
 		/// <summary>
-		/// Signed in once, a new start asks for the passcode: a wrong one is counted as a failed attempt and keeps the
-		/// lock; the seed user's passcode closes the passcode modal and shows the conversations.
+		/// Signed in once, a new start asks for the passcode: a wrong one is counted as a failed attempt, keeps the
+		/// lock and asks to try again; the seed user's passcode closes the passcode modal and shows the conversations.
 		/// </summary>
 		[Fact]
 		public async Task A_new_start_asks_for_the_passcode_a_wrong_one_keeps_the_lock_and_the_right_one_shows_the_conversations()
@@ -30,17 +34,33 @@ namespace CALLAZA.Messenger.Tests.Start
 			var passcode = await Opened<PasscodePageViewModel>(navigation);
 			var stored = _server.Store.FindUser(User).Passcode;
 			await Enter(passcode, PasscodePageStatus.EnterPasscode, "9999");
-			// The app shows the error over the page; the user closes it.
-			var error = await Until(() => Descendants(Window.Current.Content).OfType<FrameworkElement>()
-				.Select(element => element.DataContext).OfType<ErrorReportingViewModel>().FirstOrDefault());
+			await Until(() => Shows(navigation, "Wrong passcode. Please try again.") ? passcode : null);
 			Assert.Equal(1, stored.FailedAttempts);
-			await Run(error, "Cancel");
 			Assert.Equal(typeof(PasscodePageViewModel), navigation.History.Last().TargetViewModel);
 
 			await Enter(passcode, PasscodePageStatus.EnterPasscode, "1234");
 			await Opened<ConversationsPageViewModel>(navigation);
 			Assert.Equal(0, stored.FailedAttempts);
 			Assert.Empty(warnings.Messages);
+		}
+
+		/// <summary>At the last attempt left, a wrong passcode locks it on the server, and the page says so in a dialog.</summary>
+		[Fact]
+		public async Task A_wrong_passcode_at_the_last_attempt_says_the_passcode_is_locked()
+		{
+			var navigation = await StartApp(null);
+			await SignInAndAcceptTheTerms(navigation);
+			var stored = _server.Store.FindUser(User).Passcode;
+			stored.FailedAttempts = 4;
+
+			navigation = await StartApp(null);
+			var dialogs = ((MessageDialogService)ApplicationInitializer.Container.Resolve<IMessageDialogService>()).Shown.Replay();
+			using var shown = dialogs.Connect();
+			await Enter(await Opened<PasscodePageViewModel>(navigation), PasscodePageStatus.EnterPasscode, "9999");
+
+			var locked = await dialogs.FirstAsync().Timeout(Timeout).ToTask();
+			Assert.Equal("Passcode locked", locked.Title);
+			Assert.Equal("Locked", stored.Status);
 		}
 
 		/// <summary>The settings' change of passcode asks for the new one twice and stores it on the server.</summary>
@@ -113,6 +133,10 @@ namespace CALLAZA.Messenger.Tests.Start
 			var phones = await Until(() => Items<ConversationItemViewModel>(navigation).Select(c => c.Entity.ClientPhone).ToList() is { Count: > 0 } shown ? shown : null);
 			Assert.Equal(new[] { "15125550201" }, phones);
 		}
+
+		/// <summary>Whether a text block of the page shown shows the text.</summary>
+		private static bool Shows(IMultiNavigationController navigation, string text)
+			=> Descendants((Page)navigation.History.Last().Page).OfType<TextBlock>().Any(block => block.Text == text);
 
 		/// <summary>
 		/// Once the page asks for what is expected, presses the digits one after the other, each once the page shows the
