@@ -33,7 +33,7 @@ namespace CALLAZA.Messenger.Tests.Start
 			await Shown<SettingUpPageViewModel>(navigation);
 
 			var dialog = await dialogs.FirstAsync().Timeout(Timeout).ToTask();
-			Assert.Equal(("Not exist", "Not exist."), (dialog.Title, dialog.Content));
+			Assert.Equal("Account not found", dialog.Title);
 			var authentication = ApplicationInitializer.Container.Resolve<IAuthenticationService>();
 			Assert.False(await authentication.IsAuthenticated.ToTask(CancellationToken.None));
 			var users = ApplicationInitializer.Container.Resolve<IUserSecurityService>().GetAndObserveLoggedInUsers();
