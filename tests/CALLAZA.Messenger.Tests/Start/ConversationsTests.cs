@@ -5,6 +5,9 @@ using CALLAZA.Messenger.Presentation;
 using Umbrella.Navigation.Presentation.Multi;
 using velneNex.Umbrella.Presentation.Light;
 using velneNex.Umbrella.Presentation.Light.Extensions;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Media;
 using Xunit;
 
 namespace CALLAZA.Messenger.Tests.Start
@@ -29,7 +32,7 @@ namespace CALLAZA.Messenger.Tests.Start
 
 			var sent = await Until(() => _server.Store.Messages.FirstOrDefault(m => m.Text == "See you at 3pm."));
 			Assert.Equal(phone, sent.ClientPhone);
-			await Until(() => Items<MessageItemViewModel>(navigation).FirstOrDefault(m => m.Entity.Message == "See you at 3pm."));
+			await Until(() => Descendants(Page(navigation)).OfType<TextBlock>().FirstOrDefault(t => t.Text == "See you at 3pm." && Shown(t)));
 		}
 
 		/// <summary>
@@ -102,6 +105,12 @@ namespace CALLAZA.Messenger.Tests.Start
 			}
 			return thread;
 		}
+
+		private static Page Page(IMultiNavigationController navigation) => (Page)navigation.History.Last().Page;
+
+		/// <summary>Whether the element and the elements around it are visible.</summary>
+		private static bool Shown(DependencyObject element)
+			=> element == null || (element as UIElement)?.Visibility != Visibility.Collapsed && Shown(VisualTreeHelper.GetParent(element));
 
 		/// <summary>The items of a list the page binds (its async value's data).</summary>
 		private static T[] Listed<T>(ViewModelBase viewModel, string name)

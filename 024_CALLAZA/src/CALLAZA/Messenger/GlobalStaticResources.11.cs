@@ -208,13 +208,11 @@ rd["TrueToTransparent"]=(new global::Umbrella.View.Converters.FromNullableBoolTo
 					});
 rd["EmptyStringToCollapsed"]=(new global::Umbrella.View.Legacy.Converters.FromEmptyStringToVisibilityConverter
 					{
-						// The mode names govern the result: an empty string gives Visible here,
-						// which runs against the key name.
-						Mode = global::Umbrella.View.Legacy.Converters.FromEmptyStringToVisibilityConverterMode.VisibleIfEmptyCollapsedIfNotEmpty
+						Mode = global::Umbrella.View.Legacy.Converters.FromEmptyStringToVisibilityConverterMode.CollapsedIfEmptyVisibleIfNotEmpty
 					});
 rd["EmptyStringToVisible"]=(new global::Umbrella.View.Legacy.Converters.FromEmptyStringToVisibilityConverter
 					{
-						Mode = global::Umbrella.View.Legacy.Converters.FromEmptyStringToVisibilityConverterMode.CollapsedIfEmptyVisibleIfNotEmpty
+						Mode = global::Umbrella.View.Legacy.Converters.FromEmptyStringToVisibilityConverterMode.VisibleIfEmptyCollapsedIfNotEmpty
 					});
 rd["EnumerableHasAnyToVisible"]=(new global::Umbrella.View.Converters.FromEnumerableHasAnyToVisibilityConverter
 					{
