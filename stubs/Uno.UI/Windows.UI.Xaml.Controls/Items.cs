@@ -1,6 +1,7 @@
 // Stand-in for ItemsControl, ListView and the selectors of Windows.UI.Xaml.Controls: items (or the items source,
 // followed through INotifyCollectionChanged) are materialized through the item template into containers whose
-// data context is the item.
+// data context is the item. A tap on an item (the user's input) selects it in a single selection list and raises
+// ItemClick when item clicks are enabled.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -153,6 +154,8 @@ namespace Windows.UI.Xaml.Controls
 
 	public sealed class ItemClickEventArgs : RoutedEventArgs
 	{
+		internal ItemClickEventArgs(object clickedItem) => ClickedItem = clickedItem;
+
 		public object ClickedItem { get; }
 	}
 
@@ -207,6 +210,19 @@ namespace Windows.UI.Xaml.Controls
 		public IList<GroupStyle> GroupStyle { get; } = new List<GroupStyle>();
 
 		public event ItemClickEventHandler ItemClick;
+
+		/// <summary>The user's tap on an item shown.</summary>
+		public void Tap(object item)
+		{
+			if (SelectionMode == ListViewSelectionMode.Single)
+			{
+				SelectedItem = item;
+			}
+			if (IsItemClickEnabled)
+			{
+				ItemClick?.Invoke(this, new ItemClickEventArgs(item));
+			}
+		}
 	}
 
 	public class ListView : ListViewBase

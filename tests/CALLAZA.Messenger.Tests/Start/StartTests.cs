@@ -75,7 +75,8 @@ namespace CALLAZA.Messenger.Tests.Start
 			await Run(details, "PickPhoneLabel", phone);
 			var picker = await Opened<GenericPickerViewModel<ClientPhoneType>>(navigation);
 			var label = ((GenericPickerViewModel<ClientPhoneType>)picker).Items.Last();
-			await UI.Run(() => picker["SelectedItem"] = label);
+			var list = await Until(() => Descendants((Page)navigation.History.Last().Page).OfType<ListView>().SingleOrDefault());
+			await UI.Run(() => list.Tap(label));
 			await Run(picker, "SelectItem");
 			await Opened<ContactDetailsPageViewModel>(navigation);
 			await Until(() => phone["PhoneLabel"] == label ? phone : null);
@@ -123,7 +124,8 @@ namespace CALLAZA.Messenger.Tests.Start
 			await Run(upload, "PickPatient");
 			var picker = await Opened<GenericPickerViewModel<Patient>>(navigation);
 			var pet = ((GenericPickerViewModel<Patient>)picker).Items.Single(p => p.Name == "Milo");
-			await UI.Run(() => picker["SelectedItem"] = pet);
+			var list = await Until(() => Descendants((Page)navigation.History.Last().Page).OfType<ListView>().SingleOrDefault());
+			await UI.Run(() => list.Tap(pet));
 			await Run(picker, "SelectItem");
 			await Opened<PhotoUploadPageViewModel>(navigation);
 			await Run(upload, "Done");
