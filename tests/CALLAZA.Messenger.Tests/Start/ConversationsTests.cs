@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using CALLAZA.Messenger.Presentation;
+using CALLAZA.Messenger.Views.Controls;
 using Umbrella.Navigation.Presentation.Multi;
 using velneNex.Umbrella.Presentation.Light;
 using velneNex.Umbrella.Presentation.Light.Extensions;
@@ -32,12 +33,13 @@ namespace CALLAZA.Messenger.Tests.Start
 
 			var sent = await Until(() => _server.Store.Messages.FirstOrDefault(m => m.Text == "See you at 3pm."));
 			Assert.Equal(phone, sent.ClientPhone);
-			await Until(() => Descendants(Page(navigation)).OfType<TextBlock>().FirstOrDefault(t => t.Text == "See you at 3pm." && Shown(t)));
+			await Until(() => Find(navigation, tree => tree.OfType<TextBlock>().FirstOrDefault(t => t.Text == "See you at 3pm." && Shown(t))));
 		}
 
 		/// <summary>
-		/// Composing: the contacts searched for are picked as recipients; with one, the message goes to that contact's
-		/// phone; with two, to each of them, and the thread goes back to the list.
+		/// Composing (the thread titled Compose, its recipients box shown): the contacts searched for are picked as
+		/// recipients; with one, the message goes to that contact's phone; with two, to each of them, and the thread goes
+		/// back to the list.
 		/// </summary>
 		[Fact]
 		public async Task A_message_composed_to_contacts_picked_in_the_search_reaches_each_of_them()
@@ -46,6 +48,8 @@ namespace CALLAZA.Messenger.Tests.Start
 			var conversations = await SignInAndAcceptTheTerms(navigation);
 
 			var thread = await Compose(navigation, conversations, "Silva");
+			await Until(() => Find(navigation, tree => tree.OfType<CALLAZACommandBar>().Any(bar => bar.Content as string == "Compose")
+				&& Shown(tree.OfType<RecipientSearchBox>().Single()) ? thread : null));
 			await UI.Run(() => thread["NewMessage"] = "Your results are in.");
 			await Run(thread, "SendMessage");
 			var sent = await Until(() => _server.Store.Messages.FirstOrDefault(m => m.Text == "Your results are in."));
@@ -106,7 +110,13 @@ namespace CALLAZA.Messenger.Tests.Start
 			return thread;
 		}
 
-		private static Page Page(IMultiNavigationController navigation) => (Page)navigation.History.Last().Page;
+		/// <summary>Looks through the tree of the page shown on the UI thread (which changes the tree meanwhile).</summary>
+		private static T Find<T>(IMultiNavigationController navigation, System.Func<IEnumerable<DependencyObject>, T> find)
+		{
+			var found = default(T);
+			UI.Run(() => found = find(Descendants((Page)navigation.History.Last().Page))).Wait();
+			return found;
+		}
 
 		/// <summary>Whether the element and the elements around it are visible.</summary>
 		private static bool Shown(DependencyObject element)

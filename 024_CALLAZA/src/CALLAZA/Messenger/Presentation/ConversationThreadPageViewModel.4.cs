@@ -63,7 +63,7 @@ namespace CALLAZA.Messenger.Presentation
         /// <summary>
         ///     Indicates if the current page is in Compose state
         /// </summary>
-        private Feed<bool> IsComposing { get; } = _feeds.GetFeed<bool>();
+        private Feed<bool> IsComposing { get; } = _feeds.GetFeed(that => _feeds.FeedFromValue(that._forceIsComposing || that._conversation == null).UpdatedBy(that.SendMessage));
 
         private State<string> NewMessage { get; } = _feeds.GetState(string.Empty);
 

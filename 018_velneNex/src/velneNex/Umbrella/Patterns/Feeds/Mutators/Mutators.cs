@@ -38,7 +38,7 @@ namespace velneNex.Umbrella.Patterns.Feeds.Mutators
 				return false;
 			}
 
-			var parameter = (TParam)execution.Parameter;
+			var parameter = execution.Parameter is TParam given ? given : default(TParam);
 			var current = (object)value;
 			if (current is Option<T> single)
 			{
@@ -81,7 +81,8 @@ namespace velneNex.Umbrella.Patterns.Feeds.Mutators
 
 		private Func<Option<T>, Option<T>> GetMutation(IntentExecution execution)
 		{
-			var parameter = (TParam)execution.Parameter;
+			// The mutators of an intent made by Capture take no parameter (Unit); its executions carry the whole one.
+			var parameter = execution.Parameter is TParam given ? given : default(TParam);
 			switch (execution.Phase)
 			{
 				case IntentExecutionPhase.Starting when _set != null:
