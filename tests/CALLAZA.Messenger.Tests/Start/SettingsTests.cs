@@ -4,6 +4,7 @@ using System.Reactive.Threading.Tasks;
 using System.Threading;
 using System.Threading.Tasks;
 using CALLAZA.Messenger.Business;
+using CALLAZA.Messenger.Client;
 using CALLAZA.Messenger.Presentation;
 using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients;
 using Umbrella.Modules.Application;
@@ -109,6 +110,34 @@ namespace CALLAZA.Messenger.Tests.Start
 			Assert.Empty(warnings.Messages);
 		}
 
+		/// <summary>
+		/// The hub's Diagnostics button opens the diagnostics; the environment picked there is stored, the page shows it and a
+		/// dialog says to log out.
+		/// </summary>
+		[Fact]
+		public async Task The_diagnostics_page_opens_from_the_hub_and_stores_an_environment_picked()
+		{
+			using var warnings = new CALLAZA.Messenger.Tests.Views.Warnings();
+			var (navigation, settings) = await OpenSettings();
+			var dialogs = ((MessageDialogService)ApplicationInitializer.Container.Resolve<IMessageDialogService>()).Shown.Replay();
+			using var shown = dialogs.Connect();
+
+			await Press(navigation, settings, "ShowDiagnostics");
+			var environment = (ViewModelBase)(await Opened<DiagnosticsPageViewModel>(navigation))["Environment"];
+			await Press(navigation, environment, "PickEnvironment");
+			await Opened<EnvironmentPickerPageViewModel>(navigation);
+			var list = await Until(() => Descendants(Page(navigation)).OfType<ListView>().SingleOrDefault());
+			await UI.Run(() => list.Tap(ConfigurationType.Staging));
+
+			var changed = await dialogs.FirstAsync().Timeout(Timeout).ToTask();
+			Assert.Equal("The environment has changed, you may need to log out.", changed.Content);
+			changed.Choose(MessageDialogResult.Ok);
+			Assert.Equal(ConfigurationType.Staging, await ApplicationInitializer.Container.Resolve<IDiagnosticsService>().Environment.Get.ToTask(CancellationToken.None));
+			await Opened<DiagnosticsPageViewModel>(navigation);
+			await Until(() => Descendants(Page(navigation)).OfType<TextBlock>().FirstOrDefault(t => t.Text == "Staging"));
+			Assert.Empty(warnings.Messages);
+		}
+
 		private async Task<(IMultiNavigationController, ViewModelBase)> OpenSettings()
 		{
 			var navigation = await StartApp(null);
@@ -124,6 +153,14 @@ namespace CALLAZA.Messenger.Tests.Start
 			var box = await Until(() => Descendants(Page(navigation)).OfType<TextBox>().FirstOrDefault());
 			await UI.Run(() => box.Text = number);
 			await Click(navigation, page, "UpdatePersonalNumber");
+		}
+
+		/// <summary>Presses the visible button of the page shown bound to the view model's command.</summary>
+		private static async Task Press(IMultiNavigationController navigation, ViewModelBase viewModel, string command)
+		{
+			var button = await Until(() => Descendants(Page(navigation)).OfType<Button>()
+				.FirstOrDefault(b => b.Command != null && b.Command == viewModel[command] && b.Visibility == Visibility.Visible));
+			await UI.Run(() => new Windows.UI.Xaml.Automation.Peers.ButtonAutomationPeer(button).Invoke());
 		}
 
 		private static Page Page(IMultiNavigationController navigation) => (Page)navigation.History.Last().Page;

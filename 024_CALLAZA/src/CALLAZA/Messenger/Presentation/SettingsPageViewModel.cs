@@ -198,6 +198,7 @@ namespace CALLAZA.Messenger.Presentation
 
         private async Task ShowDiagnostics(CancellationToken ct)
         {
+            await _navigationController().NavigateToAsync(ct, () => new DiagnosticsPageViewModel());
         }
 
         #endregion

@@ -243,6 +243,8 @@ namespace Umbrella.Modules.Application
                     (state, param) => new GenericPickerViewModel<Patient>(state, param));
                 service.Register<ClientPhoneType, PickerParameter<ClientPhoneType>, GenericPickerViewModel<ClientPhoneType>>(
                     (state, param) => new GenericPickerViewModel<ClientPhoneType>(state, param));
+                service.Register<CALLAZA.Messenger.Client.ConfigurationType, object, EnvironmentPickerPageViewModel>(
+                    (state, param) => new EnvironmentPickerPageViewModel(state));
                 return service;
             });
         }
