@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using CALLAZA.Messenger.Presentation;
+using CALLAZA.Messenger.Views.Controls;
 using Umbrella.Navigation.Presentation.Multi;
 using Umbrella.View.Controls;
 using Windows.UI.Xaml;
@@ -45,6 +46,7 @@ namespace CALLAZA.Messenger.Tests.Start
 				is { Count: 1 } shown && shown[0].Entity.Id == sent.Id && !shown[0].Entity.IsFailed ? thread : null);
 			Assert.DoesNotContain(Items<MessageItemViewModel>(navigation), m => m.Entity.Message == "Running late today.");
 			Assert.DoesNotContain(_server.Store.Messages, m => m.Text == "Running late today.");
+			await Until(() => Find(navigation, tree => tree.OfType<TextBlock>().FirstOrDefault(t => t.Text == "Bella's tablets are ready." && Shown(t))));
 		}
 
 		/// <summary>
@@ -62,15 +64,16 @@ namespace CALLAZA.Messenger.Tests.Start
 			await AddNumber(thread, "5125550");
 			var error = await Until(() => Descendants(Window.Current.Content).OfType<FrameworkElement>().FirstOrDefault(e => e.DataContext is ErrorReportingViewModel));
 			Assert.Contains("Error", Descendants(error).OfType<TextBlock>().Select(t => t.Text));
-			await Tap(await Until(() => Descendants(error).OfType<ActiveButton>().FirstOrDefault(b => b.ActiveCommand == ((ViewModelBase)error.DataContext)["Cancel"] && IsShown(b))));
+			await Tap(await Until(() => Descendants(error).OfType<ActiveButton>().FirstOrDefault(b => b.ActiveCommand == ((ViewModelBase)error.DataContext)["Cancel"] && Shown(b))));
 			await AddNumber(thread, "5125550199");
 			await Until(() => thread["SelectedRecipients"] is ICollection<ContactItemViewModel> recipients
 				&& recipients.Any(r => r.Entity.CurrentPhone.PhoneNumber == "5125550199") ? thread : null);
 		}
 
 		/// <summary>
-		/// Composing: the contacts searched for are picked as recipients; with one, the message goes to that contact's
-		/// phone; with two, to each of them, and the thread goes back to the list.
+		/// Composing (the thread titled Compose, its recipients box shown): the contacts searched for are picked as
+		/// recipients; with one, the message goes to that contact's phone; with two, to each of them, and the thread goes
+		/// back to the list.
 		/// </summary>
 		[Fact]
 		public async Task A_message_composed_to_contacts_picked_in_the_search_reaches_each_of_them()
@@ -79,6 +82,8 @@ namespace CALLAZA.Messenger.Tests.Start
 			var conversations = await SignInAndAcceptTheTerms(navigation);
 
 			var thread = await Compose(navigation, conversations, "Silva");
+			await Until(() => Find(navigation, tree => tree.OfType<CALLAZACommandBar>().Any(bar => bar.Content as string == "Compose")
+				&& Shown(tree.OfType<RecipientSearchBox>().Single()) ? thread : null));
 			await UI.Run(() => thread["NewMessage"] = "Your results are in.");
 			await Run(thread, "SendMessage");
 			var sent = await Until(() => _server.Store.Messages.FirstOrDefault(m => m.Text == "Your results are in."));
@@ -147,7 +152,7 @@ namespace CALLAZA.Messenger.Tests.Start
 			var box = await Until(() => Descendants(Page(navigation)).OfType<TextBox>().FirstOrDefault(t => t.Name == "MessageInput"));
 			await UI.Run(() => box.Text = text);
 			await Until(() => thread["NewMessage"] as string == text ? thread : null);
-			await Tap(await Until(() => Descendants(Page(navigation)).OfType<ActiveButton>().FirstOrDefault(b => b.ActiveCommand == thread["SendMessage"] && IsShown(b))));
+			await Tap(await Until(() => Descendants(Page(navigation)).OfType<ActiveButton>().FirstOrDefault(b => b.ActiveCommand == thread["SendMessage"] && Shown(b))));
 			Assert.False(((MessageItemViewModel)(await Failed(navigation, text)).DataContext).Entity.IsSending);
 		}
 
@@ -163,7 +168,7 @@ namespace CALLAZA.Messenger.Tests.Start
 		/// <summary>The button shown under a failed message ("not delivered"), which opens its menu.</summary>
 		private static Task<Button> Failed(IMultiNavigationController navigation, string text)
 			=> Until(() => Descendants(Page(navigation)).OfType<Button>()
-				.FirstOrDefault(b => b.Flyout is MenuFlyout && b.DataContext is MessageItemViewModel m && m.Entity.Message == text && IsShown(b)));
+				.FirstOrDefault(b => b.Flyout is MenuFlyout && b.DataContext is MessageItemViewModel m && m.Entity.Message == text && Shown(b)));
 
 		/// <summary>Searches for the number and adds it as a new recipient.</summary>
 		private static async Task AddNumber(ViewModelBase thread, string number)
@@ -175,10 +180,19 @@ namespace CALLAZA.Messenger.Tests.Start
 
 		private static Task Tap(Button button) => UI.Run(() => new ButtonAutomationPeer(button).Invoke());
 
-		private static bool IsShown(UIElement element)
-			=> element == null || element.Visibility == Visibility.Visible && IsShown(VisualTreeHelper.GetParent(element) as UIElement);
-
 		private static Page Page(IMultiNavigationController navigation) => (Page)navigation.History.Last().Page;
+
+		/// <summary>Looks through the tree of the page shown on the UI thread (which changes the tree meanwhile).</summary>
+		private static T Find<T>(IMultiNavigationController navigation, System.Func<IEnumerable<DependencyObject>, T> find)
+		{
+			var found = default(T);
+			UI.Run(() => found = find(Descendants((Page)navigation.History.Last().Page))).Wait();
+			return found;
+		}
+
+		/// <summary>Whether the element and the elements around it are visible.</summary>
+		private static bool Shown(DependencyObject element)
+			=> element == null || (element as UIElement)?.Visibility != Visibility.Collapsed && Shown(VisualTreeHelper.GetParent(element));
 
 		/// <summary>The items of a list the page binds (its async value's data).</summary>
 		private static T[] Listed<T>(ViewModelBase viewModel, string name)

@@ -11,10 +11,7 @@ using Android.Runtime;
 using CALLAZA.Messenger.Presentation;
 using Umbrella.Modules.Application;
 using Umbrella.Navigation.Presentation.Multi;
-<<<<<<< HEAD
-=======
 using Umbrella.View.MessageDialog;
->>>>>>> slips2
 using velneNex.Umbrella.Patterns.Feeds;
 using Windows.UI.Xaml.Controls;
 using velneNex.Umbrella.Presentation.Light;
@@ -151,7 +148,6 @@ namespace CALLAZA.Messenger.Tests.Start
 			Assert.Equal(new[] { "15125550201" }, await PhonesShown(navigation));
 		}
 
-<<<<<<< HEAD
 		/// <summary>Starts the app as the launcher does (its main activity, which push notifications need).</summary>
 		private static async Task<IMultiNavigationController> LaunchMainActivity()
 		{
@@ -166,11 +162,10 @@ namespace CALLAZA.Messenger.Tests.Start
 
 		private static Task<List<string>> PhonesShown(IMultiNavigationController navigation)
 			=> Until(() => Items<ConversationItemViewModel>(navigation).Select(c => c.Entity.ClientPhone).ToList() is { Count: > 0 } shown ? shown : null);
-=======
+
 		/// <summary>Whether a text block of the page shown shows the text.</summary>
 		private static bool Shows(IMultiNavigationController navigation, string text)
 			=> Descendants((Page)navigation.History.Last().Page).OfType<TextBlock>().Any(block => block.Text == text);
->>>>>>> slips2
 
 		/// <summary>
 		/// Once the page asks for what is expected, presses the digits one after the other, each once the page shows the
