@@ -56,9 +56,17 @@ namespace CALLAZA.Messenger.Tests.Start
 
 		/// <summary>The items of the lists of the page shown.</summary>
 		protected static IEnumerable<T> Items<T>(IMultiNavigationController navigation)
-			=> Descendants((Page)navigation.History.Last().Page).OfType<ListViewBase>()
+			=> OnUIThread(() => Descendants((Page)navigation.History.Last().Page).OfType<ListViewBase>()
 				.SelectMany(list => (list.ItemsSource as IEnumerable)?.OfType<T>() ?? Enumerable.Empty<T>())
-				.ToList();
+				.ToList());
+
+		/// <summary>What <paramref name="look"/> finds, looked for on the UI thread (where the tree changes).</summary>
+		private static T OnUIThread<T>(Func<T> look)
+		{
+			var found = default(T);
+			UI.Run(() => found = look()).Wait();
+			return found;
+		}
 
 		/// <summary>Signs in with the Login page, then accepts the terms: the conversations open.</summary>
 		protected async Task<ViewModelBase> SignInAndAcceptTheTerms(IMultiNavigationController navigation)

@@ -208,11 +208,6 @@ namespace CALLAZA.Messenger.__Resources
 		public global::Android.Views.View Build() => new global::Windows.UI.Xaml.Controls.Grid();
 	}
 
-	internal class _TabMenu_cd33e79b2846966a7a3356e66abea0e1_TabMenuRDSC0
-	{
-		public global::Android.Views.View Build() => new global::Windows.UI.Xaml.Controls.Grid();
-	}
-
 	internal class _TextBox_5ed3b967d7236a630e4da7ff6e1299ce_TextBoxRDSC0
 	{
 		public global::Android.Views.View Build() => new global::Windows.UI.Xaml.Controls.Grid();

@@ -6,7 +6,7 @@ namespace CALLAZA.Messenger.__Resources
 	/// Builds the tab bar's visual tree once per call to Build. The tree keeps its named parts
 	/// reachable through the name scope and through the properties below.
 	/// </summary>
-	class _TabMenu_3d2d77f7686db3548740c472477135fd_TabMenuRDSC0
+	class _TabMenu_cd33e79b2846966a7a3356e66abea0e1_TabMenuRDSC0
 	{
 		/// <summary>
 		/// Returns a new Grid holding three tab buttons. The CurrentPage bindings assume the tree

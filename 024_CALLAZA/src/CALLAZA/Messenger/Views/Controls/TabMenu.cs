@@ -3,18 +3,26 @@ using Windows.UI.Xaml.Controls;
 
 namespace CALLAZA.Messenger.Views.Controls
 {
+	/// <summary>The tabs, numbered as the tab bar's template numbers its buttons.</summary>
+	public enum TabMenuPage
+	{
+		Conversations = 1,
+		Contacts = 2,
+		Settings = 3,
+	}
+
 	/// <summary>
-	/// The tab bar of a phone: one button per tab (conversations, contacts, settings); CurrentPage (1 to 3) is the
-	/// tab shown, which its template marks.
+	/// The tab bar of a phone: one button per tab (conversations, contacts, settings); CurrentPage is the tab shown,
+	/// which its template marks (and whose button it disables).
 	/// </summary>
 	public class TabMenu : Control
 	{
 		public static readonly DependencyProperty CurrentPageProperty =
-			DependencyProperty.Register("CurrentPage", typeof(int), typeof(TabMenu), new PropertyMetadata(1));
+			DependencyProperty.Register("CurrentPage", typeof(TabMenuPage), typeof(TabMenu), new PropertyMetadata(TabMenuPage.Conversations));
 
-		public int CurrentPage
+		public TabMenuPage CurrentPage
 		{
-			get { return (int)GetValue(CurrentPageProperty); }
+			get { return (TabMenuPage)GetValue(CurrentPageProperty); }
 			set { SetValue(CurrentPageProperty, value); }
 		}
 	}

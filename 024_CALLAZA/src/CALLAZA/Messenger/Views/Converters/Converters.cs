@@ -66,7 +66,7 @@ namespace CALLAZA.Messenger.Views.Converters
 	}
 
 	/// <summary>
-	/// The active tab page (1, 2 or 3) to the value of a tab, whose page is the parameter.
+	/// The active tab page (1, 2 or 3, or the tab of that number) to the value of a tab, whose page is the parameter.
 	/// </summary>
 	public class FromActiveTabPageToValueConverter : OneWayConverter
 	{
@@ -74,7 +74,7 @@ namespace CALLAZA.Messenger.Views.Converters
 		public object InactiveValue { get; set; }
 
 		public override object Convert(object value, Type targetType, object parameter, string language)
-			=> Equals(System.Convert.ToString(value, CultureInfo.InvariantCulture), System.Convert.ToString(parameter, CultureInfo.InvariantCulture)) ? ActiveValue : InactiveValue;
+			=> Equals(System.Convert.ToString(value is Enum ? System.Convert.ToInt32(value, CultureInfo.InvariantCulture) : value, CultureInfo.InvariantCulture), System.Convert.ToString(parameter, CultureInfo.InvariantCulture)) ? ActiveValue : InactiveValue;
 	}
 
 	public class FromEmptyStringToCustomValueConverter : OneWayConverter
