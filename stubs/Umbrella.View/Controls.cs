@@ -1,6 +1,6 @@
 // Stand-in for Umbrella.View.Controls (and Umbrella.Modules.ExtendedSplashScreen), the view library's controls the app's XAML and generated styles use: the
 // async-value presenter (shows a view model's async value through its waiting, value, empty and error templates),
-// the active button (enabled as its active command can execute), the star stack panel, the delayed, animated and path controls.
+// the active button (a click runs its active command; enabled as it can execute), the star stack panel, the delayed, animated and path controls.
 using System;
 using System.Collections;
 using System.ComponentModel;
@@ -56,6 +56,16 @@ namespace Umbrella.View.Controls
 		}
 
 		private void OnCanExecuteChanged(object sender, EventArgs e) => UpdateIsEnabled();
+
+		/// <summary>What a tap does: Click and the command, then the active command with the command parameter when it can execute.</summary>
+		protected override void OnClick()
+		{
+			base.OnClick();
+			if (ActiveCommand?.CanExecute(CommandParameter) == true)
+			{
+				ActiveCommand.Execute(CommandParameter);
+			}
+		}
 
 		private void UpdateIsEnabled()
 		{

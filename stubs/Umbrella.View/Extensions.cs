@@ -54,7 +54,8 @@ namespace Umbrella.View.Extensions
 	/// <summary>Keeps a list's selected items and a (two-way) bound collection of items in step.</summary>
 	public static class ListViewBaseMultipleSelectionBehavior
 	{
-		public static DependencyProperty SelectedItemsProperty { get; } = Dp.Attached<ListViewBase, object>("SelectedItems", null, OnSelectedItemsChanged);
+		// The default is a value no binding gives, so that the first value bound (none too) hooks the list.
+		public static DependencyProperty SelectedItemsProperty { get; } = Dp.Attached<ListViewBase, object>("SelectedItems", new object[0], OnSelectedItemsChanged);
 		private static DependencyProperty IsUpdatingProperty { get; } = Dp.Attached<ListViewBase, bool>("IsUpdating");
 
 		public static object GetSelectedItems(DependencyObject element) => element.GetValue(SelectedItemsProperty);

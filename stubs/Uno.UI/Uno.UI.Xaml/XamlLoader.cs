@@ -27,7 +27,7 @@ namespace Uno.UI.Xaml
 		/// <summary>The content property of the types whose children go to a property.</summary>
 		private static readonly (Type type, string property)[] _contentProperties =
 		{
-			(typeof(Panel), "Children"), (typeof(ContentControl), "Content"), (typeof(ContentPresenter), "Content"), (typeof(Border), "Child"),
+			(typeof(Panel), "Children"), (typeof(CommandBar), "PrimaryCommands"), (typeof(ContentControl), "Content"), (typeof(ContentPresenter), "Content"), (typeof(Border), "Child"),
 			(typeof(UserControl), "Content"), (typeof(ItemsControl), "Items"), (typeof(TextBlock), "Inlines"), (typeof(Span), "Inlines"),
 			(typeof(Run), "Text"), (typeof(Style), "Setters"), (typeof(VisualState), "Storyboard"), (typeof(VisualStateGroup), "States"),
 			(typeof(Storyboard), "Children"), (typeof(ObjectAnimationUsingKeyFrames), "KeyFrames"), (typeof(MenuFlyout), "Items"),

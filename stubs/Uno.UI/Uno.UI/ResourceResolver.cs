@@ -1,6 +1,7 @@
 // Stand-in for Uno.UI.ResourceResolver and the generated code's resource helpers: resolves keys in the element's
-// and its ancestors' resources, the application's, then dictionaries registered by source; applies values later
-// when the element is not in a tree yet (and logs those it never finds).
+// and its ancestors' resources (for a static look-up, those of the element a template is being built for), the
+// application's, then dictionaries registered by source; applies values later when the element is not in a tree yet
+// (and logs those it never finds).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -20,6 +21,10 @@ namespace Uno.UI
 	{
 		private static readonly Dictionary<string, Func<ResourceDictionary>> _bySource = new Dictionary<string, Func<ResourceDictionary>>(StringComparer.OrdinalIgnoreCase);
 		private static readonly ConditionalWeakTable<DependencyObject, List<(DependencyProperty dp, object key)>> _pending = new();
+
+		/// <summary>The element a template is being built for.</summary>
+		[ThreadStatic]
+		private static DependencyObject _building;
 
 		/// <summary>The framework's own resources (of the light theme), searched last.</summary>
 		public static ResourceDictionary SystemResources { get; } = new ResourceDictionary
@@ -45,8 +50,27 @@ namespace Uno.UI
 			return factory?.Invoke();
 		}
 
+		/// <summary>Runs <paramref name="build"/> (a template's content) for <paramref name="host"/>.</summary>
+		internal static T Building<T>(DependencyObject host, Func<T> build)
+		{
+			var outer = _building;
+			_building = host;
+			try
+			{
+				return build();
+			}
+			finally
+			{
+				_building = outer;
+			}
+		}
+
 		public static bool ResolveResourceStatic(object key, out object value, object context = null)
 		{
+			if (_building != null && TryFindAround(_building, key, out value))
+			{
+				return true;
+			}
 			if (Application.Current?.Resources.TryGetValue(key, out value) == true)
 			{
 				return true;
@@ -59,6 +83,9 @@ namespace Uno.UI
 
 		/// <summary>Looks <paramref name="key"/> up from <paramref name="element"/> upwards.</summary>
 		internal static bool TryFind(DependencyObject element, object key, out object value)
+			=> TryFindAround(element, key, out value) || ResolveResourceStatic(key, out value);
+
+		private static bool TryFindAround(DependencyObject element, object key, out object value)
 		{
 			foreach (var e in new[] { element }.Concat(element.Store.Ancestors()))
 			{
@@ -67,7 +94,8 @@ namespace Uno.UI
 					return true;
 				}
 			}
-			return ResolveResourceStatic(key, out value);
+			value = null;
+			return false;
 		}
 
 		public static void ApplyResource(DependencyObject owner, DependencyProperty property, object resourceKey, bool isThemeResourceExtension, object context = null)

@@ -1,6 +1,7 @@
 // Stand-in for Uno.UI.Toolkit (visible-bounds padding, elevation, command bar extensions), Uno.UI's list panel and
 // the GlobalStaticResources classes of Uno.UI, its Fluent theme and toolkit: their resources and styles are this
-// stand-in's defaults, so they register nothing.
+// stand-in's defaults, so they register nothing. Also the automation peers, through which a user's taps come in:
+// invoking a button (a hyperlink button), a list item or a menu item taps it; toggling a check box taps it.
 using System.Windows.Input;
 using Windows.UI;
 using Windows.UI.Xaml;
@@ -140,8 +141,14 @@ namespace Windows.UI.Xaml.Automation.Peers
 		public UIElement Owner { get; }
 	}
 
-	public class ListViewItemAutomationPeer : FrameworkElementAutomationPeer
+	/// <summary>A list's item as accessibility tools see it: invoking it taps the item (its list's item click and selection).</summary>
+	public class ListViewItemAutomationPeer : FrameworkElementAutomationPeer, Provider.IInvokeProvider
 	{
+		public ListViewItemAutomationPeer(Controls.ListViewItem owner) : base(owner)
+		{
+		}
+
+		public void Invoke() => ((Controls.ListViewBase)((Controls.ListViewItem)Owner).Parent).OnItemTapped(Owner);
 	}
 
 	/// <summary>A button as accessibility tools see it: invoking it clicks the button.</summary>
@@ -153,6 +160,36 @@ namespace Windows.UI.Xaml.Automation.Peers
 
 		public void Invoke() => ((Controls.Button)Owner).RaiseClick();
 	}
+
+	/// <summary>A hyperlink button as accessibility tools see it: invoking it clicks the button.</summary>
+	public class HyperlinkButtonAutomationPeer : FrameworkElementAutomationPeer, Provider.IInvokeProvider
+	{
+		public HyperlinkButtonAutomationPeer(Controls.HyperlinkButton owner) : base(owner)
+		{
+		}
+
+		public void Invoke() => ((Controls.HyperlinkButton)Owner).RaiseClick();
+	}
+
+	/// <summary>A check box (a toggle button) as accessibility tools see it: toggling it taps it.</summary>
+	public class ToggleButtonAutomationPeer : FrameworkElementAutomationPeer, Provider.IToggleProvider
+	{
+		public ToggleButtonAutomationPeer(Controls.Primitives.ToggleButton owner) : base(owner)
+		{
+		}
+
+		public void Toggle() => ((Controls.Primitives.ToggleButton)Owner).RaiseClick();
+	}
+
+	/// <summary>A menu item as accessibility tools see it: invoking it taps the item.</summary>
+	public class MenuFlyoutItemAutomationPeer : FrameworkElementAutomationPeer, Provider.IInvokeProvider
+	{
+		public MenuFlyoutItemAutomationPeer(Controls.MenuFlyoutItem owner) : base(owner)
+		{
+		}
+
+		public void Invoke() => ((Controls.MenuFlyoutItem)Owner).OnTapped();
+	}
 }
 
 namespace Windows.UI.Xaml.Automation.Provider
@@ -160,5 +197,10 @@ namespace Windows.UI.Xaml.Automation.Provider
 	public interface IInvokeProvider
 	{
 		void Invoke();
+	}
+
+	public interface IToggleProvider
+	{
+		void Toggle();
 	}
 }

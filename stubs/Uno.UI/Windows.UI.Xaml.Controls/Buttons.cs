@@ -1,5 +1,6 @@
 // Stand-in for the buttons, toggles, icons, flyouts and command bars of Windows.UI.Xaml.Controls: a click runs the
-// bound command (when it can execute) and raises Click.
+// bound command (when it can execute) and raises Click; a toggle's click toggles it first, a button's shows its flyout;
+// a menu item's tap closes its menu, raises Click and runs its command.
 using System;
 using System.Collections.Generic;
 using System.Windows.Input;
@@ -46,6 +47,13 @@ namespace Windows.UI.Xaml.Controls.Primitives
 
 		private void OnIsCheckedChanged(bool? value)
 			=> (value == true ? Checked : value == false ? Unchecked : Indeterminate)?.Invoke(this, new RoutedEventArgs(this));
+
+		/// <summary>What a tap does: checked when it was not, unchecked when it was; then Click and the command.</summary>
+		protected override void OnClick()
+		{
+			IsChecked = IsChecked == false;
+			base.OnClick();
+		}
 	}
 
 	public class RangeBase : Control
@@ -88,6 +96,21 @@ namespace Windows.UI.Xaml.Controls.Primitives
 		public bool UseNativePopup { get; set; }
 
 		public event EventHandler<object> Closed;
+
+		public void ShowAt(FrameworkElement placementTarget)
+		{
+			Target = placementTarget;
+			IsOpen = true;
+		}
+
+		public void Hide()
+		{
+			if (IsOpen)
+			{
+				IsOpen = false;
+				Closed?.Invoke(this, null);
+			}
+		}
 	}
 }
 
@@ -100,6 +123,13 @@ namespace Windows.UI.Xaml.Controls
 		public static DependencyProperty FlyoutProperty { get; } = Reg<Button, FlyoutBase>("Flyout");
 
 		public FlyoutBase Flyout { get => (FlyoutBase)GetValue(FlyoutProperty); set => SetValue(FlyoutProperty, value); }
+
+		/// <summary>What a tap does: its flyout shown at it, then Click and the command.</summary>
+		protected override void OnClick()
+		{
+			Flyout?.ShowAt(this);
+			base.OnClick();
+		}
 	}
 
 	public class HyperlinkButton : ButtonBase
@@ -185,6 +215,17 @@ namespace Windows.UI.Xaml.Controls
 		public IconElement Icon { get => (IconElement)GetValue(IconProperty); set => SetValue(IconProperty, value); }
 
 		public event RoutedEventHandler Click;
+
+		/// <summary>What a tap does: its menu closes, Click is raised, then the command runs when it can execute.</summary>
+		internal void OnTapped()
+		{
+			(Parent as FlyoutBase)?.Hide();
+			Click?.Invoke(this, new RoutedEventArgs(this));
+			if (Command?.CanExecute(CommandParameter) == true)
+			{
+				Command.Execute(CommandParameter);
+			}
+		}
 	}
 
 	public sealed class MenuFlyoutItemCollection : OwnedCollection<MenuFlyoutItemBase>

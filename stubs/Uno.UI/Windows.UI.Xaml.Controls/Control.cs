@@ -18,6 +18,9 @@ namespace Windows.UI.Xaml
 		public FrameworkTemplate(Func<View> factory) => _factory = factory;
 
 		public View LoadContent() => _factory?.Invoke();
+
+		/// <summary>Builds the content for <paramref name="host"/>: the resources its code looks up are found from the host upwards first.</summary>
+		internal View LoadContent(DependencyObject host) => Uno.UI.ResourceResolver.Building(host, LoadContent);
 	}
 
 	public class DataTemplate : FrameworkTemplate
@@ -124,7 +127,7 @@ namespace Windows.UI.Xaml.Controls
 			{
 				return false;
 			}
-			_templateRoot = Template.LoadContent() as UIElement;
+			_templateRoot = Template.LoadContent(this) as UIElement;
 			if (_templateRoot == null)
 			{
 				return false;
@@ -186,7 +189,7 @@ namespace Windows.UI.Xaml.Controls
 				return null;
 			}
 			template ??= selector?.SelectTemplate(content, host);
-			if (template?.LoadContent() is UIElement root)
+			if (template?.LoadContent(host) is UIElement root)
 			{
 				if (root is FrameworkElement fe)
 				{

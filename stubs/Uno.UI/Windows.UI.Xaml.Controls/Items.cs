@@ -1,6 +1,8 @@
 // Stand-in for ItemsControl, ListView and the selectors of Windows.UI.Xaml.Controls: items (or the items source,
 // followed through INotifyCollectionChanged) are materialized through the item template into containers whose
-// data context is the item.
+// data context is the item; with a group style, a source of groups shows each group's header and items. A list
+// view builds its header and footer templates; a tap on an item's container raises ItemClick (when item clicks are
+// enabled) and selects the item as the selection mode says.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -29,7 +31,8 @@ namespace Windows.UI.Xaml.Controls
 		public static DependencyProperty ItemContainerStyleSelectorProperty { get; } = Reg<ItemsControl, StyleSelector>("ItemContainerStyleSelector");
 		public static DependencyProperty ItemContainerTransitionsProperty { get; } = Reg<ItemsControl, TransitionCollection>("ItemContainerTransitions");
 
-		private readonly List<UIElement> _containers = new List<UIElement>();
+		/// <summary>The containers shown, with the item each shows (a group header, its group).</summary>
+		private readonly Dictionary<UIElement, object> _containers = new Dictionary<UIElement, object>();
 
 		public ItemsControl()
 		{
@@ -43,6 +46,7 @@ namespace Windows.UI.Xaml.Controls
 		}
 
 		public ItemCollection Items { get; } = new ItemCollection();
+		public IList<GroupStyle> GroupStyle { get; } = new List<GroupStyle>();
 
 		public object ItemsSource { get => GetValue(ItemsSourceProperty); set => SetValue(ItemsSourceProperty, value); }
 		public DataTemplate ItemTemplate { get => (DataTemplate)GetValue(ItemTemplateProperty); set => SetValue(ItemTemplateProperty, value); }
@@ -90,37 +94,60 @@ namespace Windows.UI.Xaml.Controls
 			}
 		}
 
-		/// <summary>Makes one container per item (again, whenever the items change).</summary>
+		public object ItemFromContainer(DependencyObject container) => container is UIElement element && _containers.TryGetValue(element, out var item) ? item : null;
+
+		/// <summary>Makes one container per item, or per group a header and its items' containers (again, whenever the items change).</summary>
 		private void Materialize()
 		{
-			foreach (var container in _containers)
+			foreach (var container in _containers.Keys)
 			{
 				DependencyObjectStore.Release(this, container);
 			}
 			_containers.Clear();
+			var groupStyle = GroupStyle.FirstOrDefault();
 			foreach (var item in ShownItems)
 			{
-				UIElement container;
-				if (IsItemItsOwnContainerOverride(item))
+				if (groupStyle != null && item is IEnumerable group && !(item is string))
 				{
-					container = (UIElement)item;
+					var items = group.Cast<object>().ToList();
+					if (items.Count > 0 || !groupStyle.HidesIfEmpty)
+					{
+						Show(new ListViewHeaderItem { ContentTemplate = groupStyle.HeaderTemplate, Content = group }, group);
+					}
+					items.ForEach(Materialize);
 				}
 				else
 				{
-					container = (UIElement)GetContainerForItemOverride();
-					if (container is FrameworkElement fe)
-					{
-						fe.DataContext = item;
-						if ((ItemContainerStyle ?? ItemContainerStyleSelector?.SelectStyle(item, fe)) is Style style)
-						{
-							fe.Style = style;
-						}
-					}
-					PrepareContainerForItemOverride(container, item);
+					Materialize(item);
 				}
-				_containers.Add(container);
-				DependencyObjectStore.Adopt(this, container);
 			}
+		}
+
+		private void Materialize(object item)
+		{
+			if (IsItemItsOwnContainerOverride(item))
+			{
+				Show((UIElement)item, item);
+				return;
+			}
+			var container = (UIElement)GetContainerForItemOverride();
+			if (container is FrameworkElement fe)
+			{
+				fe.DataContext = item;
+				if ((ItemContainerStyle ?? ItemContainerStyleSelector?.SelectStyle(item, fe)) is Style style)
+				{
+					fe.Style = style;
+				}
+			}
+			// In the tree before its template is built, so that the template finds the resources around the list.
+			Show(container, item);
+			PrepareContainerForItemOverride(container, item);
+		}
+
+		private void Show(UIElement container, object item)
+		{
+			_containers.Add(container, item);
+			DependencyObjectStore.Adopt(this, container);
 		}
 	}
 
@@ -153,6 +180,8 @@ namespace Windows.UI.Xaml.Controls
 
 	public sealed class ItemClickEventArgs : RoutedEventArgs
 	{
+		internal ItemClickEventArgs(object clickedItem) => ClickedItem = clickedItem;
+
 		public object ClickedItem { get; }
 	}
 
@@ -177,8 +206,11 @@ namespace Windows.UI.Xaml.Controls
 		private void OnSelectedItemChanged(object oldItem, object newItem)
 		{
 			SelectedIndex = ShownItems.IndexOf(newItem);
-			SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(oldItem == null ? new object[0] : new[] { oldItem }, newItem == null ? new object[0] : new[] { newItem }));
+			OnSelectionChanged(oldItem == null ? new object[0] : new[] { oldItem }, newItem == null ? new object[0] : new[] { newItem });
 		}
+
+		private protected void OnSelectionChanged(IList<object> removedItems, IList<object> addedItems)
+			=> SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(removedItems, addedItems));
 
 		private void OnSelectedIndexChanged(int index)
 		{
@@ -189,11 +221,11 @@ namespace Windows.UI.Xaml.Controls
 
 	public class ListViewBase : Selector
 	{
-		public static DependencyProperty SelectionModeProperty { get; } = Reg<ListViewBase>("SelectionMode", ListViewSelectionMode.Single);
+		public static DependencyProperty SelectionModeProperty { get; } = Reg<ListViewBase>("SelectionMode", ListViewSelectionMode.Single, (d, e) => ((ListViewBase)d).OnSelectionModeChanged());
 		public static DependencyProperty IsItemClickEnabledProperty { get; } = Reg<ListViewBase>("IsItemClickEnabled", false);
 		public static DependencyProperty IsSwipeEnabledProperty { get; } = Reg<ListViewBase>("IsSwipeEnabled", true);
-		public static DependencyProperty HeaderTemplateProperty { get; } = Reg<ListViewBase, DataTemplate>("HeaderTemplate");
-		public static DependencyProperty FooterTemplateProperty { get; } = Reg<ListViewBase, DataTemplate>("FooterTemplate");
+		public static DependencyProperty HeaderTemplateProperty { get; } = Reg<ListViewBase, DataTemplate>("HeaderTemplate", (d, e) => ((ListViewBase)d).Build(ref ((ListViewBase)d)._header, (DataTemplate)e.NewValue));
+		public static DependencyProperty FooterTemplateProperty { get; } = Reg<ListViewBase, DataTemplate>("FooterTemplate", (d, e) => ((ListViewBase)d).Build(ref ((ListViewBase)d)._footer, (DataTemplate)e.NewValue));
 		public static DependencyProperty RefreshOnCollectionChangedProperty { get; } = Reg<ListViewBase>("RefreshOnCollectionChanged", false);
 
 		public ListViewSelectionMode SelectionMode { get => (ListViewSelectionMode)GetValue(SelectionModeProperty); set => SetValue(SelectionModeProperty, value); }
@@ -204,9 +236,71 @@ namespace Windows.UI.Xaml.Controls
 		public bool RefreshOnCollectionChanged { get => (bool)GetValue(RefreshOnCollectionChangedProperty); set => SetValue(RefreshOnCollectionChangedProperty, value); }
 
 		public IList<object> SelectedItems { get; } = new List<object>();
-		public IList<GroupStyle> GroupStyle { get; } = new List<GroupStyle>();
 
 		public event ItemClickEventHandler ItemClick;
+
+		private UIElement _header;
+		private UIElement _footer;
+
+		/// <summary>Shows the header or footer <paramref name="template"/> builds, in the list's data context.</summary>
+		private void Build(ref UIElement built, DataTemplate template)
+		{
+			DependencyObjectStore.Release(this, built);
+			built = template?.LoadContent(this) as UIElement;
+			DependencyObjectStore.Adopt(this, built);
+		}
+
+		/// <summary>A list whose selection mode becomes None drops its selection.</summary>
+		private void OnSelectionModeChanged()
+		{
+			if (SelectionMode == ListViewSelectionMode.None)
+			{
+				var removed = SelectedItems.ToArray();
+				SelectedItems.Clear();
+				if (SelectedItem != null)
+				{
+					SelectedItem = null;
+				}
+				else if (removed.Length > 0)
+				{
+					OnSelectionChanged(removed, new object[0]);
+				}
+			}
+		}
+
+		/// <summary>
+		/// What a tap on an item's container does: ItemClick when item clicks are enabled, then the selection: the item
+		/// alone (Single, Extended: no modifier key here), or the item added to or removed from the selected items
+		/// (Multiple).
+		/// </summary>
+		internal void OnItemTapped(DependencyObject container)
+		{
+			var item = ItemFromContainer(container);
+			if (IsItemClickEnabled)
+			{
+				ItemClick?.Invoke(this, new ItemClickEventArgs(item));
+			}
+			switch (SelectionMode)
+			{
+				case ListViewSelectionMode.Single:
+				case ListViewSelectionMode.Extended:
+					SelectedItems.Clear();
+					SelectedItems.Add(item);
+					SelectedItem = item;
+					break;
+				case ListViewSelectionMode.Multiple:
+					if (SelectedItems.Remove(item))
+					{
+						OnSelectionChanged(new[] { item }, new object[0]);
+					}
+					else
+					{
+						SelectedItems.Add(item);
+						OnSelectionChanged(new object[0], new[] { item });
+					}
+					break;
+			}
+		}
 	}
 
 	public class ListView : ListViewBase

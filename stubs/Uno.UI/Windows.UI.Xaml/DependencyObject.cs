@@ -198,6 +198,8 @@ namespace Windows.UI.Xaml
 			}
 		}
 
+		public BindingExpression GetBindingExpression(DependencyProperty dp) => _bindings.GetValueOrDefault(dp);
+
 		public void SetBinding(string propertyName, BindingBase binding)
 		{
 			var dp = DependencyProperty.Find(Owner.GetType(), propertyName)

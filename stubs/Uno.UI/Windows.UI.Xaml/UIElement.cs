@@ -7,6 +7,7 @@ using Uno.UI;
 using Uno.UI.Controls;
 using Windows.Foundation;
 using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Data;
 using Windows.UI.Xaml.Input;
 using Windows.UI.Xaml.Media;
 
@@ -181,6 +182,8 @@ namespace Windows.UI.Xaml
 		public virtual void CreationComplete() => IsParsing = false;
 
 		public object FindName(string name) => NameScope.FindInScopes(this, name);
+
+		public BindingExpression GetBindingExpression(DependencyProperty dp) => Store.GetBindingExpression(dp);
 
 		private void OnStyleChanged(Style oldStyle, Style newStyle)
 		{
