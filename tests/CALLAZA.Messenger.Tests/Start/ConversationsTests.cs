@@ -18,14 +18,13 @@ namespace CALLAZA.Messenger.Tests.Start
 		{
 			var phone = _server.Store.Conversations.First().ClientPhone;
 			var navigation = await StartApp(null);
-			var conversations = await SignInAndAcceptTheTerms(navigation);
+			await SignInAndAcceptTheTerms(navigation);
 
-			var item = await Until(() => Items<ConversationItemViewModel>(navigation).FirstOrDefault(c => c.Entity.ClientPhone == phone));
-			await Run(conversations, "ShowMessageDetails", item);
+			await TapItem<ConversationItemViewModel>(navigation, c => c.Entity.ClientPhone == phone);
 			var thread = await Opened<ConversationThreadPageViewModel>(navigation);
 			await Until(() => Items<MessageItemViewModel>(navigation).FirstOrDefault());
-			await UI.Run(() => thread["NewMessage"] = "See you at 3pm.");
-			await Run(thread, "SendMessage");
+			await TypeInto(navigation, "[NewMessage]", "See you at 3pm.");
+			await Tap(navigation, thread, "SendMessage");
 
 			var sent = await Until(() => _server.Store.Messages.FirstOrDefault(m => m.Text == "See you at 3pm."));
 			Assert.Equal(phone, sent.ClientPhone);

@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using System.Windows.Input;
 using Android.Runtime;
 using CALLAZA.Messenger.AppFramework.Entities;
 using CALLAZA.Messenger.Client;
@@ -15,8 +16,11 @@ using Umbrella.Navigation.Presentation.Multi;
 using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients;
 using Windows.UI.Core;
 using Windows.UI.Xaml;
+using Windows.UI.Xaml.Automation.Peers;
 using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
 using Windows.UI.Xaml.Media;
+using Umbrella.View.Controls;
 using velneNex.Umbrella.Presentation.Light;
 using Xunit;
 
@@ -68,14 +72,104 @@ namespace CALLAZA.Messenger.Tests.Start
 			return found;
 		}
 
-		/// <summary>Signs in with the Login page, then accepts the terms: the conversations open.</summary>
+		/// <summary>Signs in with the Login page, then ticks the terms' check box and taps Accept: the conversations open.</summary>
 		protected async Task<ViewModelBase> SignInAndAcceptTheTerms(IMultiNavigationController navigation)
+		{
+			await AcceptTheTerms(navigation);
+			return await Opened<ConversationsPageViewModel>(navigation);
+		}
+
+		/// <summary>Signs in with the Login page, then ticks the terms' check box and taps Accept.</summary>
+		protected async Task AcceptTheTerms(IMultiNavigationController navigation)
 		{
 			await SignIn();
 			var terms = await Opened<AcceptTermsViewModel>(navigation);
-			await UI.Run(() => terms["AreTermsAndConditionsAgreed"] = true);
-			await Run(terms, "AcceptTermsAndConditions");
-			return await Opened<ConversationsPageViewModel>(navigation);
+			await TapCheckBox(navigation, "[AreTermsAndConditionsAgreed]");
+			await Tap(navigation, terms, "AcceptTermsAndConditions");
+		}
+
+		/// <summary>Taps the tab bar's button of a tab: "ActivateConversations", "ActivateContacts" or "ActivateSettings".</summary>
+		protected static Task ShowTab(IMultiNavigationController navigation, string tab)
+			=> Tap(navigation, (ViewModelBase)((ViewModelBase)((Page)navigation.History.Last().Page).DataContext)["MenuViewModel"], tab);
+
+		/// <summary>
+		/// Taps the button of the screen bound to the view model's command (its Command or ActiveCommand), with that
+		/// parameter when one is given, once one is visible and enabled (the command able to run, as the real buttons
+		/// are enabled).
+		/// </summary>
+		protected static async Task Tap(IMultiNavigationController navigation, ViewModelBase viewModel, string command, object parameter = null)
+		{
+			var button = await Until(() => Seen(navigation, (ButtonBase b) => b.IsEnabled && viewModel[command] is ICommand bound
+				&& (b.Command == bound || (b as ActiveButton)?.ActiveCommand == bound) && bound.CanExecute(b.CommandParameter)
+				&& (parameter == null || Equals(b.CommandParameter, parameter))));
+			await UI.Run(() =>
+			{
+				if (button is HyperlinkButton link)
+				{
+					new HyperlinkButtonAutomationPeer(link).Invoke();
+				}
+				else
+				{
+					new ButtonAutomationPeer((Button)button).Invoke();
+				}
+			});
+		}
+
+		/// <summary>Taps the check box of the screen whose check is bound to <paramref name="path"/> (e.g. "[AreTermsAndConditionsAgreed]").</summary>
+		protected static async Task TapCheckBox(IMultiNavigationController navigation, string path)
+		{
+			var box = await Until(() => Seen(navigation, (CheckBox b) => b.IsEnabled && Bound(b, ToggleButton.IsCheckedProperty) == path));
+			await UI.Run(() => new ToggleButtonAutomationPeer(box).Toggle());
+		}
+
+		/// <summary>Taps the item of a list of the screen that <paramref name="which"/> picks (in a grouped list, among its groups' items), once one shows; returns it.</summary>
+		protected static async Task<T> TapItem<T>(IMultiNavigationController navigation, Func<T, bool> which)
+		{
+			var container = await Until(() => Seen(navigation, (ListViewItem c) => c.Content is T item && which(item)));
+			await UI.Run(() => new ListViewItemAutomationPeer(container).Invoke());
+			return (T)container.Content;
+		}
+
+		/// <summary>Taps the button of the screen whose menu offers the view model's command, then that menu item.</summary>
+		protected static async Task TapMenuItem(IMultiNavigationController navigation, ViewModelBase viewModel, string command)
+		{
+			var button = await Until(() => Seen(navigation, (Button b) => b.IsEnabled && b.Flyout is MenuFlyout menu && MenuItem(menu, viewModel[command]) != null));
+			await UI.Run(() =>
+			{
+				new ButtonAutomationPeer(button).Invoke();
+				var menu = (MenuFlyout)button.Flyout;
+				Assert.True(menu.IsOpen);
+				new MenuFlyoutItemAutomationPeer(MenuItem(menu, viewModel[command])).Invoke();
+			});
+		}
+
+		/// <summary>Types <paramref name="text"/> into the text box of the screen whose text is bound to <paramref name="path"/> (e.g. "[NewMessage]").</summary>
+		protected static async Task TypeInto(IMultiNavigationController navigation, string path, string text)
+		{
+			var box = await Until(() => Seen(navigation, (TextBox b) => b.IsEnabled && Bound(b, TextBox.TextProperty) == path));
+			await UI.Run(() => box.Text = text);
+		}
+
+		private static MenuFlyoutItem MenuItem(MenuFlyout menu, object command)
+			=> menu.Items.OfType<MenuFlyoutItem>().FirstOrDefault(item => item.Command != null && item.Command == command);
+
+		private static string Bound(FrameworkElement element, DependencyProperty property) => element.GetBindingExpression(property)?.ParentBinding.Path?.Path;
+
+		/// <summary>
+		/// The first visible element of the screen (the page on top, and the panel of the messages shown over it) that
+		/// <paramref name="matches"/>.
+		/// </summary>
+		private static T Seen<T>(IMultiNavigationController navigation, Func<T, bool> matches) where T : UIElement
+			=> OnUIThread(() => new[] { (UIElement)navigation.History.Last().Page, Shell.GetInstance().AsyncPanel }
+				.SelectMany(Descendants).OfType<T>()
+				.FirstOrDefault(element => matches(element) && new[] { element }.Concat(Ancestors(element)).All(e => (e as UIElement)?.Visibility != Visibility.Collapsed)));
+
+		private static IEnumerable<DependencyObject> Ancestors(DependencyObject element)
+		{
+			for (var parent = VisualTreeHelper.GetParent(element); parent != null; parent = VisualTreeHelper.GetParent(parent))
+			{
+				yield return parent;
+			}
 		}
 
 		protected static async Task<ViewModelBase> Opened<TViewModel>(IMultiNavigationController navigation)

@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -12,7 +11,6 @@ using Umbrella.Navigation.Presentation.Multi;
 using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients;
 using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients;
 using Windows.UI.Xaml;
-using Windows.UI.Xaml.Controls;
 using velneNex.Umbrella.Presentation.Light;
 using Xunit;
 
@@ -60,15 +58,11 @@ namespace CALLAZA.Messenger.Tests.Start
 		{
 			using var warnings = new CALLAZA.Messenger.Tests.Views.Warnings();
 			var navigation = await StartApp(null);
-			var conversations = await SignInAndAcceptTheTerms(navigation);
+			await SignInAndAcceptTheTerms(navigation);
 
-			await Run((ViewModelBase)conversations["MenuViewModel"], "ActivateContacts");
-			var contacts = await Opened<ContactsPageViewModel>(navigation);
-			var contact = await Until(() => Descendants((Page)navigation.History.Last().Page).OfType<ListViewBase>()
-				.SelectMany(list => (list.ItemsSource as IEnumerable)?.Cast<IEnumerable>() ?? Enumerable.Empty<IEnumerable>())
-				.SelectMany(group => group.Cast<ContactItemViewModel>())
-				.FirstOrDefault());
-			await Run(contacts, "ShowContactDetails", contact);
+			await ShowTab(navigation, "ActivateContacts");
+			await Opened<ContactsPageViewModel>(navigation);
+			await TapItem<ContactItemViewModel>(navigation, contact => true);
 			var details = await Opened<ContactDetailsPageViewModel>(navigation);
 
 			var phone = await Until(() => ((ClientPhoneItemViewModel[])details["EditableClientPhones"])?.FirstOrDefault());
@@ -80,7 +74,9 @@ namespace CALLAZA.Messenger.Tests.Start
 			await Opened<ContactDetailsPageViewModel>(navigation);
 			await Until(() => phone["PhoneLabel"] == label ? phone : null);
 
-			await Run((ViewModelBase)contacts["MenuViewModel"], "ActivateSettings");
+			await UI.Run(() => navigation.GoBackAsync(CancellationToken.None));
+			await Opened<ContactsPageViewModel>(navigation);
+			await ShowTab(navigation, "ActivateSettings");
 			await Opened<SettingsPageViewModel>(navigation);
 			Assert.Empty(warnings.Messages);
 		}
