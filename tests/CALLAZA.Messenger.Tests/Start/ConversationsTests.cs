@@ -29,9 +29,8 @@ namespace CALLAZA.Messenger.Tests.Start
 			var phone = _server.Store.Clients.SelectMany(c => c.Phones).First(p => (string)p["PhoneNumber"] == "5125550101");
 			phone["OptInStatusId"] = 0;
 			var navigation = await StartApp(null);
-			var conversations = await SignInAndAcceptTheTerms(navigation);
-			var item = await Until(() => Items<ConversationItemViewModel>(navigation).FirstOrDefault(c => c.Entity.ClientPhone == "15125550101"));
-			await Run(conversations, "ShowMessageDetails", item);
+			await SignInAndAcceptTheTerms(navigation);
+			await TapItem<ConversationItemViewModel>(navigation, c => c.Entity.ClientPhone == "15125550101");
 			var thread = await Opened<ConversationThreadPageViewModel>(navigation);
 
 			await SendRefused(navigation, thread, "Running late today.");
@@ -63,7 +62,7 @@ namespace CALLAZA.Messenger.Tests.Start
 
 			await AddNumber(thread, "5125550");
 			var error = await Until(() => Descendants(Window.Current.Content).OfType<FrameworkElement>().FirstOrDefault(e => e.DataContext is ErrorReportingViewModel));
-			Assert.Contains("Error", Descendants(error).OfType<TextBlock>().Select(t => t.Text));
+			Assert.Contains(Descendants(error).OfType<TextBlock>(), t => t.Text.StartsWith("This is not a valid phone number."));
 			await Tap(await Until(() => Descendants(error).OfType<ActiveButton>().FirstOrDefault(b => b.ActiveCommand == ((ViewModelBase)error.DataContext)["Cancel"] && Shown(b))));
 			await AddNumber(thread, "5125550199");
 			await Until(() => thread["SelectedRecipients"] is ICollection<ContactItemViewModel> recipients
@@ -71,7 +70,7 @@ namespace CALLAZA.Messenger.Tests.Start
 		}
 
 		/// <summary>
-		/// Composing (the thread titled Compose, its recipients box shown): the contacts searched for are picked as
+		/// Composing (the thread titled New message, its recipients box shown): the contacts searched for are picked as
 		/// recipients; with one, the message goes to that contact's phone; with two, to each of them, and the thread goes
 		/// back to the list.
 		/// </summary>
@@ -82,7 +81,7 @@ namespace CALLAZA.Messenger.Tests.Start
 			var conversations = await SignInAndAcceptTheTerms(navigation);
 
 			var thread = await Compose(navigation, conversations, "Silva");
-			await Until(() => Find(navigation, tree => tree.OfType<CALLAZACommandBar>().Any(bar => bar.Content as string == "Compose")
+			await Until(() => Find(navigation, tree => tree.OfType<CALLAZACommandBar>().Any(bar => bar.Content as string == "New message")
 				&& Shown(tree.OfType<RecipientSearchBox>().Single()) ? thread : null));
 			await UI.Run(() => thread["NewMessage"] = "Your results are in.");
 			await Run(thread, "SendMessage");

@@ -126,8 +126,7 @@ namespace CALLAZA.Messenger.Tests.Start
 			var environment = (ViewModelBase)(await Opened<DiagnosticsPageViewModel>(navigation))["Environment"];
 			await Press(navigation, environment, "PickEnvironment");
 			await Opened<EnvironmentPickerPageViewModel>(navigation);
-			var list = await Until(() => Descendants(Page(navigation)).OfType<ListView>().SingleOrDefault());
-			await UI.Run(() => list.Tap(ConfigurationType.Staging));
+			await TapItem<ConfigurationType>(navigation, item => Equals(item, ConfigurationType.Staging));
 
 			var changed = await dialogs.FirstAsync().Timeout(Timeout).ToTask();
 			Assert.Equal("The environment has changed, you may need to log out.", changed.Content);

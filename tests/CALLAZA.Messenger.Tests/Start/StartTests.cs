@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -85,28 +84,25 @@ namespace CALLAZA.Messenger.Tests.Start
 		{
 			using var warnings = new CALLAZA.Messenger.Tests.Views.Warnings();
 			var navigation = await StartApp(null);
-			var conversations = await SignInAndAcceptTheTerms(navigation);
+			await SignInAndAcceptTheTerms(navigation);
 
-			await Run((ViewModelBase)conversations["MenuViewModel"], "ActivateContacts");
-			var contacts = await Opened<ContactsPageViewModel>(navigation);
-			var contact = await Until(() => Descendants((Page)navigation.History.Last().Page).OfType<ListViewBase>()
-				.SelectMany(list => (list.ItemsSource as IEnumerable)?.Cast<IEnumerable>() ?? Enumerable.Empty<IEnumerable>())
-				.SelectMany(group => group.Cast<ContactItemViewModel>())
-				.FirstOrDefault());
-			await Run(contacts, "ShowContactDetails", contact);
+			await ShowTab(navigation, "ActivateContacts");
+			await Opened<ContactsPageViewModel>(navigation);
+			await TapItem<ContactItemViewModel>(navigation, contact => true);
 			var details = await Opened<ContactDetailsPageViewModel>(navigation);
 
 			var phone = await Until(() => ((ClientPhoneItemViewModel[])details["EditableClientPhones"])?.FirstOrDefault());
 			await Run(details, "PickPhoneLabel", phone);
 			var picker = await Opened<GenericPickerViewModel<ClientPhoneType>>(navigation);
 			var label = ((GenericPickerViewModel<ClientPhoneType>)picker).Items.Last();
-			var list = await Until(() => Descendants((Page)navigation.History.Last().Page).OfType<ListView>().SingleOrDefault());
-			await UI.Run(() => list.Tap(label));
+			await TapItem<ClientPhoneType>(navigation, item => Equals(item, label));
 			await Run(picker, "SelectItem");
 			await Opened<ContactDetailsPageViewModel>(navigation);
 			await Until(() => phone["PhoneLabel"] == label ? phone : null);
 
-			await Run((ViewModelBase)contacts["MenuViewModel"], "ActivateSettings");
+			await UI.Run(() => navigation.GoBackAsync(CancellationToken.None));
+			await Opened<ContactsPageViewModel>(navigation);
+			await ShowTab(navigation, "ActivateSettings");
 			await Opened<SettingsPageViewModel>(navigation);
 			Assert.Empty(warnings.Messages);
 		}
@@ -149,8 +145,7 @@ namespace CALLAZA.Messenger.Tests.Start
 			await Run(upload, "PickPatient");
 			var picker = await Opened<GenericPickerViewModel<Patient>>(navigation);
 			var pet = ((GenericPickerViewModel<Patient>)picker).Items.Single(p => p.Name == "Milo");
-			var list = await Until(() => Descendants((Page)navigation.History.Last().Page).OfType<ListView>().SingleOrDefault());
-			await UI.Run(() => list.Tap(pet));
+			await TapItem<Patient>(navigation, item => Equals(item, pet));
 			await Run(picker, "SelectItem");
 			await Opened<PhotoUploadPageViewModel>(navigation);
 			await Run(upload, "Done");
