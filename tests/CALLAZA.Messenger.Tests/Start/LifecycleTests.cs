@@ -33,26 +33,10 @@ namespace CALLAZA.Messenger.Tests.Start
 			clock.Step = BusinessConstants.Timeouts.LockTimeout + TimeSpan.FromMinutes(1);
 			await UI.Run(AndroidHost.MoveToForeground);
 
-			var passcode = await Opened<PasscodePageViewModel>(navigation);
-			for (var i = 0; i < 4; i++)
-			{
-				await Until(() => (passcode["Passcode"] as string)?.Length == i && ((System.Windows.Input.ICommand)passcode["AddDigit"]).CanExecute(null) ? passcode : null);
-				await Run(passcode, "AddDigit", "1234"[i].ToString());
-			}
+			await Opened<PasscodePageViewModel>(navigation);
+			await TapPasscode(navigation, "1234");
 			await Opened<ConversationsPageViewModel>(navigation);
 			Assert.Empty(warnings.Messages);
-		}
-
-		/// <summary>Starts the app as the launcher does (its main activity), whose pauses and resumes are the app's.</summary>
-		private static async Task<IMultiNavigationController> LaunchMainActivity()
-		{
-			await UI.Run(() =>
-			{
-				var application = new CALLAZA.Messenger.Application(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
-				application.OnCreate();
-				AndroidHost.Launch(new Intent(application, typeof(MainActivity)));
-			});
-			return ApplicationInitializer.Container.Resolve<IMultiNavigationController>();
 		}
 
 		/// <summary>

@@ -55,17 +55,5 @@ namespace CALLAZA.Messenger.Tests.Start
 			Assert.Equal((40, 20), (received.Width, received.Height));
 			Assert.Empty(warnings.Messages);
 		}
-
-		/// <summary>Starts the app as the launcher does (its main activity), so the pickers have an activity to work through.</summary>
-		private static async Task<IMultiNavigationController> LaunchMainActivity()
-		{
-			await UI.Run(() =>
-			{
-				var application = new CALLAZA.Messenger.Application(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
-				application.OnCreate();
-				AndroidHost.Launch(new Intent(application, typeof(MainActivity)));
-			});
-			return ApplicationInitializer.Container.Resolve<IMultiNavigationController>();
-		}
 	}
 }

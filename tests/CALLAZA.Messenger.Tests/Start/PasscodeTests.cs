@@ -148,18 +148,6 @@ namespace CALLAZA.Messenger.Tests.Start
 			Assert.Equal(new[] { "15125550201" }, await PhonesShown(navigation));
 		}
 
-		/// <summary>Starts the app as the launcher does (its main activity, which push notifications need).</summary>
-		private static async Task<IMultiNavigationController> LaunchMainActivity()
-		{
-			await UI.Run(() =>
-			{
-				var application = new CALLAZA.Messenger.Application(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
-				application.OnCreate();
-				AndroidHost.Launch(new Intent(application, typeof(MainActivity)));
-			});
-			return ApplicationInitializer.Container.Resolve<IMultiNavigationController>();
-		}
-
 		private static Task<List<string>> PhonesShown(IMultiNavigationController navigation)
 			=> Until(() => Items<ConversationItemViewModel>(navigation).Select(c => c.Entity.ClientPhone).ToList() is { Count: > 0 } shown ? shown : null);
 

@@ -207,6 +207,31 @@ namespace CALLAZA.Messenger.Tests.Start
 			return ApplicationInitializer.Container.Resolve<IMultiNavigationController>();
 		}
 
+		/// <summary>Starts the app as the launcher does (its main activity, which the pickers and push notifications work through).</summary>
+		protected static async Task<IMultiNavigationController> LaunchMainActivity()
+		{
+			await UI.Run(() =>
+			{
+				var application = new CALLAZA.Messenger.Application(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
+				application.OnCreate();
+				global::Android.App.AndroidHost.Launch(new global::Android.Content.Intent(application, typeof(MainActivity)));
+			});
+			return ApplicationInitializer.Container.Resolve<IMultiNavigationController>();
+		}
+
+		/// <summary>Taps the digits on the Passcode page's keypad, each once the page shows those before it.</summary>
+		protected static async Task TapPasscode(IMultiNavigationController navigation, string digits)
+		{
+			var page = (Page)(await Shown<PasscodePageViewModel>(navigation)).Page;
+			var box = (TextBox)page.FindName("PasscodeBox");
+			for (var i = 0; i < digits.Length; i++)
+			{
+				var key = OnUIThread(() => Descendants(page).OfType<Button>().Single(button => (button.Content as string) == digits[i].ToString()));
+				await Until(() => box.Text?.Length == i && key.Command?.CanExecute(key.CommandParameter) == true ? key : null);
+				await UI.Run(() => new ButtonAutomationPeer(key).Invoke());
+			}
+		}
+
 		/// <summary>
 		/// The Login page's web view follows Azure AD's redirects (the stand-in signs the seed's user in) and hands the code
 		/// to the page; this waits for the pages that follow (the user set up, the terms to accept).

@@ -54,19 +54,6 @@ namespace CALLAZA.Messenger.Tests.Start
 			Assert.Contains("Can we book Tuesday morning?", await MessagesShown(navigation));
 		}
 
-		/// <summary>Taps the digits on the Passcode page's keypad, each once the page shows those before it.</summary>
-		private static async Task TapPasscode(IMultiNavigationController navigation, string digits)
-		{
-			var page = (Page)(await Shown<PasscodePageViewModel>(navigation)).Page;
-			var box = (TextBox)page.FindName("PasscodeBox");
-			for (var i = 0; i < digits.Length; i++)
-			{
-				var key = Descendants(page).OfType<Button>().Single(button => (button.Content as string) == digits[i].ToString());
-				await Until(() => box.Text?.Length == i && key.Command?.CanExecute(key.CommandParameter) == true ? key : null);
-				await UI.Run(() => new ButtonAutomationPeer(key).Invoke());
-			}
-		}
-
 		/// <summary>The texts of the messages of the thread shown.</summary>
 		private static async Task<string[]> MessagesShown(IMultiNavigationController navigation)
 		{
