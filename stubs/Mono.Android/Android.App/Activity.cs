@@ -1,4 +1,4 @@
-// Stand-in for android.app.Activity: the lifecycle callbacks AndroidHost runs, results handed back
+// Stand-in for android.app.Activity: the lifecycle callbacks AndroidHost runs (and the back key), results handed back
 // to the activity that asked for them, and the views of its layout, made when first looked up
 // (no layout files are inflated and nothing is drawn).
 using System;
@@ -60,6 +60,9 @@ namespace Android.App
 		}
 
 		public virtual bool OnOptionsItemSelected(IMenuItem item) => false;
+
+		/// <summary>The back key: the activity finishes.</summary>
+		public virtual void OnBackPressed() => Finish();
 
 		public virtual void SetContentView(int layoutResID) => _views.Clear();
 

@@ -1,6 +1,6 @@
 // No Android counterpart: the part of the Android system that the host example drives. It starts the
 // app's activities (OnCreate, OnStart, OnResume), pauses and resumes them as the app leaves the
-// screen and comes back, keeps them in a back stack, hands a finished activity's result to the one
+// screen and comes back, hands the back key to the one on top, keeps them in a back stack, hands a finished activity's result to the one
 // that asked for it, starts services, and hands intents that no class of the app handles (camera,
 // gallery, mail, browser) to the other apps, played by the host.
 using System;
@@ -31,6 +31,9 @@ namespace Android.App
 			activity.OnNewIntent(intent);
 			activity.OnResume();
 		}
+
+		/// <summary>The user presses the back key: the activity on top gets it.</summary>
+		public static void Back() => _activities.LastOrDefault()?.OnBackPressed();
 
 		/// <summary>The user leaves the app (the home button): its activity on top is paused, then stopped.</summary>
 		public static void MoveToBackground()

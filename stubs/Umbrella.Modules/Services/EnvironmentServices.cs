@@ -1,8 +1,10 @@
 // Stands in for the Umbrella environment services the modules register: the application's environment
 // (name, version, device), the application state (activated, deactivated: the window's activation), the back
-// button (handlers by priority), the current activity, the permissions and the extended splash screen.
+// button (handlers by priority, run on the view's back requests), the current activity, the permissions and the
+// extended splash screen.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reactive;
 using System.Reactive.Concurrency;
 using System.Reactive.Disposables;
@@ -92,13 +94,33 @@ namespace velneNex.Umbrella.Services.Input
 		IDisposable RegisterHandler(BackButtonHandlerPriority priority, IObservable<bool> canHandle, Func<CancellationToken, Task> handle, IScheduler scheduler);
 	}
 
+	/// <summary>Handles the view's back requests: the handler of the highest priority (the last registered first) that can handle one runs on its scheduler.</summary>
 	public sealed class BackButtonManager : IBackButtonManager
 	{
 		private readonly List<Handler> _handlers = new List<Handler>();
 
+		public BackButtonManager()
+		{
+			Windows.UI.Core.SystemNavigationManager.GetForCurrentView().BackRequested += OnBackRequested;
+		}
+
+		private void OnBackRequested(object sender, Windows.UI.Core.BackRequestedEventArgs e)
+		{
+			Handler handler;
+			lock (_handlers)
+			{
+				handler = _handlers.AsEnumerable().Reverse().Where(h => h.CanHandle).OrderByDescending(h => h.Priority).FirstOrDefault();
+			}
+			if (handler != null && !e.Handled)
+			{
+				e.Handled = true;
+				handler.Scheduler.Schedule(() => handler.Handle(CancellationToken.None));
+			}
+		}
+
 		public IDisposable RegisterHandler(BackButtonHandlerPriority priority, IObservable<bool> canHandle, Func<CancellationToken, Task> handle, IScheduler scheduler)
 		{
-			var handler = new Handler { Priority = priority, Handle = handle };
+			var handler = new Handler { Priority = priority, Handle = handle, Scheduler = scheduler };
 			var subscription = canHandle.Subscribe(can => handler.CanHandle = can);
 			lock (_handlers)
 			{
@@ -119,6 +141,7 @@ namespace velneNex.Umbrella.Services.Input
 			public BackButtonHandlerPriority Priority;
 			public volatile bool CanHandle;
 			public Func<CancellationToken, Task> Handle;
+			public IScheduler Scheduler;
 		}
 	}
 }

@@ -1,5 +1,6 @@
 // Stand-in for the value conversions of Uno's XAML compiler and Windows.UI.Xaml.Markup.XamlBindingHelper: text of
-// XAML attributes (and loosely typed values) to the type of the property they go to.
+// XAML attributes (and loosely typed values, a bool to a Visibility as Uno's bindings do) to the type of the property
+// they go to.
 using System;
 using System.Globalization;
 using System.Linq;
@@ -41,6 +42,11 @@ namespace Uno.UI.Xaml
 				if (type == typeof(string))
 				{
 					return System.Convert.ToString(value, Invariant);
+				}
+				if (value is bool flag && type == typeof(Visibility))
+				{
+					// Uno's bindings give a bool to a Visibility as Visible (true) or Collapsed (false).
+					return flag ? Visibility.Visible : Visibility.Collapsed;
 				}
 				if (type.IsEnum && value is IConvertible)
 				{

@@ -98,7 +98,7 @@ namespace Windows.UI.Xaml
 
 	/// <summary>
 	/// The activity of the app's window: its first resume launches the app (OnLaunched), its pauses and later resumes
-	/// suspend and resume it.
+	/// suspend and resume it; the back key is the view's back request, left to the activity when the app handles none.
 	/// </summary>
 	public class ApplicationActivity : Uno.UI.BaseActivity
 	{
@@ -122,6 +122,14 @@ namespace Windows.UI.Xaml
 		{
 			base.OnPause();
 			Application.Current.RaiseSuspending();
+		}
+
+		public override void OnBackPressed()
+		{
+			if (!Windows.UI.Core.SystemNavigationManager.GetForCurrentView().RequestBack())
+			{
+				base.OnBackPressed();
+			}
 		}
 	}
 }

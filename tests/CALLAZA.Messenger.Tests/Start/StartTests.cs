@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
@@ -63,31 +62,38 @@ namespace CALLAZA.Messenger.Tests.Start
 
 		/// <summary>
 		/// Signed in, accepting the terms opens the conversations; the tab menu opens the contacts, where a contact's
-		/// details and its phone label picker open (the label picked is the phone's), and the settings. Each page
-		/// opens for its view model, the resources it looks up found.
+		/// details open; in their Edit mode a phone's label is picked in the label picker and another phone deleted, and
+		/// Save sends both to the server; back, the tab menu opens the settings. Each page opens for its view model, the
+		/// resources it looks up found.
 		/// </summary>
 		[Fact]
 		public async Task Accepting_the_terms_opens_the_conversations_and_the_tabs_open_the_contacts_and_the_settings()
 		{
 			using var warnings = new CALLAZA.Messenger.Tests.Views.Warnings();
-			var navigation = await StartApp(null);
+			var navigation = await LaunchMainActivity();
 			await SignInAndAcceptTheTerms(navigation);
 
 			await ShowTab(navigation, "ActivateContacts");
 			await Opened<ContactsPageViewModel>(navigation);
-			await TapItem<ContactItemViewModel>(navigation, contact => true);
+			var contact = await TapItem<ContactItemViewModel>(navigation, contact => contact.Entity.Client.ClientPhones.Length == 2);
 			var details = await Opened<ContactDetailsPageViewModel>(navigation);
+			await Tap(navigation, details, "ToggleEditing");
+			var phones = await Until(() => Items<ClientPhoneItemViewModel>(navigation).ToArray() is { Length: 2 } shown ? shown : null);
 
-			var phone = await Until(() => ((ClientPhoneItemViewModel[])details["EditableClientPhones"])?.FirstOrDefault());
-			await Run(details, "PickPhoneLabel", phone);
+			await Tap(navigation, details, "PickPhoneLabel", phones[0]);
 			var picker = await Opened<GenericPickerViewModel<ClientPhoneType>>(navigation);
-			var label = ((GenericPickerViewModel<ClientPhoneType>)picker).Items.Last();
-			await TapItem<ClientPhoneType>(navigation, item => Equals(item, label));
-			await Run(picker, "SelectItem");
+			var label = await TapItem<ClientPhoneType>(navigation, label => label.Id != phones[0].Entity.PhoneTypeId);
+			await Tap(navigation, picker, "SelectItem");
 			await Opened<ContactDetailsPageViewModel>(navigation);
-			await Until(() => phone["PhoneLabel"] == label ? phone : null);
+			await Until(() => phones[0]["PhoneLabel"] == label ? phones[0] : null);
+			await Tap(navigation, details, "DeletePhone", phones[1].Entity);
+			await Until(() => Items<ClientPhoneItemViewModel>(navigation).SequenceEqual(new[] { phones[0] }) ? phones : null);
+			await Tap(navigation, details, "Save");
 
-			await UI.Run(() => navigation.GoBackAsync(CancellationToken.None));
+			var saved = _server.Store.Clients.Single(client => client.Id == contact.Entity.Client.Id).Phones;
+			await Until(() => saved.Count == 1 && (int)saved[0]["PhoneTypeId"] == label.Id ? saved : null);
+			Assert.Equal(phones[0].Entity.Id, (long)saved[0]["Id"]);
+			await UI.Run(AndroidHost.Back);
 			await Opened<ContactsPageViewModel>(navigation);
 			await ShowTab(navigation, "ActivateSettings");
 			await Opened<SettingsPageViewModel>(navigation);
@@ -112,30 +118,28 @@ namespace CALLAZA.Messenger.Tests.Start
 				});
 			}
 			using var warnings = new CALLAZA.Messenger.Tests.Views.Warnings();
-			var navigation = await StartApp(null);
-			var conversations = await SignInAndAcceptTheTerms(navigation);
+			var navigation = await LaunchMainActivity();
+			await SignInAndAcceptTheTerms(navigation);
 
-			var item = await Until(() => Items<ConversationItemViewModel>(navigation).FirstOrDefault(c => c.Entity.ClientPhone == conversation.ClientPhone));
-			await Run(conversations, "ShowMessageDetails", item);
+			await TapItem<ConversationItemViewModel>(navigation, item => item.Entity.ClientPhone == conversation.ClientPhone);
 			var thread = await Opened<ConversationThreadPageViewModel>(navigation);
 			var media = await Until(() => Items<MessageItemViewModel>(navigation).Select(m => m.Entity).Where(m => m.Media != null).ToArray() is { Length: 2 } found ? found : null);
 
-			await Run(thread, "ShowMediaDetails", media.Single(m => m.Media.ContentType.StartsWith("video/")));
+			await Tap(navigation, thread, "ShowMediaDetails", media.Single(m => m.Media.ContentType.StartsWith("video/")));
 			await Opened<VideoViewerPageViewModel>(navigation);
-			await UI.Run(() => navigation.GoBackAsync(CancellationToken.None));
+			await UI.Run(AndroidHost.Back);
 			await Opened<ConversationThreadPageViewModel>(navigation);
 
-			await Run(thread, "ShowMediaDetails", media.Single(m => m.Media.ContentType.StartsWith("image/")));
+			await Tap(navigation, thread, "ShowMediaDetails", media.Single(m => m.Media.ContentType.StartsWith("image/")));
 			var viewer = await Opened<PhotoViewerPageViewModel>(navigation);
-			await Run(viewer, "Upload");
+			await Tap(navigation, viewer, "Upload");
 			var upload = await Opened<PhotoUploadPageViewModel>(navigation);
-			await Run(upload, "PickPatient");
+			await Tap(navigation, upload, "PickPatient");
 			var picker = await Opened<GenericPickerViewModel<Patient>>(navigation);
-			var pet = ((GenericPickerViewModel<Patient>)picker).Items.Single(p => p.Name == "Milo");
-			await TapItem<Patient>(navigation, item => Equals(item, pet));
-			await Run(picker, "SelectItem");
+			var pet = await TapItem<Patient>(navigation, pet => pet.Name == "Milo");
+			await Tap(navigation, picker, "SelectItem");
 			await Opened<PhotoUploadPageViewModel>(navigation);
-			await Run(upload, "Done");
+			await Tap(navigation, upload, "Done");
 
 			var document = await Until(() => _server.Store.Documents.FirstOrDefault());
 			Assert.Equal(pet.Id, document.PatientId);

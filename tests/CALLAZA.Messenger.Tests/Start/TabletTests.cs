@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Linq;
 using System.Threading.Tasks;
 using CALLAZA.Messenger.Presentation;
@@ -25,29 +24,21 @@ namespace CALLAZA.Messenger.Tests.Start
 			Environment.SetEnvironmentVariable("CALLAZA_SCREEN", "800x1280");
 			using var warnings = new CALLAZA.Messenger.Tests.Views.Warnings();
 			var navigation = await StartApp(null);
-			await SignIn();
-			var terms = await Opened<AcceptTermsViewModel>(navigation);
-			await UI.Run(() => terms["AreTermsAndConditionsAgreed"] = true);
-			await Run(terms, "AcceptTermsAndConditions");
+			await AcceptTheTerms(navigation);
+			await Opened<ConversationsSplitPageViewModel>(navigation);
 
-			var conversations = await Opened<ConversationsSplitPageViewModel>(navigation);
 			var conversation = _server.Store.Conversations.First();
-			var item = await Until(() => Items<ConversationItemViewModel>(navigation).FirstOrDefault(c => c.Entity.ClientPhone == conversation.ClientPhone));
-			await Run((ViewModelBase)conversations["SelectedMaster"], "ShowMessageDetails", item);
+			await TapItem<ConversationItemViewModel>(navigation, item => item.Entity.ClientPhone == conversation.ClientPhone);
 			await Detail<CALLAZA.Messenger.Views.Content.ConversationThreadContent>(navigation,
 				shown => shown is CALLAZA.Messenger.Business.Entities.Conversation opened && opened.ClientPhone == conversation.ClientPhone);
 			await Until(() => Items<MessageItemViewModel>(navigation).FirstOrDefault(message => message.Entity.Message == conversation.Messages.Last().Text));
 
-			await Run((ViewModelBase)conversations["MenuViewModel"], "ActivateContacts");
-			var contacts = await Opened<ContactsSplitPageViewModel>(navigation);
-			var contact = await Until(() => Descendants((Page)navigation.History.Last().Page).OfType<ListViewBase>()
-				.SelectMany(list => (list.ItemsSource as IEnumerable)?.Cast<IEnumerable>() ?? Enumerable.Empty<IEnumerable>())
-				.SelectMany(group => group.Cast<ContactItemViewModel>())
-				.FirstOrDefault());
-			await Run((ViewModelBase)contacts["SelectedMaster"], "ShowContactDetails", contact);
+			await ShowTab(navigation, "ActivateContacts");
+			await Opened<ContactsSplitPageViewModel>(navigation);
+			var contact = await TapItem<ContactItemViewModel>(navigation, contact => true);
 			await Detail<CALLAZA.Messenger.Views.Content.ContactDetailsContent>(navigation, shown => Equals(shown, contact.Entity));
 
-			await Run((ViewModelBase)contacts["MenuViewModel"], "ActivateSettings");
+			await ShowTab(navigation, "ActivateSettings");
 			await Opened<SettingsSplitPageViewModel>(navigation);
 			Assert.Empty(warnings.Messages);
 		}
