@@ -14,7 +14,6 @@ using Umbrella.Navigation.Presentation.Multi;
 using Umbrella.View.MessageDialog;
 using velneNex.Umbrella.Patterns.Feeds;
 using Windows.UI.Xaml.Controls;
-using velneNex.Umbrella.Presentation.Light;
 using Xunit;
 
 namespace CALLAZA.Messenger.Tests.Start
@@ -36,14 +35,13 @@ namespace CALLAZA.Messenger.Tests.Start
 			await SignInAndAcceptTheTerms(navigation);
 
 			navigation = await StartApp(null);
-			var passcode = await Opened<PasscodePageViewModel>(navigation);
 			var stored = _server.Store.FindUser(User).Passcode;
-			await Enter(passcode, PasscodePageStatus.EnterPasscode, "9999");
-			await Until(() => Shows(navigation, "Wrong passcode. Please try again.") ? passcode : null);
+			await TapPasscode(navigation, "9999");
+			await Until(() => Shows(navigation, "Wrong passcode. Please try again.") ? navigation : null);
 			Assert.Equal(1, stored.FailedAttempts);
 			Assert.Equal(typeof(PasscodePageViewModel), navigation.History.Last().TargetViewModel);
 
-			await Enter(passcode, PasscodePageStatus.EnterPasscode, "1234");
+			await TapPasscode(navigation, "1234");
 			await Opened<ConversationsPageViewModel>(navigation);
 			Assert.Equal(0, stored.FailedAttempts);
 			Assert.Empty(warnings.Messages);
@@ -61,7 +59,7 @@ namespace CALLAZA.Messenger.Tests.Start
 			navigation = await StartApp(null);
 			var dialogs = ((MessageDialogService)ApplicationInitializer.Container.Resolve<IMessageDialogService>()).Shown.Replay();
 			using var shown = dialogs.Connect();
-			await Enter(await Opened<PasscodePageViewModel>(navigation), PasscodePageStatus.EnterPasscode, "9999");
+			await TapPasscode(navigation, "9999");
 
 			var locked = await dialogs.FirstAsync().Timeout(Timeout).ToTask();
 			Assert.Equal("Passcode locked", locked.Title);
@@ -73,22 +71,20 @@ namespace CALLAZA.Messenger.Tests.Start
 		public async Task Changing_the_passcode_from_the_settings_stores_the_new_one()
 		{
 			var navigation = await StartApp(null);
-			var conversations = await SignInAndAcceptTheTerms(navigation);
-			await Run((ViewModelBase)conversations["MenuViewModel"], "ActivateSettings");
-			var settings = await Opened<SettingsPageViewModel>(navigation);
-
-			await Run(settings, "ShowChangeSecurityPasscode");
-			var passcode = await Opened<PasscodePageViewModel>(navigation);
-			await Enter(passcode, PasscodePageStatus.ResetPasscode, "5678");
-			await Enter(passcode, PasscodePageStatus.ConfirmPasscode, "5678");
+			await SignInAndAcceptTheTerms(navigation);
+			await ShowTab(navigation, "ActivateSettings");
+			await Tap(navigation, await Opened<SettingsPageViewModel>(navigation), "ShowChangeSecurityPasscode");
+			await TapPasscode(navigation, "5678");
+			await TapPasscode(navigation, "5678");
 
 			await Opened<SettingsPageViewModel>(navigation);
 			Assert.Equal("5678", _server.Store.FindUser(User).Passcode.Code);
 		}
 
 		/// <summary>
-		/// Two accounts on the device (Sam added from the user picker, setting up his passcode): a new start asks for the
-		/// last one's passcode; changing user lists both, and Jane picked, her passcode signs her in again.
+		/// Two accounts on the device (Sam added from the user picker, whose menu also opens the diagnostics, setting up his
+		/// passcode): a new start asks for the last one's passcode; changing user lists both, and Jane picked, her passcode
+		/// signs her in again.
 		/// </summary>
 		[Fact]
 		public async Task Changing_user_lists_the_accounts_signed_in_and_the_one_picked_unlocks_with_its_passcode()
@@ -96,23 +92,25 @@ namespace CALLAZA.Messenger.Tests.Start
 			var navigation = await StartApp(null);
 			await SignInAndAcceptTheTerms(navigation);
 			navigation = await StartApp(null);
-			await Run(await Opened<PasscodePageViewModel>(navigation), "ChangeUser");
+			await Tap(navigation, await Opened<PasscodePageViewModel>(navigation), "ChangeUser");
 			var users = await Opened<SelectUserPageViewModel>(navigation);
+			await TapMenuItem(navigation, users, "NavigateToClientDiagnostics");
+			await Opened<ClientDiagnosticsPageViewModel>(navigation);
+			await UI.Run(() => navigation.GoBackAsync(CancellationToken.None));
+			await Opened<SelectUserPageViewModel>(navigation);
 			_server.Store.SignedInUser = "sam.lee@callaza.example";
-			await Run(users, "AddNewUser");
-			var setUp = await Opened<PasscodePageViewModel>(navigation);
-			await Enter(setUp, PasscodePageStatus.SetUpPasscode, "1111");
-			await Enter(setUp, PasscodePageStatus.ConfirmPasscode, "1111");
+			await Tap(navigation, users, "AddNewUser");
+			await TapPasscode(navigation, "1111");
+			await TapPasscode(navigation, "1111");
 			await Opened<ConversationsPageViewModel>(navigation);
 			Assert.Equal("1111", _server.Store.FindUser("sam.lee@callaza.example").Passcode.Code);
 
 			navigation = await StartApp(null);
-			await Run(await Opened<PasscodePageViewModel>(navigation), "ChangeUser");
+			await Tap(navigation, await Opened<PasscodePageViewModel>(navigation), "ChangeUser");
 			users = await Opened<SelectUserPageViewModel>(navigation);
 			var jane = await Until(() => Items<AuthUserViewModel>(navigation).ToList() is { Count: 2 } both ? both.Single(u => u.User.Username == User) : null);
-			await Run(users, "SelectUser", jane.User);
-			var passcode = await Opened<PasscodePageViewModel>(navigation);
-			await Enter(passcode, PasscodePageStatus.EnterPasscode, "1234");
+			await Tap(navigation, users, "SelectUser", jane.User);
+			await TapPasscode(navigation, "1234");
 			await Opened<ConversationsPageViewModel>(navigation);
 			var authentication = ApplicationInitializer.Container.Resolve<CALLAZA.Messenger.Business.IAuthenticationService>();
 			Assert.Equal(User, (await authentication.AuthenticatedUser.ToTask(CancellationToken.None)).Username);
@@ -128,13 +126,13 @@ namespace CALLAZA.Messenger.Tests.Start
 			_server.Store.FindHospital("2045").IsApiRegistered = true;
 			Firebase.Iid.FirebaseInstanceId.Instance.Token = "device-1";
 			var navigation = await LaunchMainActivity();
-			var conversations = await SignInAndAcceptTheTerms(navigation);
+			await SignInAndAcceptTheTerms(navigation);
 			var first = await Until(() => _server.Store.Registrations.Values.SingleOrDefault());
-			await Run((ViewModelBase)conversations["MenuViewModel"], "ActivateSettings");
-			await Run(await Opened<SettingsPageViewModel>(navigation), "ChangeHospital");
+			await ShowTab(navigation, "ActivateSettings");
+			await Tap(navigation, await Opened<SettingsPageViewModel>(navigation), "ChangeHospital");
 			var hospital = await Opened<SelectHospitalPageViewModel>(navigation);
-			await UI.Run(() => hospital["HospitalId"] = "A2045");
-			await Run(hospital, "GoNext");
+			await TypeInto(navigation, "[HospitalId]", "A2045");
+			await Tap(navigation, hospital, "GoNext");
 
 			await Opened<ConversationsPageViewModel>(navigation);
 			Assert.Equal(new[] { "15125550201" }, await PhonesShown(navigation));
@@ -143,7 +141,7 @@ namespace CALLAZA.Messenger.Tests.Start
 			Assert.Equal(new[] { registration }, _server.Store.Registrations.Values);
 
 			navigation = await StartApp(null);
-			await Enter(await Opened<PasscodePageViewModel>(navigation), PasscodePageStatus.EnterPasscode, "1234");
+			await TapPasscode(navigation, "1234");
 			await Opened<ConversationsPageViewModel>(navigation);
 			Assert.Equal(new[] { "15125550201" }, await PhonesShown(navigation));
 		}
@@ -151,22 +149,12 @@ namespace CALLAZA.Messenger.Tests.Start
 		private static Task<List<string>> PhonesShown(IMultiNavigationController navigation)
 			=> Until(() => Items<ConversationItemViewModel>(navigation).Select(c => c.Entity.ClientPhone).ToList() is { Count: > 0 } shown ? shown : null);
 
-		/// <summary>Whether a text block of the page shown shows the text.</summary>
+		/// <summary>Whether a text block of the page shown shows the text (looked for on the UI thread, where the tree changes).</summary>
 		private static bool Shows(IMultiNavigationController navigation, string text)
-			=> Descendants((Page)navigation.History.Last().Page).OfType<TextBlock>().Any(block => block.Text == text);
-
-		/// <summary>
-		/// Once the page asks for what is expected, presses the digits one after the other, each once the page shows the
-		/// one before and its key is enabled.
-		/// </summary>
-		private static async Task Enter(ViewModelBase passcode, PasscodePageStatus status, string digits)
 		{
-			await Until(() => status.Equals(passcode["PageStatus"]) ? passcode : null);
-			for (var i = 0; i < digits.Length; i++)
-			{
-				await Until(() => (passcode["Passcode"] as string)?.Length == i && ((System.Windows.Input.ICommand)passcode["AddDigit"]).CanExecute(null) ? passcode : null);
-				await Run(passcode, "AddDigit", digits[i].ToString());
-			}
+			var shows = false;
+			UI.Run(() => shows = Descendants((Page)navigation.History.Last().Page).OfType<TextBlock>().Any(block => block.Text == text)).Wait();
+			return shows;
 		}
 	}
 }
