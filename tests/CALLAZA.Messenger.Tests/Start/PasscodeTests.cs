@@ -89,14 +89,14 @@ namespace CALLAZA.Messenger.Tests.Start
 		[Fact]
 		public async Task Changing_user_lists_the_accounts_signed_in_and_the_one_picked_unlocks_with_its_passcode()
 		{
-			var navigation = await StartApp(null);
+			var navigation = await LaunchMainActivity();
 			await SignInAndAcceptTheTerms(navigation);
 			navigation = await StartApp(null);
 			await Tap(navigation, await Opened<PasscodePageViewModel>(navigation), "ChangeUser");
 			var users = await Opened<SelectUserPageViewModel>(navigation);
 			await TapMenuItem(navigation, users, "NavigateToClientDiagnostics");
 			await Opened<ClientDiagnosticsPageViewModel>(navigation);
-			await UI.Run(() => navigation.GoBackAsync(CancellationToken.None));
+			await UI.Run(AndroidHost.Back);
 			await Opened<SelectUserPageViewModel>(navigation);
 			_server.Store.SignedInUser = "sam.lee@callaza.example";
 			await Tap(navigation, users, "AddNewUser");
