@@ -13,21 +13,25 @@ namespace CALLAZA.Messenger.Tests.Start
 	/// <summary>The holiday auto reply, the do-not-disturb time and the other auto replies, opened from the settings tab.</summary>
 	public sealed class DoNotDisturbTests : RunningApp
 	{
-		/// <summary>The holiday page shows the seed's holiday reply; a new text saved reaches the server and the settings show again.</summary>
+		/// <summary>
+		/// The holiday page shows the seed's holiday reply; a new text typed stops at the page's 160 characters, is saved to
+		/// the server and the settings show again.
+		/// </summary>
 		[Fact]
 		public async Task The_holiday_auto_reply_shows_the_seeds_and_a_changed_text_is_saved()
 		{
 			using var warnings = new CALLAZA.Messenger.Tests.Views.Warnings();
 			var (navigation, settings) = await Settings();
-			await Run(settings, "ShowHolidayAutoReplyPage");
+			await Tap(navigation, settings, "ShowHolidayAutoReplyPage");
 			var holiday = await Opened<HolidayAutoReplyPageViewModel>(navigation);
 			var seed = (string)Entry("holiday-1")["autoReply"];
-			var text = await Until(() => Controls<TextBox>(navigation).FirstOrDefault(box => box.Text == seed));
+			await Until(() => Controls<TextBox>(navigation).FirstOrDefault(box => box.Text == seed));
 
-			await UI.Run(() => text.Text = "Closed until the new year.");
-			await Run(holiday, "Done");
+			var typed = string.Concat(Enumerable.Repeat("Closed until the new year. ", 7));
+			await TypeInto(navigation, "[AutoReply]", typed);
+			await Tap(navigation, holiday, "Done");
 
-			await Until(() => (string)Entry("holiday-1")?["autoReply"] == "Closed until the new year." ? "" : null);
+			await Until(() => (string)Entry("holiday-1")?["autoReply"] == typed[..160] ? "" : null);
 			Assert.Equal("Holiday auto reply", (string)Entry("holiday-1")["title"]);
 			await Opened<SettingsPageViewModel>(navigation);
 			Assert.Empty(warnings.Messages);
@@ -39,13 +43,13 @@ namespace CALLAZA.Messenger.Tests.Start
 		{
 			using var warnings = new CALLAZA.Messenger.Tests.Views.Warnings();
 			var (navigation, settings) = await Settings();
-			await Run(settings, "ShowDoNotDisturbPage");
+			await Tap(navigation, settings, "ShowDoNotDisturbPage");
 			var dnd = await Opened<DoNotDisturbPageViewModel>(navigation);
 			var pickers = await Until(() => Controls<TimePicker>(navigation) is { Length: 2 } found && found[0].Time == new TimeSpan(20, 0, 0) ? found : null);
 			Assert.Equal(new object[] { "Saturday", "Sunday" }, Controls<ListView>(navigation).Single().SelectedItems);
 
 			await UI.Run(() => pickers[1].Time = new TimeSpan(23, 30, 0));
-			await Run(dnd, "Done");
+			await Tap(navigation, dnd, "Done");
 
 			await Until(() => ((string)Entry("dnd-1")?["to"])?.StartsWith("23:30") == true ? "" : null);
 			await Opened<SettingsPageViewModel>(navigation);
@@ -57,26 +61,26 @@ namespace CALLAZA.Messenger.Tests.Start
 		public async Task Deleting_the_do_not_disturb_time_removes_it()
 		{
 			var (navigation, settings) = await Settings();
-			await Run(settings, "ShowDoNotDisturbPage");
+			await Tap(navigation, settings, "ShowDoNotDisturbPage");
 			var dnd = await Opened<DoNotDisturbPageViewModel>(navigation);
 			await Until(() => dnd["IsNewDoNotDisturb"] is false ? "" : null);
 
-			await Run(dnd, "Delete");
+			await Tap(navigation, dnd, "Delete");
 
 			await Until(() => Entry("dnd-1") == null ? "" : null);
 			await Opened<SettingsPageViewModel>(navigation);
-			await Run(settings, "ShowDoNotDisturbPage");
+			await Tap(navigation, settings, "ShowDoNotDisturbPage");
 			dnd = await Opened<DoNotDisturbPageViewModel>(navigation);
 			await Until(() => dnd["IsNewDoNotDisturb"] is true ? "" : null);
 		}
 
-		/// <summary>With no do-not-disturb time, one picked on the page is added to the server.</summary>
+		/// <summary>With no do-not-disturb time, one picked on the page (its times, a day tapped) is added to the server.</summary>
 		[Fact]
 		public async Task A_do_not_disturb_time_is_added()
 		{
 			_server.Store.DoNotDisturb.RemoveAll(entry => entry.Id == "dnd-1");
 			var (navigation, settings) = await Settings();
-			await Run(settings, "ShowDoNotDisturbPage");
+			await Tap(navigation, settings, "ShowDoNotDisturbPage");
 			var dnd = await Opened<DoNotDisturbPageViewModel>(navigation);
 			await Until(() => dnd["IsNewDoNotDisturb"] is true ? "" : null);
 
@@ -85,9 +89,9 @@ namespace CALLAZA.Messenger.Tests.Start
 			{
 				pickers[0].Time = new TimeSpan(8, 0, 0);
 				pickers[1].Time = new TimeSpan(9, 0, 0);
-				dnd["SelectedDays"] = new object[] { "Monday" };
 			});
-			await Run(dnd, "Done");
+			await TapItem<string>(navigation, day => day == "Monday");
+			await Tap(navigation, dnd, "Done");
 
 			var added = await Until(() => _server.Store.DoNotDisturb.Select(entry => entry.Entry).FirstOrDefault(entry => (bool?)entry["isDoNotDisturb"] == true));
 			Assert.StartsWith("08:00", (string)added["from"]);
@@ -100,15 +104,14 @@ namespace CALLAZA.Messenger.Tests.Start
 		{
 			using var warnings = new CALLAZA.Messenger.Tests.Views.Warnings();
 			var (navigation, settings) = await Settings();
-			await Run(settings, "ShowOtherAutoRepliesPage");
-			var replies = await Opened<OtherAutoRepliesPageViewModel>(navigation);
-			var lunch = await Until(() => Items<DoNotDisturbData>(navigation).SingleOrDefault(reply => reply.Id == "lunch-1"));
+			await Tap(navigation, settings, "ShowOtherAutoRepliesPage");
+			await Opened<OtherAutoRepliesPageViewModel>(navigation);
 
-			await Run(replies, "ShowUpdateOtherAutoReply", lunch);
+			await TapItem<DoNotDisturbData>(navigation, reply => reply.Id == "lunch-1");
 			var reply = await Opened<OtherAutoReplyPageViewModel>(navigation);
-			var title = await Until(() => Controls<TextBox>(navigation).FirstOrDefault(box => box.Text == "Lunch"));
-			await UI.Run(() => title.Text = "Long lunch");
-			await Run(reply, "Done");
+			await Until(() => Controls<TextBox>(navigation).FirstOrDefault(box => box.Text == "Lunch"));
+			await TypeInto(navigation, "[Title]", "Long lunch");
+			await Tap(navigation, reply, "Done");
 
 			await Until(() => (string)Entry("lunch-1")?["title"] == "Long lunch" ? "" : null);
 			await Opened<OtherAutoRepliesPageViewModel>(navigation);
@@ -126,8 +129,8 @@ namespace CALLAZA.Messenger.Tests.Start
 		private async Task<(IMultiNavigationController, ViewModelBase)> Settings()
 		{
 			var navigation = await StartApp(null);
-			var conversations = await SignInAndAcceptTheTerms(navigation);
-			await Run((ViewModelBase)conversations["MenuViewModel"], "ActivateSettings");
+			await SignInAndAcceptTheTerms(navigation);
+			await ShowTab(navigation, "ActivateSettings");
 			return (navigation, await Opened<SettingsPageViewModel>(navigation));
 		}
 	}

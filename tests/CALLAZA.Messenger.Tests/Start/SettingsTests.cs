@@ -6,13 +6,10 @@ using System.Threading.Tasks;
 using CALLAZA.Messenger.Business;
 using CALLAZA.Messenger.Client;
 using CALLAZA.Messenger.Presentation;
-using CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients;
 using Umbrella.Modules.Application;
 using Umbrella.Navigation.Presentation.Multi;
 using Umbrella.View.MessageDialog;
-using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
-using Windows.UI.Xaml.Controls.Primitives;
 using velneNex.Umbrella.Patterns.Feeds;
 using velneNex.Umbrella.Presentation.Light;
 using Xunit;
@@ -22,21 +19,26 @@ namespace CALLAZA.Messenger.Tests.Start
 	/// <summary>The settings hub and the pages it opens: signature, personal number, client diagnostics; a call to a client.</summary>
 	public sealed class SettingsTests : RunningApp
 	{
-		/// <summary>The signature page shows the user's signature; a changed one saved reaches the server, and the page goes back.</summary>
+		/// <summary>
+		/// The signature page shows the user's signature; a longer one typed stops at the page's limit of 25 characters,
+		/// the page says the limit is reached, and saved it reaches the server and the page goes back.
+		/// </summary>
 		[Fact]
 		public async Task The_signature_page_shows_the_signature_and_saves_a_changed_one()
 		{
 			using var warnings = new CALLAZA.Messenger.Tests.Views.Warnings();
 			var (navigation, settings) = await OpenSettings();
 
-			await Click(navigation, settings, "ShowSignature");
+			await Tap(navigation, settings, "ShowSignature");
 			var signature = await Opened<SignaturePageViewModel>(navigation);
-			var box = await Until(() => Descendants(Page(navigation)).OfType<TextBox>().FirstOrDefault(t => t.Text == "Dr. Jane Doe"));
-			await UI.Run(() => box.Text = "Dr. J. Doe, DVM");
-			await Click(navigation, signature, "UpdateSignature");
+			await Until(() => Descendants(Page(navigation)).OfType<TextBox>().FirstOrDefault(t => t.Text == "Dr. Jane Doe"));
+			await TypeInto(navigation, "[SignatureText]", "Dr. Jane Doe, DVM, Oak Street Pet Clinic");
+			var limit = await Until(() => Descendants(Page(navigation)).OfType<TextBlock>().FirstOrDefault(t => t.Text == "character left"));
+			Assert.Same(Windows.UI.Xaml.Application.Current.Resources["Color05Brush"], limit.Foreground);
+			await Tap(navigation, signature, "UpdateSignature");
 
 			await Opened<SettingsPageViewModel>(navigation);
-			Assert.Equal("Dr. J. Doe, DVM", _server.Store.FindUser(_server.Store.SignedInUser).Signature);
+			Assert.Equal("Dr. Jane Doe, DVM, Oak St", _server.Store.FindUser(_server.Store.SignedInUser).Signature);
 			Assert.Empty(warnings.Messages);
 		}
 
@@ -47,7 +49,7 @@ namespace CALLAZA.Messenger.Tests.Start
 			using var warnings = new CALLAZA.Messenger.Tests.Views.Warnings();
 			var (navigation, settings) = await OpenSettings();
 
-			await Click(navigation, settings, "ShowPersonalNumberPage");
+			await Tap(navigation, settings, "ShowPersonalNumberPage");
 			await EnterPersonalNumber(navigation, "5125550199");
 
 			await Opened<SettingsPageViewModel>(navigation);
@@ -66,24 +68,22 @@ namespace CALLAZA.Messenger.Tests.Start
 		{
 			using var warnings = new CALLAZA.Messenger.Tests.Views.Warnings();
 			var navigation = await StartApp(null);
-			var conversations = await SignInAndAcceptTheTerms(navigation);
+			await SignInAndAcceptTheTerms(navigation);
 			var dialogs = ((MessageDialogService)ApplicationInitializer.Container.Resolve<IMessageDialogService>()).Shown.Replay();
 			using var shown = dialogs.Connect();
-			await Run((ViewModelBase)conversations["MenuViewModel"], "ActivateContacts");
-			var contacts = await Opened<ContactsPageViewModel>(navigation);
-			var contact = await Until(() => Items<System.Collections.IEnumerable>(navigation).SelectMany(group => group.Cast<ContactItemViewModel>()).FirstOrDefault());
-			await Run(contacts, "ShowContactDetails", contact);
+			await ShowTab(navigation, "ActivateContacts");
+			await Opened<ContactsPageViewModel>(navigation);
+			await TapItem<ContactItemViewModel>(navigation, contact => true);
 			var details = await Opened<ContactDetailsPageViewModel>(navigation);
-			var call = await Until(() => Descendants(Page(navigation)).OfType<ButtonBase>().FirstOrDefault(b => b.Command == details["InitiatePhoneCall"] && b.CommandParameter is ClientPhone));
-			var phone = (ClientPhone)call.CommandParameter;
+			var phone = (await Until(() => ((ClientPhoneItemViewModel[])details["EditableClientPhones"])?.FirstOrDefault())).Entity;
 
-			await UI.Run(() => call.Command.Execute(call.CommandParameter));
+			await Tap(navigation, details, "InitiatePhoneCall", phone);
 			var notRegistered = await dialogs.FirstAsync().Timeout(Timeout).ToTask();
 			Assert.Equal("Your phone number is needed", notRegistered.Title);
 			notRegistered.Choose(MessageDialogResult.Ok);
 			await EnterPersonalNumber(navigation, "5125550199");
 			await Opened<ContactDetailsPageViewModel>(navigation);
-			await UI.Run(() => call.Command.Execute(call.CommandParameter));
+			await Tap(navigation, details, "InitiatePhoneCall", phone);
 
 			var initiated = await dialogs.Skip(1).FirstAsync().Timeout(Timeout).ToTask();
 			Assert.Equal("Calling you", initiated.Title);
@@ -100,9 +100,9 @@ namespace CALLAZA.Messenger.Tests.Start
 			using var warnings = new CALLAZA.Messenger.Tests.Views.Warnings();
 			var (navigation, settings) = await OpenSettings();
 
-			await Click(navigation, settings, "ShowClientDiagnosticsPage");
+			await Tap(navigation, settings, "ShowClientDiagnosticsPage");
 			var diagnostics = await Opened<ClientDiagnosticsPageViewModel>(navigation);
-			await Click(navigation, (ViewModelBase)diagnostics["Loggers"], "SendReport");
+			await Tap(navigation, (ViewModelBase)diagnostics["Loggers"], "SendReport");
 
 			var incident = await Until(() => _server.Store.Incidents.FirstOrDefault());
 			Assert.Equal("Messenger Diagnostics Report", (string)incident.Data["ShortDescription"]);
@@ -122,9 +122,9 @@ namespace CALLAZA.Messenger.Tests.Start
 			var dialogs = ((MessageDialogService)ApplicationInitializer.Container.Resolve<IMessageDialogService>()).Shown.Replay();
 			using var shown = dialogs.Connect();
 
-			await Press(navigation, settings, "ShowDiagnostics");
+			await Tap(navigation, settings, "ShowDiagnostics");
 			var environment = (ViewModelBase)(await Opened<DiagnosticsPageViewModel>(navigation))["Environment"];
-			await Press(navigation, environment, "PickEnvironment");
+			await Tap(navigation, environment, "PickEnvironment");
 			await Opened<EnvironmentPickerPageViewModel>(navigation);
 			await TapItem<ConfigurationType>(navigation, item => Equals(item, ConfigurationType.Staging));
 
@@ -140,8 +140,8 @@ namespace CALLAZA.Messenger.Tests.Start
 		private async Task<(IMultiNavigationController, ViewModelBase)> OpenSettings()
 		{
 			var navigation = await StartApp(null);
-			var conversations = await SignInAndAcceptTheTerms(navigation);
-			await Run((ViewModelBase)conversations["MenuViewModel"], "ActivateSettings");
+			await SignInAndAcceptTheTerms(navigation);
+			await ShowTab(navigation, "ActivateSettings");
 			return (navigation, await Opened<SettingsPageViewModel>(navigation));
 		}
 
@@ -149,27 +149,10 @@ namespace CALLAZA.Messenger.Tests.Start
 		private static async Task EnterPersonalNumber(IMultiNavigationController navigation, string number)
 		{
 			var page = await Opened<PersonalNumberPageViewModel>(navigation);
-			var box = await Until(() => Descendants(Page(navigation)).OfType<TextBox>().FirstOrDefault());
-			await UI.Run(() => box.Text = number);
-			await Click(navigation, page, "UpdatePersonalNumber");
-		}
-
-		/// <summary>Presses the visible button of the page shown bound to the view model's command.</summary>
-		private static async Task Press(IMultiNavigationController navigation, ViewModelBase viewModel, string command)
-		{
-			var button = await Until(() => Descendants(Page(navigation)).OfType<Button>()
-				.FirstOrDefault(b => b.Command != null && b.Command == viewModel[command] && b.Visibility == Visibility.Visible));
-			await UI.Run(() => new Windows.UI.Xaml.Automation.Peers.ButtonAutomationPeer(button).Invoke());
+			await TypeInto(navigation, "[PersonalPhoneNumberText]", number);
+			await Tap(navigation, page, "UpdatePersonalNumber");
 		}
 
 		private static Page Page(IMultiNavigationController navigation) => (Page)navigation.History.Last().Page;
-
-		/// <summary>Taps the visible button of the page shown that runs the view model's command.</summary>
-		private static async Task Click(IMultiNavigationController navigation, ViewModelBase viewModel, string command)
-		{
-			var button = await Until(() => Descendants(Page(navigation)).OfType<ButtonBase>()
-				.FirstOrDefault(b => b.Command != null && b.Command == viewModel[command] && b.Visibility == Visibility.Visible));
-			await UI.Run(() => button.Command.Execute(button.CommandParameter));
-		}
 	}
 }
