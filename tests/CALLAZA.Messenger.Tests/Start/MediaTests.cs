@@ -35,19 +35,18 @@ namespace CALLAZA.Messenger.Tests.Start
 				: (Result.Canceled, null);
 			var phone = _server.Store.Conversations.First().ClientPhone;
 			var navigation = await LaunchMainActivity();
-			var conversations = await SignInAndAcceptTheTerms(navigation);
+			await SignInAndAcceptTheTerms(navigation);
 			var dialogs = ((MessageDialogService)ApplicationInitializer.Container.Resolve<IMessageDialogService>()).Shown.Replay();
 			using var shown = dialogs.Connect();
-			var item = await Until(() => Items<ConversationItemViewModel>(navigation).FirstOrDefault(c => c.Entity.ClientPhone == phone));
-			await Run(conversations, "ShowMessageDetails", item);
+			await TapItem<ConversationItemViewModel>(navigation, c => c.Entity.ClientPhone == phone);
 			var thread = await Opened<ConversationThreadPageViewModel>(navigation);
 
-			await Run(thread, "ChoosePicture");
+			await TapMenuItem(navigation, thread, "ChoosePicture");
 			var edit = await dialogs.FirstAsync().Timeout(Timeout).ToTask();
 			edit.Choose(MessageDialogResult.Cancel);
 			var media = await Until(() => thread["MessageMedia"] as MessageMediaData);
 			Assert.StartsWith("image/", media.ContentType);
-			await Run(thread, "SendMessage");
+			await Tap(navigation, thread, "SendMessage");
 
 			var sent = await Until(() => _server.Store.Messages.FirstOrDefault(m => m.ClientPhone == phone && m.MediaName != null));
 			Assert.StartsWith("image/", _server.Store.Media[sent.MediaName].ContentType);
