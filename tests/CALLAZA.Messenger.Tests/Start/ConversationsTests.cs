@@ -77,7 +77,7 @@ namespace CALLAZA.Messenger.Tests.Start
 		[Fact]
 		public async Task A_message_composed_to_contacts_picked_in_the_search_reaches_each_of_them()
 		{
-			var navigation = await StartApp(null);
+			var navigation = await LaunchMainActivity();
 			var conversations = await SignInAndAcceptTheTerms(navigation);
 
 			var thread = await Compose(navigation, conversations, "Silva");
@@ -88,7 +88,7 @@ namespace CALLAZA.Messenger.Tests.Start
 			var sent = await Until(() => _server.Store.Messages.FirstOrDefault(m => m.Text == "Your results are in."));
 			Assert.Equal("15125550103", sent.ClientPhone);
 
-			await UI.Run(() => navigation.GoBackAsync(System.Threading.CancellationToken.None));
+			await UI.Run(global::Android.App.AndroidHost.Back);
 			await Opened<ConversationsPageViewModel>(navigation);
 			thread = await Compose(navigation, conversations, "Baker", "Silva");
 			await TypeInto(navigation, "[NewMessage]", "The clinic closes early today.");

@@ -187,13 +187,6 @@ namespace CALLAZA.Messenger.Tests.Start
 				.Select(i => VisualTreeHelper.GetChild(element, i))
 				.SelectMany(child => new[] { child }.Concat(Descendants(child)));
 
-		/// <summary>Runs the command once it can run (as its button is pressed once enabled).</summary>
-		protected static async Task Run(ViewModelBase viewModel, string command, object parameter = null)
-		{
-			var run = await Until(() => viewModel[command] is System.Windows.Input.ICommand found && found.CanExecute(parameter) ? found : null);
-			await UI.Run(() => run.Execute(parameter));
-		}
-
 		/// <summary>Starts the app as a new process of it would: its Android application created, then App's start.</summary>
 		protected static async Task<IMultiNavigationController> StartApp(LaunchParameters launchParameters)
 		{
