@@ -13,6 +13,7 @@ using Umbrella.Modules.Application;
 using Umbrella.Navigation.Presentation.Multi;
 using Umbrella.View.MessageDialog;
 using velneNex.Umbrella.Patterns.Feeds;
+using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Xunit;
 
@@ -22,6 +23,10 @@ namespace CALLAZA.Messenger.Tests.Start
 	public sealed class PasscodeTests : RunningApp
 	{
 		private const string User = "jane.doe@callaza.example";
+
+		/// <summary>The passcode page's titles and subtitles, one status's shown at a time.</summary>
+		private static readonly string[] StatusTexts = { "Enter your passcode", "Set up a passcode", "Choose a 4-digit passcode to protect your clients' information.",
+			"Enter a new passcode", "Confirm your passcode", "Enter the same passcode again." };
 
 		/// <summary>
 		/// Signed in once, a new start asks for the passcode: a wrong one is counted as a failed attempt, keeps the
@@ -36,8 +41,9 @@ namespace CALLAZA.Messenger.Tests.Start
 
 			navigation = await StartApp(null);
 			var stored = _server.Store.FindUser(User).Passcode;
+			await ShowsStatus(navigation, "Enter your passcode");
 			await TapPasscode(navigation, "9999");
-			await Until(() => Shows(navigation, "Wrong passcode. Please try again.") ? navigation : null);
+			await Until(() => Texts((Page)navigation.History.Last().Page).Contains("Wrong passcode. Please try again.") ? navigation : null);
 			Assert.Equal(1, stored.FailedAttempts);
 			Assert.Equal(typeof(PasscodePageViewModel), navigation.History.Last().TargetViewModel);
 
@@ -74,7 +80,9 @@ namespace CALLAZA.Messenger.Tests.Start
 			await SignInAndAcceptTheTerms(navigation);
 			await ShowTab(navigation, "ActivateSettings");
 			await Tap(navigation, await Opened<SettingsPageViewModel>(navigation), "ShowChangeSecurityPasscode");
+			await ShowsStatus(navigation, "Enter a new passcode");
 			await TapPasscode(navigation, "5678");
+			await ShowsStatus(navigation, "Confirm your passcode", "Enter the same passcode again.");
 			await TapPasscode(navigation, "5678");
 
 			await Opened<SettingsPageViewModel>(navigation);
@@ -100,6 +108,7 @@ namespace CALLAZA.Messenger.Tests.Start
 			await Opened<SelectUserPageViewModel>(navigation);
 			_server.Store.SignedInUser = "sam.lee@callaza.example";
 			await Tap(navigation, users, "AddNewUser");
+			await ShowsStatus(navigation, "Set up a passcode", "Choose a 4-digit passcode to protect your clients' information.");
 			await TapPasscode(navigation, "1111");
 			await TapPasscode(navigation, "1111");
 			await Opened<ConversationsPageViewModel>(navigation);
@@ -149,12 +158,19 @@ namespace CALLAZA.Messenger.Tests.Start
 		private static Task<List<string>> PhonesShown(IMultiNavigationController navigation)
 			=> Until(() => Items<ConversationItemViewModel>(navigation).Select(c => c.Entity.ClientPhone).ToList() is { Count: > 0 } shown ? shown : null);
 
-		/// <summary>Whether a text block of the page shown shows the text (looked for on the UI thread, where the tree changes).</summary>
-		private static bool Shows(IMultiNavigationController navigation, string text)
+		/// <summary>Waits until the passcode page shows these of its status texts and no other.</summary>
+		private static async Task ShowsStatus(IMultiNavigationController navigation, params string[] texts)
 		{
-			var shows = false;
-			UI.Run(() => shows = Descendants((Page)navigation.History.Last().Page).OfType<TextBlock>().Any(block => block.Text == text)).Wait();
-			return shows;
+			var page = (Page)(await Shown<PasscodePageViewModel>(navigation)).Page;
+			await Until(() => Texts(page).Intersect(StatusTexts).SequenceEqual(texts) ? page : null);
+		}
+
+		/// <summary>The texts of the page's visible text blocks (read on the UI thread, where the tree changes).</summary>
+		private static List<string> Texts(Page page)
+		{
+			var shown = new List<string>();
+			UI.Run(() => shown = Descendants(page).OfType<TextBlock>().Where(block => block.Visibility == Visibility.Visible).Select(block => block.Text).ToList()).Wait();
+			return shown;
 		}
 	}
 }
