@@ -61,6 +61,10 @@ namespace CALLAZA.Messenger.Host
 
 		private static void PrintTexts(DependencyObject element)
 		{
+			if ((element as UIElement)?.Visibility == Visibility.Collapsed)
+			{
+				return;
+			}
 			var text = (element as TextBlock)?.Text ?? (element as TextBox)?.Text ?? ((element as ContentControl)?.Content as string);
 			if (!string.IsNullOrWhiteSpace(text))
 			{
