@@ -29,6 +29,7 @@ namespace CALLAZA.Messenger.Tests.Start
 
 			var typed = string.Concat(Enumerable.Repeat("Closed until the new year. ", 7));
 			await TypeInto(navigation, "[AutoReply]", typed);
+			await Until(() => OnUIThread(() => Controls<TextBlock>(navigation).FirstOrDefault(block => block.Text == "0 character left")));
 			await Tap(navigation, holiday, "Done");
 
 			await Until(() => (string)Entry("holiday-1")?["autoReply"] == typed[..160] ? "" : null);
@@ -111,6 +112,7 @@ namespace CALLAZA.Messenger.Tests.Start
 			var reply = await Opened<OtherAutoReplyPageViewModel>(navigation);
 			await Until(() => Controls<TextBox>(navigation).FirstOrDefault(box => box.Text == "Lunch"));
 			await TypeInto(navigation, "[Title]", "Long lunch");
+			await Until(() => OnUIThread(() => Controls<TextBlock>(navigation).FirstOrDefault(block => block.Text == "15 characters left")));
 			await Tap(navigation, reply, "Done");
 
 			await Until(() => (string)Entry("lunch-1")?["title"] == "Long lunch" ? "" : null);

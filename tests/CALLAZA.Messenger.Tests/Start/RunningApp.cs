@@ -65,7 +65,7 @@ namespace CALLAZA.Messenger.Tests.Start
 				.ToList());
 
 		/// <summary>What <paramref name="look"/> finds, looked for on the UI thread (where the tree changes).</summary>
-		private static T OnUIThread<T>(Func<T> look)
+		protected static T OnUIThread<T>(Func<T> look)
 		{
 			var found = default(T);
 			UI.Run(() => found = look()).Wait();

@@ -33,7 +33,7 @@ namespace CALLAZA.Messenger.Tests.Start
 			var signature = await Opened<SignaturePageViewModel>(navigation);
 			await Until(() => Descendants(Page(navigation)).OfType<TextBox>().FirstOrDefault(t => t.Text == "Dr. Jane Doe"));
 			await TypeInto(navigation, "[SignatureText]", "Dr. Jane Doe, DVM, Oak Street Pet Clinic");
-			var limit = await Until(() => Descendants(Page(navigation)).OfType<TextBlock>().FirstOrDefault(t => t.Text == "character left"));
+			var limit = await Until(() => OnUIThread(() => Descendants(Page(navigation)).OfType<TextBlock>().FirstOrDefault(t => t.Text == "0 character left")));
 			Assert.Same(Windows.UI.Xaml.Application.Current.Resources["Color05Brush"], limit.Foreground);
 			await Tap(navigation, signature, "UpdateSignature");
 
@@ -48,6 +48,7 @@ namespace CALLAZA.Messenger.Tests.Start
 		{
 			using var warnings = new CALLAZA.Messenger.Tests.Views.Warnings();
 			var (navigation, settings) = await OpenSettings();
+			await Until(() => OnUIThread(() => Descendants(Page(navigation)).OfType<TextBlock>().FirstOrDefault(t => t.Text == "Profile")));
 
 			await Tap(navigation, settings, "ShowPersonalNumberPage");
 			await EnterPersonalNumber(navigation, "5125550199");
