@@ -1,16 +1,25 @@
-// Stand-in for android.os.Looper and Handler: a handler posts its messages to its looper's queue.
+// Stand-in for android.os.Looper and Handler: a looper is the thread that prepared it (the main looper is the UI
+// thread's, which the UI-thread stand-in prepares); a handler posts its messages to its looper's thread, where an
+// exception escaping one goes unhandled and ends the process, as on Android.
 using System;
-using System.Collections.Concurrent;
+using System.Threading;
 
 namespace Android.OS
 {
 	public class Looper : Java.Lang.Object
 	{
-		private readonly BlockingCollection<Action> _messages = new BlockingCollection<Action>();
+		private readonly SynchronizationContext _thread = SynchronizationContext.Current;
 
 		public static Looper MainLooper { get; private set; }
 
-		internal bool Post(Action message) => !_messages.IsAddingCompleted && _messages.TryAdd(message);
+		/// <summary>Makes the calling thread (its synchronization context) the main looper.</summary>
+		public static void PrepareMainLooper() => MainLooper = new Looper();
+
+		internal bool Post(Action message)
+		{
+			_thread.Post(_ => message(), null);
+			return true;
+		}
 	}
 
 	public class Handler : Java.Lang.Object

@@ -1,5 +1,6 @@
 // Stand-in for the device's UI thread: a thread that runs the work posted to its synchronization context, one item
-// at a time; the dispatcher (CoreDispatcher.UIContext) posts to it.
+// at a time; the dispatcher (CoreDispatcher.UIContext) and Android's main looper post to it. An exception escaping an
+// item goes unhandled and ends the process, as on Android.
 using System;
 using System.Collections.Concurrent;
 using System.Threading;
@@ -48,6 +49,7 @@ namespace Windows.UI.Core
 		private void Loop()
 		{
 			SetSynchronizationContext(this);
+			Android.OS.Looper.PrepareMainLooper();
 			foreach (var (callback, state) in _work.GetConsumingEnumerable())
 			{
 				callback(state);
