@@ -1,5 +1,5 @@
-// Stands in for the Umbrella modules of the app's lists whose configuration is in the app: each keeps the
-// hooks its configuration assigns and registers the services it provides.
+// Stands in for the Umbrella modules of the app's lists that provide services (their configuration is in the app, except the
+// cache module's): each keeps the hooks its configuration assigns and registers the services it provides.
 using System;
 using System.Net.Http;
 using System.Reactive.Concurrency;
@@ -95,6 +95,23 @@ namespace Umbrella.Modules.Query
 
 		public static void Initialize(Container container)
 			=> container.Register<HttpClient>(c => GetHttpClient(GetHttpMessageHandler?.Invoke() ?? new HttpClientHandler()));
+	}
+}
+
+namespace Umbrella.Modules.Cache
+{
+	public static class CacheModuleConfiguration
+	{
+		public static void Initialize()
+		{
+		}
+	}
+
+	/// <summary>The HTTP cache of the queries.</summary>
+	public static class CacheModule
+	{
+		public static void Initialize(Container container)
+			=> container.Register<velneNex.Umbrella.Web.Cache.ICacheService>(c => new velneNex.Umbrella.Web.Cache.CacheService());
 	}
 }
 

@@ -224,23 +224,6 @@ namespace Umbrella.Modules.BackgroundTransfer
 	}
 }
 
-namespace Umbrella.Modules.Cache
-{
-	public static class CacheModuleConfiguration
-	{
-		public static void Initialize()
-		{
-		}
-	}
-
-	public static class CacheModule
-	{
-		public static void Initialize(Container container)
-		{
-		}
-	}
-}
-
 namespace Umbrella.Modules.DiagnosticsConfiguration
 {
 	public static class DiagnosticsConfigurationModuleConfiguration

@@ -46,7 +46,7 @@ namespace velneNex.Umbrella.Web.Query
 
 	public static class QueryMethods
 	{
-		private static readonly ConcurrentDictionary<string, (DateTimeOffset Expires, QueryResponse Response)> _responses
+		internal static readonly ConcurrentDictionary<string, (DateTimeOffset Expires, QueryResponse Response)> _responses
 			= new ConcurrentDictionary<string, (DateTimeOffset, QueryResponse)>();
 		private static readonly ConditionalWeakTable<QueryResponse, object> _entities = new ConditionalWeakTable<QueryResponse, object>();
 

@@ -6,12 +6,14 @@ using System.Threading.Tasks;
 using CALLAZA.Messenger.Business;
 using CALLAZA.Messenger.Client;
 using CALLAZA.Messenger.Presentation;
+using CALLAZA.Messenger.Views;
 using Umbrella.Modules.Application;
 using Umbrella.Navigation.Presentation.Multi;
 using Umbrella.View.MessageDialog;
 using Windows.UI.Xaml.Controls;
 using velneNex.Umbrella.Patterns.Feeds;
 using velneNex.Umbrella.Presentation.Light;
+using velneNex.Umbrella.Web.Cache;
 using Xunit;
 
 namespace CALLAZA.Messenger.Tests.Start
@@ -134,6 +136,40 @@ namespace CALLAZA.Messenger.Tests.Start
 			Assert.Equal(ConfigurationType.Staging, await ApplicationInitializer.Container.Resolve<IDiagnosticsService>().Environment.Get.ToTask(CancellationToken.None));
 			await Opened<DiagnosticsPageViewModel>(navigation);
 			await Until(() => Descendants(Page(navigation)).OfType<TextBlock>().FirstOrDefault(t => t.Text == "Staging"));
+			Assert.Empty(warnings.Messages);
+		}
+
+		/// <summary>
+		/// On the diagnostics page a confirmation cancelled leaves the settings as they were; the HTTP cache cleared is
+		/// empty; a forced exception is reported over the page, and its report closes with Cancel.
+		/// </summary>
+		[Fact]
+		public async Task The_diagnostics_page_clears_the_http_cache_and_reports_a_forced_exception()
+		{
+			using var warnings = new CALLAZA.Messenger.Tests.Views.Warnings();
+			var (navigation, settings) = await OpenSettings();
+			var dialogs = ((MessageDialogService)ApplicationInitializer.Container.Resolve<IMessageDialogService>()).Shown.Replay();
+			using var shown = dialogs.Connect();
+			var cache = (CacheService)ApplicationInitializer.Container.Resolve<ICacheService>();
+			Assert.NotEmpty(cache.Addresses);
+			await Tap(navigation, settings, "ShowDiagnostics");
+			var diagnostics = await Opened<DiagnosticsPageViewModel>(navigation);
+
+			await Tap(navigation, (ViewModelBase)diagnostics["Settings"], "ClearApplicationSettings");
+			(await dialogs.FirstAsync().Timeout(Timeout).ToTask()).Choose(MessageDialogResult.Cancel);
+			await Tap(navigation, (ViewModelBase)diagnostics["Query"], "ClearHttpCache");
+			var clear = await dialogs.Skip(1).FirstAsync().Timeout(Timeout).ToTask();
+			Assert.Equal("Are you sure you want to clear the cache?", clear.Content);
+			clear.Choose(MessageDialogResult.Ok);
+			Assert.Equal("HTTP cache cleared", (await dialogs.Skip(2).FirstAsync().Timeout(Timeout).ToTask()).Content);
+			Assert.Empty(cache.Addresses);
+			var authentication = await ApplicationInitializer.Container.Resolve<IApplicationSettingsService>().AuthenticationInfo.Get.ToTask(CancellationToken.None);
+			Assert.Equal(_server.Store.SignedInUser, authentication.AuthenticatedUser.Username);
+
+			await Tap(navigation, (ViewModelBase)diagnostics["Exceptions"], "ForceException");
+			var report = await Until(() => Descendants(Shell.GetInstance().AsyncPanel).OfType<TextBlock>().FirstOrDefault(t => t.Text == "Something went wrong. You can send a report of it to the CALLAZA helpdesk."));
+			await Tap(navigation, (ErrorReportingViewModel)report.DataContext, "Cancel");
+			await Until(() => Descendants(Shell.GetInstance().AsyncPanel).Any() ? null : diagnostics);
 			Assert.Empty(warnings.Messages);
 		}
 
