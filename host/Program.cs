@@ -65,7 +65,7 @@ namespace CALLAZA.Messenger.Host
 			{
 				return;
 			}
-			var text = (element as TextBlock)?.Text ?? (element as TextBox)?.Text ?? ((element as ContentControl)?.Content as string);
+			var text = (element as TextBlock)?.Text ?? (element as TextBox)?.Text ?? ((element as ContentControl)?.Content as string) ?? ((element as ToggleSwitch)?.Header as string);
 			if (!string.IsNullOrWhiteSpace(text))
 			{
 				Console.WriteLine($"  {element.GetType().Name}: {text}");

@@ -151,6 +151,10 @@ namespace Windows.UI.Xaml.Controls
 
 		public bool IsOn { get => (bool)GetValue(IsOnProperty); set => SetValue(IsOnProperty, value); }
 
+		public static DependencyProperty HeaderProperty { get; } = Reg<ToggleSwitch, object>("Header");
+
+		public object Header { get => GetValue(HeaderProperty); set => SetValue(HeaderProperty, value); }
+
 		public event RoutedEventHandler Toggled;
 	}
 

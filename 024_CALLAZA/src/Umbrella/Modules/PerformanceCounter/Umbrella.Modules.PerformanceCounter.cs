@@ -4,16 +4,14 @@ namespace Umbrella.Modules.PerformanceCounter
 	{
 		private const string PerformanceCountersSettingKey = "performance-counters";
 
-		/// <summary>
-		/// Always false. The setter stores nothing, so counters stay off whatever is set.
-		/// </summary>
 		public static bool GetArePerformanceCountersEnabled()
 		{
-			return false;
+			return Umbrella.Modules.Settings.FileSettingHelper.GetIsSettingEnabled(PerformanceCountersSettingKey);
 		}
 
 		public static void SetArePerformanceCountersEnabled(bool isEnabled)
-		{			
+		{
+			Umbrella.Modules.Settings.FileSettingHelper.SetIsSettingEnabled(PerformanceCountersSettingKey, isEnabled);
 		}
 
 		/// <summary>
