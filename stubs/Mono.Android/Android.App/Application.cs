@@ -1,5 +1,6 @@
 // Stand-in for android.app.Application, Service and IntentService, and the manifest attributes the
-// app puts on its classes. The host creates the application; services are started by AndroidHost.
+// app puts on its classes. The host creates the application, which runs from the app's package with Personal its
+// files folder; services are started by AndroidHost.
 using System;
 using System.Threading.Tasks;
 using Android.Content;
@@ -11,14 +12,19 @@ namespace Android.App
 {
 	public class Application : ContextWrapper
 	{
-		public Application()
+		public Application() : this(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			Context = this;
 		}
 
+		/// <summary>
+		/// As on a device, the app runs from its package (here the build output, so a relative path such as assets/nlog.config
+		/// reaches its assets), and Personal is its files folder (.NET on Linux answers Personal from XDG_DOCUMENTS_DIR).
+		/// </summary>
 		public Application(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
 		{
 			Context = this;
+			System.Environment.CurrentDirectory = AppContext.BaseDirectory;
+			System.Environment.SetEnvironmentVariable("XDG_DOCUMENTS_DIR", DataFolder("files"));
 		}
 
 		public static Context Context { get; private set; }
