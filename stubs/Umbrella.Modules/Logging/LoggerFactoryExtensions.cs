@@ -1,7 +1,8 @@
 // Stands in for the logger-factory forms of Microsoft.Extensions.Logging 1.x (Filter's WithFilter and
 // FilterLoggerSettings, Debug's AddDebug) and NLog.Extensions.Logging 1.x (AddNLog on a factory), which the app's logger
-// configuration calls: the loggers of the factory log from the level set for their category; the debug output and NLog
-// are added to the factory (the debug output, which is the device log on Android, is the standard error here).
+// configuration calls: the loggers of the filtered factory, and the outputs added to it, log from the level set for
+// their category; the debug output and NLog are added to the factory (the debug output, which is the device log on
+// Android, is the standard error here).
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
@@ -91,17 +92,36 @@ namespace Microsoft.Extensions.Logging
 				_settings = settings;
 			}
 
-			public void AddProvider(ILoggerProvider provider) => _inner.AddProvider(provider);
+			/// <summary>The outputs added to the filtered factory log from the filters' levels too.</summary>
+			public void AddProvider(ILoggerProvider provider) => _inner.AddProvider(new FilteredProvider(provider, _settings));
 
-			public ILogger CreateLogger(string categoryName)
+			public ILogger CreateLogger(string categoryName) => Filter(_inner.CreateLogger(categoryName), categoryName, _settings);
+
+			public void Dispose() => _inner.Dispose();
+
+			internal static ILogger Filter(ILogger logger, string categoryName, FilterLoggerSettings settings)
 			{
-				var level = _settings.Switches
+				var level = settings.Switches
 					.Where(s => categoryName.StartsWith(s.Key))
 					.OrderByDescending(s => s.Key.Length)
 					.Select(s => (LogLevel?)s.Value)
 					.FirstOrDefault();
-				return new FilteredLogger(_inner.CreateLogger(categoryName), level ?? LogLevel.Trace);
+				return new FilteredLogger(logger, level ?? LogLevel.Trace);
 			}
+		}
+
+		private sealed class FilteredProvider : ILoggerProvider
+		{
+			private readonly ILoggerProvider _inner;
+			private readonly FilterLoggerSettings _settings;
+
+			public FilteredProvider(ILoggerProvider inner, FilterLoggerSettings settings)
+			{
+				_inner = inner;
+				_settings = settings;
+			}
+
+			public ILogger CreateLogger(string categoryName) => FilteredLoggerFactory.Filter(_inner.CreateLogger(categoryName), categoryName, _settings);
 
 			public void Dispose() => _inner.Dispose();
 		}
