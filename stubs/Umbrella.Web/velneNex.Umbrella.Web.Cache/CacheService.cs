@@ -1,8 +1,6 @@
 // Stand-in for the cache service of velneNex.Umbrella.Web.Cache: the app's HTTP cache, the answers the queries keep
 // with Cache(timeToLive) (QueryMethods); the cache module registers it.
 using System;
-using System.Collections.Generic;
-using System.Linq;
 using System.Reactive;
 using System.Reactive.Linq;
 using velneNex.Umbrella.Web.Query;
@@ -11,9 +9,6 @@ namespace velneNex.Umbrella.Web.Cache
 {
 	public sealed class CacheService : ICacheService
 	{
-		/// <summary>The addresses whose answers are kept.</summary>
-		public IReadOnlyList<string> Addresses => QueryMethods._responses.Keys.Select(key => key.Split(' ')[0]).ToList();
-
 		public IObservable<Unit> ClearAsync() => Observable.Start(() => QueryMethods._responses.Clear());
 	}
 }

@@ -13,7 +13,7 @@ using Umbrella.View.MessageDialog;
 using Windows.UI.Xaml.Controls;
 using velneNex.Umbrella.Patterns.Feeds;
 using velneNex.Umbrella.Presentation.Light;
-using velneNex.Umbrella.Web.Cache;
+using CALLAZA.CloudAPI.Clients.Mobile.Client.Contracts;
 using Xunit;
 
 namespace CALLAZA.Messenger.Tests.Start
@@ -115,10 +115,11 @@ namespace CALLAZA.Messenger.Tests.Start
 
 		/// <summary>
 		/// The hub's Diagnostics button opens the diagnostics; the environment picked there is stored, the page shows it and a
-		/// dialog says to log out.
+		/// dialog says to log out. A confirmation cancelled leaves the settings as they were; the HTTP cache cleared answers
+		/// afresh from the server; a forced exception is reported over the page, and its report closes with Cancel.
 		/// </summary>
 		[Fact]
-		public async Task The_diagnostics_page_opens_from_the_hub_and_stores_an_environment_picked()
+		public async Task The_diagnostics_page_stores_an_environment_picked_clears_the_http_cache_and_reports_a_forced_exception()
 		{
 			using var warnings = new CALLAZA.Messenger.Tests.Views.Warnings();
 			var (navigation, settings) = await OpenSettings();
@@ -126,8 +127,8 @@ namespace CALLAZA.Messenger.Tests.Start
 			using var shown = dialogs.Connect();
 
 			await Tap(navigation, settings, "ShowDiagnostics");
-			var environment = (ViewModelBase)(await Opened<DiagnosticsPageViewModel>(navigation))["Environment"];
-			await Tap(navigation, environment, "PickEnvironment");
+			var diagnostics = await Opened<DiagnosticsPageViewModel>(navigation);
+			await Tap(navigation, (ViewModelBase)diagnostics["Environment"], "PickEnvironment");
 			await Opened<EnvironmentPickerPageViewModel>(navigation);
 			await TapItem<ConfigurationType>(navigation, item => Equals(item, ConfigurationType.Staging));
 
@@ -137,35 +138,22 @@ namespace CALLAZA.Messenger.Tests.Start
 			Assert.Equal(ConfigurationType.Staging, await ApplicationInitializer.Container.Resolve<IDiagnosticsService>().Environment.Get.ToTask(CancellationToken.None));
 			await Opened<DiagnosticsPageViewModel>(navigation);
 			await Until(() => Descendants(Page(navigation)).OfType<TextBlock>().FirstOrDefault(t => t.Text == "Staging"));
-			Assert.Empty(warnings.Messages);
-		}
-
-		/// <summary>
-		/// On the diagnostics page a confirmation cancelled leaves the settings as they were; the HTTP cache cleared is
-		/// empty; a forced exception is reported over the page, and its report closes with Cancel.
-		/// </summary>
-		[Fact]
-		public async Task The_diagnostics_page_clears_the_http_cache_and_reports_a_forced_exception()
-		{
-			using var warnings = new CALLAZA.Messenger.Tests.Views.Warnings();
-			var (navigation, settings) = await OpenSettings();
-			var dialogs = ((MessageDialogService)ApplicationInitializer.Container.Resolve<IMessageDialogService>()).Shown.Replay();
-			using var shown = dialogs.Connect();
-			var cache = (CacheService)ApplicationInitializer.Container.Resolve<ICacheService>();
-			Assert.NotEmpty(cache.Addresses);
-			await Tap(navigation, settings, "ShowDiagnostics");
-			var diagnostics = await Opened<DiagnosticsPageViewModel>(navigation);
 
 			await Tap(navigation, (ViewModelBase)diagnostics["Settings"], "ClearApplicationSettings");
-			(await dialogs.FirstAsync().Timeout(Timeout).ToTask()).Choose(MessageDialogResult.Cancel);
-			await Tap(navigation, (ViewModelBase)diagnostics["Query"], "ClearHttpCache");
-			var clear = await dialogs.Skip(1).FirstAsync().Timeout(Timeout).ToTask();
-			Assert.Equal("Are you sure you want to clear the cache?", clear.Content);
-			clear.Choose(MessageDialogResult.Ok);
-			Assert.Equal("HTTP cache cleared", (await dialogs.Skip(2).FirstAsync().Timeout(Timeout).ToTask()).Content);
-			Assert.Empty(cache.Addresses);
+			(await dialogs.Skip(1).FirstAsync().Timeout(Timeout).ToTask()).Choose(MessageDialogResult.Cancel);
 			var authentication = await ApplicationInitializer.Container.Resolve<IApplicationSettingsService>().AuthenticationInfo.Get.ToTask(CancellationToken.None);
 			Assert.Equal(_server.Store.SignedInUser, authentication.AuthenticatedUser.Username);
+
+			var hospitals = ApplicationInitializer.Container.Resolve<IHospitalClient>();
+			var name = (await hospitals.GetHospitalInfo(CancellationToken.None, authentication.HospitalId, ClientConstants.Caching.HospitalInfo)).Name;
+			_server.Store.FindHospital(authentication.HospitalId).Name = "Renamed";
+			Assert.Equal(name, (await hospitals.GetHospitalInfo(CancellationToken.None, authentication.HospitalId, ClientConstants.Caching.HospitalInfo)).Name);
+			await Tap(navigation, (ViewModelBase)diagnostics["Query"], "ClearHttpCache");
+			var clear = await dialogs.Skip(2).FirstAsync().Timeout(Timeout).ToTask();
+			Assert.Equal("Are you sure you want to clear the cache?", clear.Content);
+			clear.Choose(MessageDialogResult.Ok);
+			Assert.Equal("HTTP cache cleared", (await dialogs.Skip(3).FirstAsync().Timeout(Timeout).ToTask()).Content);
+			Assert.Equal("Renamed", (await hospitals.GetHospitalInfo(CancellationToken.None, authentication.HospitalId, ClientConstants.Caching.HospitalInfo)).Name);
 
 			await Tap(navigation, (ViewModelBase)diagnostics["Exceptions"], "ForceException");
 			var report = await Until(() => Descendants(Shell.GetInstance().AsyncPanel).OfType<TextBlock>().FirstOrDefault(t => t.Text == "Something went wrong. You can send a report of it to the CALLAZA helpdesk."));
