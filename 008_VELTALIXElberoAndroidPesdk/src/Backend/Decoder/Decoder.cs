@@ -484,10 +484,10 @@ namespace VELTALIX.Elbero.Android.Pesdk.Backend.Decoder
 			internal SOURCE (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='ly.elbero.android.pesdk.backend.decoder']/class[@name='Decoder.SOURCE']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[Register ("valueOf", "(Ljava/lang/String;)Ljava/lang/Enum;", "")]
+			[Register ("valueOf", "(Ljava/lang/String;)Lly/elbero/android/pesdk/backend/decoder/Decoder$SOURCE;", "")]
 			public static unsafe new global::Java.Lang.Enum ValueOf (string name)
 			{
-				const string __id = "valueOf.(Ljava/lang/String;)Ljava/lang/Enum;";
+				const string __id = "valueOf.(Ljava/lang/String;)Lly/elbero/android/pesdk/backend/decoder/Decoder$SOURCE;";
 				// The Java string is a local reference made only for this call and freed in the
 				// finally block even if valueOf throws, for example on an unknown name.
 				IntPtr native_name = JNIEnv.NewString (name);
