@@ -444,7 +444,7 @@ namespace VELTALIX.Elbero.Android.Pesdk.Backend.Model.State {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null bitmap is passed as a null Java reference.
 				__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
-				_members.StaticMethods.InvokeVoidMethod (__id, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			}
 		}
 
