@@ -276,7 +276,7 @@ namespace Umbrella.Activities {
 			private object Get_0_4() => new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock));
 
 			/// <summary>
-			/// VerticalScrollMode is Auto while the scroll bar is Disabled, so the viewer can still
+			/// VerticalScrollMode is Auto while the scroll bar is Hidden, so the viewer can still
 			/// scroll vertically but draws no bar.
 			/// </summary>
 			private object Get_0_5() => new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.ScrollViewer))
@@ -286,7 +286,7 @@ namespace Umbrella.Activities {
 					new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.FrameworkElement.BackgroundProperty, global::Windows.UI.Xaml.SolidColorBrushHelper.White),
 					new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.Control.ForegroundProperty, global::Windows.UI.Xaml.SolidColorBrushHelper.Black),
 					new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.ScrollViewer.VerticalScrollModeProperty, global::Windows.UI.Xaml.Controls.ScrollMode.Auto),
-					new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.ScrollViewer.VerticalScrollBarVisibilityProperty, global::Windows.UI.Xaml.Controls.ScrollBarVisibility.Disabled),
+					new global::Windows.UI.Xaml.Setter(global::Windows.UI.Xaml.Controls.ScrollViewer.VerticalScrollBarVisibilityProperty, global::Windows.UI.Xaml.Controls.ScrollBarVisibility.Hidden),
 				}
 			};
 
