@@ -113,7 +113,7 @@ namespace Umbrella.Collections.Facades.Altered
 			// previous items to the new base.
 			if (_persistence == AlterationPersistence.NotInSource && args.Action == NotifyCollectionChangedAction.Reset)
 			{
-				var stack = new AlterationStack(Option.Some(updatedBaseNode));  // TAKE CAREFULL ATTENTION HERE! .Create is NOT enouth!
+				var stack = new AlterationStack(Option.Some(updatedBaseNode), ImmutableList<ICollectionAlterationSource>.Empty, ImmutableList<AlterationStackEntry>.Empty, Option.Some(updatedBaseNode), _persistence);  // TAKE CAREFULL ATTENTION HERE! .Create is NOT enouth!
 				// Old items come from the previous Result, or an empty list when it is None.
 				var resetArgs = RichNotifyCollectionChangedEventArgs.Reset(Result.SomeOrDefault()?.AsList() ?? new object[0], args.ResetNewItems);
 				return (stack, resetArgs);
