@@ -126,6 +126,10 @@ namespace Umbrella.Feeds.Diagnostics
 			{
 				var info = parent as IFeedDiagnostics;
 				var infoChild = child as IFeedDiagnostics;
+				if (info == null || infoChild == null)
+				{
+					return;
+				}
 				// Fields are parent name, id and value type, then child name and id. dependencyId
 				// is not written.
 				_trace.WriteEvent(
