@@ -142,6 +142,7 @@ namespace velneNex.Umbrella.Patterns.Feeds.Tuples
 			return ToCombinedFeed(
 				GetInputs()
 					.Trim() // Remove instance that are _after_ the last parameter feed (no need to query them for nothing)
+					.Where(input => input != null)
 					.SelectMany(input => input.Parameters)
 					.Distinct()
 					.ToImmutableList(),
@@ -357,19 +358,19 @@ namespace velneNex.Umbrella.Patterns.Feeds.Tuples
 					},
 					denormalize: (parameters, fromIndex, childIndex) =>
 					{
-						// Child index 0 is the whole combined result. Indexes below left.Arity
+						// Child index 0 is the whole combined result. Indexes up to left.Arity
 						// belong to the left side; the rest go to the right side, rebased by
 						// subtracting left.Arity.
 						if (childIndex == 0)
 						{
 							return construct(parameters, fromIndex);
 						}
-						else if (childIndex < left.Arity)
+						else if (childIndex <= left.Arity)
 						{
 							var leftValue = constructLeft(parameters, fromIndex);
 							return left.GetItem(leftValue, childIndex);
 						}
-						else // childIndex >= left.Arity, for sure!
+						else // childIndex > left.Arity, for sure!
 						{
 							// Here the offset into the parameters uses left.OriginalArity, while
 							// the item index is rebased by left.Arity.
