@@ -136,9 +136,9 @@ namespace Umbrella.Notifications.Push
 			var messageData = new Dictionary<string, string>();
 			foreach (var key in bundle.KeySet())
 			{
-				// Duplicate keys cannot occur since keys come from a set; a null value makes
-				// ToString throw.
-				messageData.Add(key, bundle.Get(key).ToString());
+				// Duplicate keys cannot occur since keys come from a set; a null value is
+				// stored as null.
+				messageData.Add(key, bundle.Get(key)?.ToString());
 			}
 			return messageData;
 		}
@@ -199,8 +199,8 @@ namespace Umbrella.Notifications.Push
 						{
 							this.Log().Error("Error while getting the device token.", e);
 						}
-						// Without an open channel this line throws inside the scheduled work.
-						_openChannelTaskCompletionSource.TrySetException(e);
+						// Without an open channel there is no task to fail.
+						_openChannelTaskCompletionSource?.TrySetException(e);
 					}
 				}
 			});
