@@ -38,15 +38,15 @@ namespace CALLAZA.CloudAPI.Clients.Mobile.Business
 			if (user.AccessTokenExpiration - TimeBuffer > DateTimeOffset.UtcNow)
 			{
 				// Access token is still valid.  No need to refresh.
-                typeof(UserSecurityServiceExtensions).Log().DebugIfEnabled(() => $"MobileClient RefreshUserIfNecessary: Expiration has not passed yet. Returning same user={user} ");
+                typeof(UserSecurityServiceExtensions).Log().DebugIfEnabled(() => $"MobileClient RefreshUserIfNecessary: Expiration has not passed yet. Returning same user, expiration={user.AccessTokenExpiration} ");
 				return user;
 			}
 
-			typeof(UserSecurityServiceExtensions).Log().DebugIfEnabled(() => $"MobileClient RefreshUserIfNecessary: Expiration passed. Refreshing the user={user}");
+			typeof(UserSecurityServiceExtensions).Log().DebugIfEnabled(() => $"MobileClient RefreshUserIfNecessary: Expiration passed. Refreshing the user, expiration={user.AccessTokenExpiration}");
 			// dependencyTrackBuilder is not passed to the refresh call, only the telemetry session
 			// is.
 			var refreshedUser = await service.RefreshUser(ct, user, telemetrySession);
-			typeof(UserSecurityServiceExtensions).Log().DebugIfEnabled(() => $"MobileClient RefreshUserIfNecessary: Expiration passed. User refreshed from to {refreshedUser}");
+			typeof(UserSecurityServiceExtensions).Log().DebugIfEnabled(() => $"MobileClient RefreshUserIfNecessary: Expiration passed. User refreshed, new expiration={refreshedUser?.AccessTokenExpiration}");
 			// The caller must keep the returned user, since the argument is not updated here.
 			return refreshedUser;
 		}
