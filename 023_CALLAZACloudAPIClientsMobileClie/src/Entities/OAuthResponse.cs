@@ -72,8 +72,8 @@ namespace CALLAZA.CloudAPI.Clients.Mobile.Client.Entities
 		/// <returns>string representation of <see cref="OAuthResponse"/> data</returns>
 		public override string ToString()
 		{
-			// The output includes the access, refresh and ID tokens in full.
-			return $"[AccessToken: {AccessToken}, RefreshToken: {RefreshToken}, TokenType: {TokenType}, ExpiresIn: {ExpiresIn}, ExpiresOn: {ExpiresOn}, NotBefore: {NotBefore}, Resource:{Resource}, Scope: {Scope}, IdToken: {IdToken}]";
+			// The output masks the access, refresh and ID token values.
+			return $"[AccessToken: ***, RefreshToken: ***, TokenType: {TokenType}, ExpiresIn: {ExpiresIn}, ExpiresOn: {ExpiresOn}, NotBefore: {NotBefore}, Resource:{Resource}, Scope: {Scope}, IdToken: ***]";
 		}
 	}
 }
