@@ -79,7 +79,8 @@ namespace CALLAZA.Messenger.AppFramework.Helper
                     return BitmapToStream(Bitmap.CreateBitmap(imageBitmap, 0, 0, imageBitmap.Width, imageBitmap.Height, matrix, true));
                 }
             }
-            // When decoding gives no bitmap, the stream passed in is handed back.
+            // When decoding gives no bitmap, the stream passed in is handed back from its start.
+            stream.Seek(0, SeekOrigin.Begin);
             return stream;
         }
 
