@@ -79,8 +79,9 @@ namespace CALLAZA.Messenger.AppFramework.Media
 			var handler = QueryModule.GetHttpMessageHandler();
 			using (var client = QueryModule.GetHttpClient(handler))
 			{
-				// The response status is not checked, so an error page body is returned as bytes.
+				// The response status is checked, so an error status throws instead of returning the body.
 				var result = await client.GetAsync(mediaSource.AbsoluteUri, ct);
+				result.EnsureSuccessStatusCode();
 				var bytes = await result.Content.ReadAsByteArrayAsync();
 				return bytes;
 			}
