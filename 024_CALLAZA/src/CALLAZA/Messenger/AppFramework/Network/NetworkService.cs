@@ -189,7 +189,14 @@ namespace CALLAZA.Messenger.AppFramework.Network
 			{
 				// The outcome of the permission request is ignored; the task completes whether or
 				// not permission was granted.
-				await _permissionsService.TryGetCoarseLocationPermission(ct);
+				try
+				{
+					await _permissionsService.TryGetCoarseLocationPermission(ct);
+				}
+				catch (System.Exception e)
+				{
+					this.Log().ErrorIfEnabled(() => "Error in GetLocationConsent", e);
+				}
 
 				_tcs.TrySetResult(Unit.Default);
 			});
