@@ -156,6 +156,10 @@ namespace CALLAZA.Messenger.Business
 		/// </summary>
 		public Feed<bool> MustSetPasscode { get; } = GetFeed(
 			that => _feeds.FeedFromAsync<AuthenticationInfo, bool>((ct, auth) => {
+				if (auth == null)
+				{
+					return Task.FromResult(false);
+				}
 				var telemetrySession = that._telemeteryService().GetSession();
 				return that._userSecurityService().MustSetPasscode(ct, auth.AuthenticatedUser, telemetrySession, that._telemeteryService().BuilderWithDependencyLabel(auth.HospitalId));
 				}
