@@ -157,7 +157,7 @@ namespace CALLAZA.Messenger.Business
 			new LazyFeedProperty<ConversationService, Intent<(string, long?, Guid, string, byte[], MessageMediaData), MessageValidationData>>.Factory(that =>
 				that._conversationEndpoint().SendMessage.CaptureAuth(that._authenticationService())
 					.Mutates<ImmutableList<MessageData>>(
-						outputMutator: (_, output, value) => Option.Some(ImmutableList.CreateRange(value.SomeOrDefault(default(ImmutableList<MessageData>)!))))
+						outputMutator: (_, output, value) => Option.Some(ImmutableList.CreateRange(value.SomeOrDefault(ImmutableList<MessageData>.Empty))))
 					.MutatesCollections<MessageData>(
 						setMutator: (input, value) =>
 						{
@@ -197,7 +197,7 @@ namespace CALLAZA.Messenger.Business
 					.Mutates<ImmutableDictionary<string, ImmutableList<MessageData>>>(
 						outputMutator: (input, output, value) =>
 						{
-							var failedMessages = value.SomeOrDefault(default(ImmutableDictionary<string, ImmutableList<MessageData>>));
+							var failedMessages = value.SomeOrDefault(ImmutableDictionary<string, ImmutableList<MessageData>>.Empty);
 							var formattedPhone = that.FormalizePhone(input.Item1);
 							if (failedMessages.TryGetValue(formattedPhone, out var messages))
 							{
@@ -212,7 +212,7 @@ namespace CALLAZA.Messenger.Business
 						errorMutator: (input, ex, value) =>
 						{
 							// Create failed message data
-							var failedMessages = value.SomeOrDefault(default(ImmutableDictionary<string, ImmutableList<MessageData>>));
+							var failedMessages = value.SomeOrDefault(ImmutableDictionary<string, ImmutableList<MessageData>>.Empty);
 							var formattedPhone = that.FormalizePhone(input.Item1);
 							var messageData = new MessageData(formattedPhone, input.Item2, input.Item3, input.Item4, input.Item6, true);
 							if (failedMessages.TryGetValue(formattedPhone, out var messages))
@@ -281,7 +281,7 @@ namespace CALLAZA.Messenger.Business
 					.MutatesCollections<Conversation>(
 						setMutator: (input, value) =>
 						{
-							var conversationList = value.SomeOrDefault(default(MutableCollection<Conversation>));
+							var conversationList = value.SomeOrDefault(MutableCollection<Conversation>.Empty);
 							var conversation = conversationList.FirstOrDefault(c => c.ClientPhone == input);
 							if (conversation != null)
 							{
