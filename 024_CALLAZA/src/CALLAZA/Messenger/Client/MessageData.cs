@@ -104,11 +104,11 @@ namespace CALLAZA.Messenger.Client
 		public global::System.Boolean IsFailed { get; }
 
 		/// <summary>
-		/// The key hash uses Id only; MessageGuid does not contribute to it.
+		/// The key hash uses MessageGuid only; Id does not contribute to it.
 		/// </summary>
 		public int GetKeyHashCode()
 		{
-			return this.Id.GetHashCode();
+			return this.MessageGuid.GetHashCode();
 		}
 
 		public bool KeyEquals(object other)
@@ -122,6 +122,7 @@ namespace CALLAZA.Messenger.Client
 			// same non-empty MessageGuid. Zero and Guid.Empty count as unassigned. Two messages
 			// with Id 0 and different guids do not match, while one with Id 0 and one with Id 57
 			// match when their guids agree.
+			if (object.ReferenceEquals(other, null)) return false;
 			return Id == other.Id && Id != 0 || MessageGuid == other.MessageGuid && MessageGuid != Guid.Empty;
 		}
 
