@@ -13,7 +13,9 @@ namespace CALLAZA.Messenger.Client
 
         public int GetHashCode(MessageData obj)
         {
-            return obj.Id.GetHashCode() + obj.MessageGuid.GetHashCode();
+            // As MessageData.GetKeyHashCode: messages with the same Id carry the same guid (a server
+            // copy carries the guid it was sent with), so the guid alone keeps the hash consistent.
+            return obj.MessageGuid.GetHashCode();
         }
     }
 }
