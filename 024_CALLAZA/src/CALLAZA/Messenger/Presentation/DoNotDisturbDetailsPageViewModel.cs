@@ -242,7 +242,7 @@ namespace CALLAZA.Messenger.Presentation
 					.Attach(StartDate, () => _doNotDisturb?.Interval?.Start ?? DateTimeOffset.Now)
 					.Attach(EndDate, () => _doNotDisturb?.Interval?.End ?? DateTimeOffset.Now.AddDays(1))
 					.Attach(StartTime, () => _doNotDisturb?.Interval?.Start.TimeOfDay ?? _doNotDisturb?.From?.TimeOfDay ?? new TimeSpan(DateTimeOffset.Now.Hour, DateTimeOffset.Now.Minute, 0))
-					.Attach(EndTime, () => _doNotDisturb?.Interval?.End.TimeOfDay ?? _doNotDisturb?.To?.TimeOfDay ?? new TimeSpan(DateTimeOffset.Now.Hour + 1, DateTimeOffset.Now.Minute, 0))
+					.Attach(EndTime, () => _doNotDisturb?.Interval?.End.TimeOfDay ?? _doNotDisturb?.To?.TimeOfDay ?? (DateTimeOffset.Now.Hour < 23 ? new TimeSpan(DateTimeOffset.Now.Hour + 1, DateTimeOffset.Now.Minute, 0) : new TimeSpan(23, 59, 0)))
 					.Attach(SelectedDays)
 					.Attach(TitleLimitReached)
 					.Attach(TitleCharactersRemaining)
