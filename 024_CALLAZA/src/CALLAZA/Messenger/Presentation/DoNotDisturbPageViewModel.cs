@@ -77,10 +77,10 @@ namespace CALLAZA.Messenger.Presentation
 		private State<TimeSpan> StartTime { get; } = _feeds.GetState(that => _feeds.StateFromFeed(that.DoNotDisturb.Select(dnd => dnd?.From?.TimeOfDay ?? new TimeSpan(DateTimeOffset.Now.Hour, DateTimeOffset.Now.Minute, 0))));
 
 		/// <summary>
-		/// Default end is one hour after now. At 23:xx the hour becomes 24, which TimeSpan accepts
-		/// as a value of one day or more.
+		/// Default end is one hour after now. At 23:xx it is held at 23:59 so it stays within the
+		/// same day.
 		/// </summary>
-		private State<TimeSpan> EndTime { get; } = _feeds.GetState(that => _feeds.StateFromFeed(that.DoNotDisturb.Select(dnd => dnd?.To?.TimeOfDay ?? new TimeSpan(DateTimeOffset.Now.Hour + 1, DateTimeOffset.Now.Minute, 0))));
+		private State<TimeSpan> EndTime { get; } = _feeds.GetState(that => _feeds.StateFromFeed(that.DoNotDisturb.Select(dnd => dnd?.To?.TimeOfDay ?? (DateTimeOffset.Now.Hour < 23 ? new TimeSpan(DateTimeOffset.Now.Hour + 1, DateTimeOffset.Now.Minute, 0) : new TimeSpan(23, 59, 0)))));
 
 		/// <summary>
 		/// Days are held as name strings so they match the DaysOfWeek list shown for selection. No
