@@ -129,11 +129,11 @@ namespace CALLAZA.Messenger.Presentation
 				                                                         IntervalData interval = null;
 				                                                         // The date part comes from StartDate and the hour
 				                                                         // and minute from StartTime. Seconds are dropped,
-				                                                         // and the device's current UTC offset is applied.
+				                                                         // and the device's UTC offset for that date is applied.
 				                                                         // For example, day 5 with 09:30 gives day 5 at
 				                                                         // 09:30:00 in the local offset.
-				                                                         var start = new DateTimeOffset(t.Item2.Year, t.Item2.Month, t.Item2.Day, t.Item4.Hours, t.Item4.Minutes, 0, DateTimeOffset.Now.Offset);
-				                                                         var end = new DateTimeOffset(t.Item3.Year, t.Item3.Month, t.Item3.Day, t.Item5.Hours, t.Item5.Minutes, 0, DateTimeOffset.Now.Offset);
+				                                                         var start = new DateTimeOffset(new DateTime(t.Item2.Year, t.Item2.Month, t.Item2.Day, t.Item4.Hours, t.Item4.Minutes, 0, DateTimeKind.Local));
+				                                                         var end = new DateTimeOffset(new DateTime(t.Item3.Year, t.Item3.Month, t.Item3.Day, t.Item5.Hours, t.Item5.Minutes, 0, DateTimeKind.Local));
 
 				                                                         // Equal times are refused too, so a saved interval
 				                                                         // always has a start strictly before its end.
