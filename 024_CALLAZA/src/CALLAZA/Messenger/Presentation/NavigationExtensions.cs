@@ -423,13 +423,13 @@ namespace CALLAZA.Messenger.Presentation
 				var convsController = multiController.GetController<ConversationsSplitPageViewModel>();
 				// With clearIfAlreadyExists false, a root page that is already present is kept
 				// rather than replaced.
-				await convsController.NavigateToAndClearAsync(ct, () => new ConversationsSplitPageViewModel(), clearIfAlreadyExists: false);
+				await convsController.NavigateToAndClearAsync(ct, () => new ConversationsSplitPageViewModel(), clearIfAlreadyExists: fromLogin);
 
 				var contactsController = multiController.GetController<ContactsSplitPageViewModel>();
-				await contactsController.NavigateToAndClearAsync(ct, () => new ContactsSplitPageViewModel(), clearIfAlreadyExists: false);
+				await contactsController.NavigateToAndClearAsync(ct, () => new ContactsSplitPageViewModel(), clearIfAlreadyExists: fromLogin);
 
 				var settingsController = multiController.GetController<SettingsSplitPageViewModel>();
-				await settingsController.NavigateToAndClearAsync(ct, () => new SettingsSplitPageViewModel(), clearIfAlreadyExists: false);
+				await settingsController.NavigateToAndClearAsync(ct, () => new SettingsSplitPageViewModel(), clearIfAlreadyExists: fromLogin);
 				// Set only after all three controllers are seeded; a cancelled or failed call
 				// leaves it false, so the next call seeds them again.
 				_isInitialized = true;
