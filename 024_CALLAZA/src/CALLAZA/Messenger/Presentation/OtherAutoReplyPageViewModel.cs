@@ -92,7 +92,7 @@ namespace CALLAZA.Messenger.Presentation
 		/// <summary>
 		/// End Time
 		/// </summary>
-		private State<TimeSpan> EndTime { get; } = _feeds.GetState(that => _feeds.StateFromValue(that._doNotDisturb?.To?.TimeOfDay ?? new TimeSpan(DateTimeOffset.Now.Hour + 1, DateTimeOffset.Now.Minute, 0)));
+		private State<TimeSpan> EndTime { get; } = _feeds.GetState(that => _feeds.StateFromValue(that._doNotDisturb?.To?.TimeOfDay ?? (DateTimeOffset.Now.Hour < 23 ? new TimeSpan(DateTimeOffset.Now.Hour + 1, DateTimeOffset.Now.Minute, 0) : new TimeSpan(23, 59, 0))));
 
 		/// <summary>
 		/// Selected days
