@@ -9,6 +9,7 @@ using Windows.System;
 
 namespace CALLAZA.Messenger.Views.Behaviors
 {
+#if !__ANDROID__
     public class TextBoxInputBehavior
     {
         /// <summary>
@@ -72,4 +73,5 @@ namespace CALLAZA.Messenger.Views.Behaviors
             textBox.Text = new string(usableInput);
         }
     }
+#endif
 }
