@@ -128,7 +128,7 @@ namespace CALLAZA.Messenger.Views.Content
 
 				var messageText = new TextBlock
 				{
-					TextWrapping = TextWrapping.NoWrap,
+					TextWrapping = TextWrapping.Wrap,
 					Margin = new Thickness(12)
 				};
 				messageText.SetBinding(TextBlock.TextProperty, CreateBinding("Entity.Message"));
