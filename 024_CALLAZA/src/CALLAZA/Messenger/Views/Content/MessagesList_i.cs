@@ -97,8 +97,8 @@ namespace CALLAZA.Messenger.Views.Content
 
 				_component_3 = new global::Windows.UI.Xaml.Controls.TextBlock()
 				{
-					// NoWrap keeps the text on one line; longer text is clipped by the 256 limit.
-					TextWrapping = global::Windows.UI.Xaml.TextWrapping.NoWrap,
+					// Wrap breaks longer text onto further lines within the 256 limit.
+					TextWrapping = global::Windows.UI.Xaml.TextWrapping.Wrap,
 					Margin = new global::Windows.UI.Xaml.Thickness(12d),
 				};
 				_component_3.SetBinding(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding() { Path = "Entity.Message" });
