@@ -238,7 +238,7 @@ namespace CALLAZA.Messenger.Views.Controls
 			// MaxItems <= 0 (default -1) means no limit. With MaxItems 3 and 3 recipients, the box
 			// collapses. It is then made visible again by the next update whose count is below the
 			// limit.
-			if (MaxItems > 0 && _textbox.Visibility == Visibility.Visible && recipientsCount >= MaxItems)
+			if (MaxItems > 0 && recipientsCount >= MaxItems)
 			{
 				_textbox.Visibility = Visibility.Collapsed;
 				return;
