@@ -174,10 +174,11 @@ namespace Umbrella.Modules.Application
 
             var user = await authenticationService.AuthenticatedUser!.ToTask(ct);
             // The non-short-circuit | means TryAndMigrate runs even when a user is already
-            // present. A migration alone does not assign user, so user can still be null in the
-            // block below.
+            // present. A migration stores a user with no access token, which AuthenticatedUser
+            // skips, so the migrated user is read from the stored info in the block below.
             if (user != null | await authenticationService.TryAndMigrate(ct))
             {
+                user ??= (await authenticationService.CurrentAuthenticationInfo.ToTask(ct))?.AuthenticatedUser;
                 try
                 {
                     // The client sync and push registration are fire-and-forget, so a slow network
