@@ -36,7 +36,7 @@ namespace Umbrella.Modules.Serialization
             var coll1 = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
             switch (coll1)
             {
-            case JsonReaderExtension.CollectionType.SingleValue:
+            case JsonReaderExtension.CollectionType.Single:
                 {
                     var list1 = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Framework.JsonPatch.Operation>();
                     var collValue1 = default(global::CALLAZA.CloudAPI.Clients.Mobile.Framework.JsonPatch.Operation);
@@ -45,7 +45,7 @@ namespace Umbrella.Modules.Serialization
                     entity.Operations = list1;
                 }
                 break;
-            case JsonReaderExtension.CollectionType.CollectionStart:
+            case JsonReaderExtension.CollectionType.Multiple:
                 {
                     var list2 = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Framework.JsonPatch.Operation>();
                     var collValue2 = default(global::CALLAZA.CloudAPI.Clients.Mobile.Framework.JsonPatch.Operation);
