@@ -41,6 +41,10 @@ namespace Umbrella.Modules.Serialization
 			{
 				writer.WriteStringValue(value.Value.ToString(CultureInfo.InvariantCulture));
 			}
+			else
+			{
+				writer.WriteNullValue();
+			}
 		}
 	}
 }
