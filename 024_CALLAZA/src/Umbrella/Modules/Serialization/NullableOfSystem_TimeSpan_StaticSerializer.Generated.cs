@@ -40,6 +40,10 @@ namespace Umbrella.Modules.Serialization
 			{
 				writer.WriteStringValue(value.Value.ToString());
 			}
+			else
+			{
+				writer.WriteNullValue();
+			}
 		}
 	}
 }
