@@ -67,14 +67,14 @@ namespace Umbrella.Modules.Serialization
             {
                 // Uses the same pattern the reader expects. F drops trailing zeros, so
                 // 12:00:00.5000000 is written as "12:00:00.5Z". The Z is a fixed literal, so the
-                // offset is not converted to UTC first.
-                string start = entity.Start.ToString("yyyy-MM-ddTHH:mm:ss.FFFFFFFZ", global::System.Globalization.CultureInfo.InvariantCulture);
+                // value is converted to UTC first.
+                string start = entity.Start.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss.FFFFFFFZ", global::System.Globalization.CultureInfo.InvariantCulture);
                 if (start != null)
                 {
                     objectWriter.WritePropertyName("start");
                     writer.WriteStringValue(start);
                 }
-                string end = entity.End.ToString("yyyy-MM-ddTHH:mm:ss.FFFFFFFZ", global::System.Globalization.CultureInfo.InvariantCulture);
+                string end = entity.End.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss.FFFFFFFZ", global::System.Globalization.CultureInfo.InvariantCulture);
                 if (end != null)
                 {
                     objectWriter.WritePropertyName("end");
