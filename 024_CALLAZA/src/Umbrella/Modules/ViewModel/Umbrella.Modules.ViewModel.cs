@@ -138,7 +138,7 @@ namespace Umbrella.Modules.ViewModel
 				// exception.
 				body = ErrorMessageHelper.ExtractMessageFromMessengerExceptionAsync(messengerClientException, body);
 			}
-			else if (error is CALLAZA.CloudAPI.Clients.Mobile.Client.NoNetworkException || error.InnerException.IsOrContainsExceptionType<global::velneNex.Umbrella.Web.NoNetworkException>())
+			else if (error is CALLAZA.CloudAPI.Clients.Mobile.Client.NoNetworkException || error is global::velneNex.Umbrella.Web.NoNetworkException || (error.InnerException?.IsOrContainsExceptionType<global::velneNex.Umbrella.Web.NoNetworkException>() ?? false))
 				{
 				title = await resourceProvider(ct, "NoNetwork_Error_Title");
 				body = await resourceProvider(ct, "NoNetwork_Error_Body");
