@@ -59,7 +59,7 @@ namespace Umbrella.Modules.Serialization
 
 			using var objectWriter = writer.OpenObject();
 			{
-				var value = entity.Start.ToString("yyyy-MM-ddTHH:mm:ss.FFFFFFFZ", global::System.Globalization.CultureInfo.InvariantCulture);
+				var value = entity.Start.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss.FFFFFFFZ", global::System.Globalization.CultureInfo.InvariantCulture);
 				if (value != null)
 				{
 					objectWriter.WritePropertyName("start");
@@ -67,7 +67,7 @@ namespace Umbrella.Modules.Serialization
 				}
 			}
 			{
-				var value = entity.End.ToString("yyyy-MM-ddTHH:mm:ss.FFFFFFFZ", global::System.Globalization.CultureInfo.InvariantCulture);
+				var value = entity.End.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss.FFFFFFFZ", global::System.Globalization.CultureInfo.InvariantCulture);
 				if (value != null)
 				{
 					objectWriter.WritePropertyName("end");
