@@ -60,5 +60,16 @@ namespace CALLAZA.Messenger.Tests.Cloud
 
 			Assert.Equal("jane.doe@callaza.example", token.UserPrincipalName);
 		}
+
+		[Fact]
+		public void An_auto_reply_interval_set_in_a_local_offset_is_sent_as_the_same_instant()
+		{
+			var start = new DateTimeOffset(2026, 7, 1, 9, 30, 0, TimeSpan.FromHours(2));
+			var interval = new CALLAZA.Messenger.Client.IntervalData(start, start.AddDays(1));
+
+			var again = Read<CALLAZA.Messenger.Client.IntervalData>(Write(interval));
+
+			Assert.Equal((start, start.AddDays(1)), (again.Start, again.End));
+		}
 	}
 }
