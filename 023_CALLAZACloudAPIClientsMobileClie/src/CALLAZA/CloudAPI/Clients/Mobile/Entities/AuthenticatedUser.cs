@@ -33,12 +33,12 @@ namespace CALLAZA.CloudAPI.Clients.Mobile.Entities
 		public string ObjectId { get; set; }
 
 		/// <summary>
-		/// The output includes the access and refresh tokens in plain text.
+		/// The output masks the access and refresh token values.
 		/// </summary>
 		public override string ToString()
 		{
 			return $"[Id:{Username}, {nameof(GivenName)}:{GivenName}, {nameof(FamilyName)}: {FamilyName}, " +
-				$"{nameof(AccessToken)}: {AccessToken}, {nameof(RefreshToken)}: {RefreshToken}, " +
+				$"{nameof(AccessToken)}: ***, {nameof(RefreshToken)}: ***, " +
 				$"{nameof(AccessTokenExpiration)}: {AccessTokenExpiration}]";
 		}
 	}
