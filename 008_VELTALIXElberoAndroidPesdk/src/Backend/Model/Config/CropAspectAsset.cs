@@ -154,8 +154,9 @@ namespace VELTALIX.Elbero.Android.Pesdk.Backend.Model.Config
             [Register ("getConfigType", "()Ljava/lang/Class;", "GetGetConfigTypeHandler")]
             get {
                 const string __id = "getConfigType.()Ljava/lang/Class;";
-            	// Nonvirtual call: always this class's Java getConfigType, even on a subclass.
-            	var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+            	// Virtual dispatch, so a Java or managed override of getConfigType is
+            	// honoured.
+            	var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
             	return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
