@@ -57,6 +57,21 @@ namespace CALLAZA.Messenger.Tests.Android
 			Assert.Equal(new[] { (PushNotificationState.Background, "c2") }, received.Select(n => (n.State, n.Data["conversation"])));
 		}
 
+		[Fact]
+		public async Task A_tapped_notification_with_an_empty_extra_still_reaches_the_observers()
+		{
+			using var app = await AndroidApp.Start();
+			FirebaseInstanceId.Instance.Token = "device-token";
+			var received = new List<PushNotificationData<IDictionary<string, string>>>();
+			using var _ = Channel(app).ObservePushNotifications().Subscribe(received.Add);
+			using var cts = new CancellationTokenSource(TimeSpan.FromSeconds(10));
+			await Channel(app).OpenChannel(cts.Token);
+
+			AndroidHost.NewIntent(app.MainActivity, Message(new Intent(), "c3").PutExtra("subtitle", (string)null));
+
+			Assert.Equal(new[] { (PushNotificationState.Background, "c3", (string)null) }, received.Select(n => (n.State, n.Data["conversation"], n.Data["subtitle"])));
+		}
+
 		private static IPushNotificationChannelManager<string, IDictionary<string, string>> Channel(AndroidApp app)
 			=> app.Container.Resolve<IPushNotificationChannelManager<string, IDictionary<string, string>>>();
 
