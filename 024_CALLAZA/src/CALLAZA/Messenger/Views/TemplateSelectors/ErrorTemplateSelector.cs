@@ -20,6 +20,6 @@ namespace CALLAZA.Messenger.Views.TemplateSelectors
 		protected override DataTemplate SelectTemplateCore(object item, DependencyObject container) => SelectTemplateCore(item);
 
 		private static bool IsNoNetwork(Exception error)
-			=> error != null && (error is NoNetworkException || IsNoNetwork(error.InnerException));
+			=> error != null && (error is NoNetworkException || error is velneNex.Umbrella.Web.NoNetworkException || IsNoNetwork(error.InnerException));
 	}
 }
