@@ -40,6 +40,28 @@ namespace CALLAZA.Messenger.Tests.Android
 			Assert.True(bitmap.GetPixel(10, 35).Blue > 200 && bitmap.GetPixel(10, 35).Red < 60, "blue below");
 		}
 
+		/// <summary>
+		/// A picture chosen from the gallery in a format the decoder doesn't read (here the start of a HEIC file) is
+		/// kept as it was chosen, not saved empty.
+		/// </summary>
+		[Fact]
+		public async Task A_chosen_picture_the_decoder_cannot_read_comes_back_whole()
+		{
+			using var app = await AndroidApp.Start();
+			var chosen = new byte[4096];
+			new Random(7).NextBytes(chosen);
+			new byte[] { 0, 0, 0, 24, (byte)'f', (byte)'t', (byte)'y', (byte)'p', (byte)'h', (byte)'e', (byte)'i', (byte)'c' }.CopyTo(chosen, 0);
+			var picture = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".heic");
+			File.WriteAllBytes(picture, chosen);
+			AndroidHost.OutsideApp = intent => (Result.Ok, new global::Android.Content.Intent(intent.Action) { Data = global::Android.Net.Uri.Parse(new Uri(picture).AbsoluteUri) });
+
+			var provider = await app.Container.Resolve<ICustomMediaPickerService>().ChoosePicture(CancellationToken.None);
+
+			using var saved = new MemoryStream();
+			await (await provider.GetStream(CancellationToken.None)).CopyToAsync(saved);
+			Assert.Equal(chosen, saved.ToArray());
+		}
+
 		/// <summary>A JPEG of two colours with an APP1 (EXIF) segment holding only the orientation tag.</summary>
 		internal static byte[] Jpeg(int width, int height, short orientation)
 		{
