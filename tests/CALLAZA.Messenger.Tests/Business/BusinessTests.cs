@@ -42,6 +42,20 @@ namespace CALLAZA.Messenger.Tests.Business
 			Assert.Equal(guid, sent.MessageGuid);
 			var history = await conversations.History.Source.With("15125550102").ToTask(_ct);
 			Assert.Contains(history, m => m.MessageGuid == guid && m.Message == "Tuesday at 9 works.");
+
+			// The message as the thread shows it while sending pairs up with the server's copy, hash and all.
+			var shown = new MessageData("15125550102", 502L, guid, "Tuesday at 9 works.", null);
+			var copy = history.First(m => m.MessageGuid == guid);
+			Assert.True(Uno.Equality.KeyEqualityComparer.Default.Equals(shown, copy));
+			Assert.Equal(Uno.Equality.KeyEqualityComparer.Default.GetHashCode(shown), Uno.Equality.KeyEqualityComparer.Default.GetHashCode(copy));
+		}
+
+		[Fact]
+		public async Task A_media_the_server_no_longer_has_is_a_download_error()
+		{
+			var downloader = new CALLAZA.Messenger.AppFramework.Media.MediaDownloaderService(null, null);
+
+			await Assert.ThrowsAsync<System.Net.Http.HttpRequestException>(() => downloader.DownloadMediaBytes(_ct, new Uri(_app.Server.BaseUrl + "/media/expired.png")));
 		}
 
 		[Fact]
