@@ -91,7 +91,7 @@ namespace CALLAZA.Messenger.Presentation
 		/// </summary>
 		private State<TimeSpan> StartTime { get; } = GetState(that => that.StateFromFeed(that.HolidayAutoReply.Select(har => har?.Interval?.Start.ToLocalTime().TimeOfDay ?? new TimeSpan(DateTimeOffset.Now.Hour, DateTimeOffset.Now.Minute, 0))));
 
-		private State<TimeSpan> EndTime { get; } = GetState(that => that.StateFromFeed(that.HolidayAutoReply.Select(har => har?.Interval?.End.ToLocalTime().TimeOfDay ?? new TimeSpan(DateTimeOffset.Now.Hour + 1, DateTimeOffset.Now.Minute, 0))));
+		private State<TimeSpan> EndTime { get; } = GetState(that => that.StateFromFeed(that.HolidayAutoReply.Select(har => har?.Interval?.End.ToLocalTime().TimeOfDay ?? (DateTimeOffset.Now.Hour < 23 ? new TimeSpan(DateTimeOffset.Now.Hour + 1, DateTimeOffset.Now.Minute, 0) : new TimeSpan(23, 59, 0)))));
 
 		/// <summary>
 		/// This counts down from AutoReplyLimit. For example, 150 characters gives 160 - 150 = 10,
