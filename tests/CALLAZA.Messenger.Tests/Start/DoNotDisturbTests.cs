@@ -15,11 +15,14 @@ namespace CALLAZA.Messenger.Tests.Start
 	{
 		/// <summary>
 		/// The holiday page shows the seed's holiday reply; a new text typed stops at the page's 160 characters, is saved to
-		/// the server and the settings show again.
+		/// the server with the dates and times picked (in Berlin, from a winter day to a summer day, each with its own
+		/// offset) and the settings show again.
 		/// </summary>
 		[Fact]
 		public async Task The_holiday_auto_reply_shows_the_seeds_and_a_changed_text_is_saved()
 		{
+			Environment.SetEnvironmentVariable("TZ", "Europe/Berlin");
+			TimeZoneInfo.ClearCachedData();
 			using var warnings = new CALLAZA.Messenger.Tests.Views.Warnings();
 			var (navigation, settings) = await Settings();
 			await Tap(navigation, settings, "ShowHolidayAutoReplyPage");
@@ -30,10 +33,18 @@ namespace CALLAZA.Messenger.Tests.Start
 			var typed = string.Concat(Enumerable.Repeat("Closed until the new year. ", 7));
 			await TypeInto(navigation, "[AutoReply]", typed);
 			await Until(() => OnUIThread(() => Controls<TextBlock>(navigation).FirstOrDefault(block => block.Text == "0 character left")));
+			var (dates, times) = (Controls<DatePicker>(navigation), Controls<TimePicker>(navigation));
+			await UI.Run(() =>
+			{
+				(dates[0].Date, times[0].Time) = (new DateTimeOffset(2030, 1, 10, 0, 0, 0, TimeSpan.Zero), new TimeSpan(9, 30, 0));
+				(dates[1].Date, times[1].Time) = (new DateTimeOffset(2030, 7, 10, 0, 0, 0, TimeSpan.Zero), new TimeSpan(9, 30, 0));
+			});
 			await Tap(navigation, holiday, "Done");
 
 			await Until(() => (string)Entry("holiday-1")?["autoReply"] == typed[..160] ? "" : null);
 			Assert.Equal("Holiday auto reply", (string)Entry("holiday-1")["title"]);
+			Assert.Equal(new DateTimeOffset(2030, 1, 10, 8, 30, 0, TimeSpan.Zero), DateTimeOffset.Parse((string)Entry("holiday-1")["interval"]["start"]));
+			Assert.Equal(new DateTimeOffset(2030, 7, 10, 7, 30, 0, TimeSpan.Zero), DateTimeOffset.Parse((string)Entry("holiday-1")["interval"]["end"]));
 			await Opened<SettingsPageViewModel>(navigation);
 			Assert.Empty(warnings.Messages);
 		}
