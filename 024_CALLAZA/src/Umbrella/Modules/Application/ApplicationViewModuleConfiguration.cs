@@ -126,14 +126,14 @@ namespace Umbrella.Modules.Application
                     var backManager = c.Resolve<IBackButtonManager>();
                     // The back button is enabled only while the history holds more than one page.
                     // DistinctUntilChanged avoids re-notifying on every navigation.
-                    var canGoBackderation = navigationController
+                    var canGoBack = navigationController
                         .ObserveNavigation()
                         .Select(notif => notif.History.Count > 1)
                         .DistinctUntilChanged()
                         .ReplayOneRefCount(Schedulers.Default);
                     backManager.RegisterHandler(
                         BackButtonHandlerPriority.ViewActivitiesController,
-                        canGoBackderation,
+                        canGoBack,
                         navigationController.GoBackAsync
                     , c.ResolveNamed<IScheduler>("DispatcherHigh"));
 
