@@ -479,9 +479,9 @@ namespace CALLAZA.Messenger.Business
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification="Naming style rule violation is by design. This member is editor-browsable state (actually, it's method name mangling).")]
 		private static class __FeedStoreState
 		{
-			public const int New = 1 - 1;
-			public const int Initialized = 2 - 1;
-			public const int Disposed = 3 - 1;
+			public const int New = 0;
+			public const int Initialized = 1;
+			public const int Disposed = 2;
 		}
 
 		/// <summary>

@@ -82,7 +82,7 @@ namespace CALLAZA.Messenger.AppFramework.PhotoEditor
                 // The extra key has to match the one PhotoEditorActivity reads.
                 extra.PutString("ExtraNameImagePath", path);
                 activity.PutExtras(extra);
-                Uno.UI.BaseActivity.Current.StartActivityForResult(activity, 1);
+                Uno.UI.BaseActivity.Current.StartActivityForResult(activity, MainActivity.EDITOR_ACTIVITY_REQUEST);
 
                 // Completes through OnPhotoEditingEnded or through cancellation; the registration
                 // stays active until this task completes.
