@@ -65,7 +65,7 @@ namespace CALLAZA.Messenger
 				{
 					// Falls back to a null BasedOn when "DefaultCheckBoxStyle" cannot be resolved,
 					// so a missing key leaves the implicit style empty instead of throwing.
-					BasedOn = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"DefaultCheckBoxStyle", out basedOn, __ParseContext_) ? basedOn as global::Windows.UI.Xaml.Style : null,
+					BasedOn = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DefaultCheckBoxStyle", out basedOn, __ParseContext_) ? basedOn as global::Windows.UI.Xaml.Style : null,
 				};
 				return xamlResult;
 			}
@@ -166,7 +166,7 @@ namespace CALLAZA.Messenger
 				{
 					// Implicit style for CallbackAsyncWebView, inheriting
 					// "WebLoginAsyncWebviewStyle"; it is null if that key is not found.
-					BasedOn = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"WebLoginAsyncWebviewStyle", out basedOn, __ParseContext_) ? basedOn as global::Windows.UI.Xaml.Style : null,
+					BasedOn = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("WebLoginAsyncWebviewStyle", out basedOn, __ParseContext_) ? basedOn as global::Windows.UI.Xaml.Style : null,
 				};
 				return xamlResult;
 			}

@@ -14,7 +14,7 @@ namespace CALLAZA.Messenger {
 				// The base style is looked up by key through the parse context at build time. If
 				// the key cannot be resolved, the style is still built. It then carries only its
 				// own setters, and every other property falls back to the TextBlock defaults.
-				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object) "DefaultTypo", out var boxedStyle, (object)__ParseContext_))
+				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DefaultTypo", out var boxedStyle, __ParseContext_))
 				{
 					result = null;
 				}
@@ -23,7 +23,6 @@ namespace CALLAZA.Messenger {
 					// A resource found under the key that is not a Style also leaves the result
 					// null, with the same effect as a failed lookup.
 					result = boxedStyle as global::Windows.UI.Xaml.Style;
-						result = result ?? null;
 				}
 				// The base style must target TextBlock or one of its base types, or applying this
 				// style fails when it is used. A setter here replaces the base value for the same
@@ -48,14 +47,13 @@ namespace CALLAZA.Messenger {
 			private object Get_98_6()
 			{
 				global::Windows.UI.Xaml.Style result;
-				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object) "DefaultTypo", out var boxedStyle, (object)__ParseContext_))
+				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DefaultTypo", out var boxedStyle, __ParseContext_))
 				{
 					result = null;
 				}
 				else
 				{
 					result = boxedStyle as global::Windows.UI.Xaml.Style;
-						result = result ?? null;
 				}
 				var styleinst = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock))
 				{
@@ -78,14 +76,13 @@ namespace CALLAZA.Messenger {
 			private object Get_98_7()
 			{
 				global::Windows.UI.Xaml.Style result;
-				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object) "DefaultTypo", out var boxedStyle, (object)__ParseContext_))
+				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DefaultTypo", out var boxedStyle, __ParseContext_))
 				{
 					result = null;
 				}
 				else
 				{
 					result = boxedStyle as global::Windows.UI.Xaml.Style;
-						result = result ?? null;
 				}
 				var styleinst = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock))
 				{
@@ -106,14 +103,13 @@ namespace CALLAZA.Messenger {
 			private object Get_98_8()
 			{
 				global::Windows.UI.Xaml.Style result;
-				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object) "DefaultTypo", out var boxedStyle, (object)__ParseContext_))
+				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DefaultTypo", out var boxedStyle, __ParseContext_))
 				{
 					result = null;
 				}
 				else
 				{
 					result = boxedStyle as global::Windows.UI.Xaml.Style;
-						result = result ?? null;
 				}
 				var styleinst = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock))
 				{
@@ -133,14 +129,13 @@ namespace CALLAZA.Messenger {
 			private object Get_98_9()
 			{
 				global::Windows.UI.Xaml.Style result;
-				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object) "DefaultTypo", out var boxedStyle, (object)__ParseContext_))
+				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DefaultTypo", out var boxedStyle, __ParseContext_))
 				{
 					result = null;
 				}
 				else
 				{
 					result = boxedStyle as global::Windows.UI.Xaml.Style;
-						result = result ?? null;
 				}
 				var styleinst = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock))
 				{
@@ -160,14 +155,13 @@ namespace CALLAZA.Messenger {
 			private object Get_98_10()
 			{
 				global::Windows.UI.Xaml.Style result;
-				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object) "DefaultTypo", out var boxedStyle, (object)__ParseContext_))
+				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DefaultTypo", out var boxedStyle, __ParseContext_))
 				{
 					result = null;
 				}
 				else
 				{
 					result = boxedStyle as global::Windows.UI.Xaml.Style;
-						result = result ?? null;
 				}
 				var styleinst = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock))
 				{
@@ -188,14 +182,13 @@ namespace CALLAZA.Messenger {
 			private object Get_98_11()
 			{
 				global::Windows.UI.Xaml.Style result;
-				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object) "DefaultTypo", out var boxedStyle, (object)__ParseContext_))
+				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DefaultTypo", out var boxedStyle, __ParseContext_))
 				{
 					result = null;
 				}
 				else
 				{
 					result = boxedStyle as global::Windows.UI.Xaml.Style;
-						result = result ?? null;
 				}
 				var styleinst = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock))
 				{
@@ -218,14 +211,13 @@ namespace CALLAZA.Messenger {
 			private object Get_98_12()
 			{
 				global::Windows.UI.Xaml.Style result;
-				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object) "DefaultTypo", out var boxedStyle, (object)__ParseContext_))
+				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DefaultTypo", out var boxedStyle, __ParseContext_))
 				{
 					result = null;
 				}
 				else
 				{
 					result = boxedStyle as global::Windows.UI.Xaml.Style;
-						result = result ?? null;
 				}
 				var styleinst = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock))
 				{
@@ -246,14 +238,13 @@ namespace CALLAZA.Messenger {
 			private object Get_98_13()
 			{
 				global::Windows.UI.Xaml.Style result;
-				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object) "DefaultTypo", out var boxedStyle, (object)__ParseContext_))
+				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DefaultTypo", out var boxedStyle, __ParseContext_))
 				{
 					result = null;
 				}
 				else
 				{
 					result = boxedStyle as global::Windows.UI.Xaml.Style;
-						result = result ?? null;
 				}
 				var styleinst = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock))
 				{
@@ -276,14 +267,13 @@ namespace CALLAZA.Messenger {
 			private object Get_98_14()
 			{
 				global::Windows.UI.Xaml.Style result;
-				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object) "DefaultTypo", out var boxedStyle, (object)__ParseContext_))
+				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DefaultTypo", out var boxedStyle, __ParseContext_))
 				{
 					result = null;
 				}
 				else
 				{
 					result = boxedStyle as global::Windows.UI.Xaml.Style;
-						result = result ?? null;
 				}
 				var styleinst = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock))
 				{
@@ -304,14 +294,13 @@ namespace CALLAZA.Messenger {
 			private object Get_98_15()
 			{
 				global::Windows.UI.Xaml.Style result;
-				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object) "DefaultTypo", out var boxedStyle, (object)__ParseContext_))
+				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DefaultTypo", out var boxedStyle, __ParseContext_))
 				{
 					result = null;
 				}
 				else
 				{
 					result = boxedStyle as global::Windows.UI.Xaml.Style;
-						result = result ?? null;
 				}
 				var styleinst = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock))
 				{
@@ -334,14 +323,13 @@ namespace CALLAZA.Messenger {
 			private object Get_98_16()
 			{
 				global::Windows.UI.Xaml.Style result;
-				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object) "DefaultTypo", out var boxedStyle, (object)__ParseContext_))
+				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DefaultTypo", out var boxedStyle, __ParseContext_))
 				{
 					result = null;
 				}
 				else
 				{
 					result = boxedStyle as global::Windows.UI.Xaml.Style;
-						result = result ?? null;
 				}
 				var styleinst = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock))
 				{
@@ -362,14 +350,13 @@ namespace CALLAZA.Messenger {
 			private object Get_98_17()
 			{
 				global::Windows.UI.Xaml.Style result;
-				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object) "DefaultTypo", out var boxedStyle, (object)__ParseContext_))
+				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DefaultTypo", out var boxedStyle, __ParseContext_))
 				{
 					result = null;
 				}
 				else
 				{
 					result = boxedStyle as global::Windows.UI.Xaml.Style;
-						result = result ?? null;
 				}
 				var styleinst = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock))
 				{
@@ -392,14 +379,13 @@ namespace CALLAZA.Messenger {
 			private object Get_98_18()
 			{
 				global::Windows.UI.Xaml.Style result;
-				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object) "DefaultTypo", out var boxedStyle, (object)__ParseContext_))
+				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DefaultTypo", out var boxedStyle, __ParseContext_))
 				{
 					result = null;
 				}
 				else
 				{
 					result = boxedStyle as global::Windows.UI.Xaml.Style;
-						result = result ?? null;
 				}
 				var styleinst = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock))
 				{
@@ -421,14 +407,13 @@ namespace CALLAZA.Messenger {
 			private object Get_98_19()
 			{
 				global::Windows.UI.Xaml.Style result;
-				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object) "DefaultTypo", out var boxedStyle, (object)__ParseContext_))
+				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DefaultTypo", out var boxedStyle, __ParseContext_))
 				{
 					result = null;
 				}
 				else
 				{
 					result = boxedStyle as global::Windows.UI.Xaml.Style;
-						result = result ?? null;
 				}
 				var styleinst = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock))
 				{
@@ -450,14 +435,13 @@ namespace CALLAZA.Messenger {
 			private object Get_98_20()
 			{
 				global::Windows.UI.Xaml.Style result;
-				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object) "DefaultTypo", out var boxedStyle, (object)__ParseContext_))
+				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DefaultTypo", out var boxedStyle, __ParseContext_))
 				{
 					result = null;
 				}
 				else
 				{
 					result = boxedStyle as global::Windows.UI.Xaml.Style;
-						result = result ?? null;
 				}
 				var styleinst = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock))
 				{
@@ -478,14 +462,13 @@ namespace CALLAZA.Messenger {
 			private object Get_98_21()
 			{
 				global::Windows.UI.Xaml.Style result;
-				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object) "DefaultTypo", out var boxedStyle, (object)__ParseContext_))
+				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DefaultTypo", out var boxedStyle, __ParseContext_))
 				{
 					result = null;
 				}
 				else
 				{
 					result = boxedStyle as global::Windows.UI.Xaml.Style;
-						result = result ?? null;
 				}
 				var styleinst = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock))
 				{
@@ -507,14 +490,13 @@ namespace CALLAZA.Messenger {
 			private object Get_98_22()
 			{
 				global::Windows.UI.Xaml.Style result;
-				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object) "DefaultTypo", out var boxedStyle, (object)__ParseContext_))
+				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DefaultTypo", out var boxedStyle, __ParseContext_))
 				{
 					result = null;
 				}
 				else
 				{
 					result = boxedStyle as global::Windows.UI.Xaml.Style;
-						result = result ?? null;
 				}
 				var styleinst = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock))
 				{
@@ -536,14 +518,13 @@ namespace CALLAZA.Messenger {
 			private object Get_98_23()
 			{
 				global::Windows.UI.Xaml.Style result;
-				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object) "DefaultTypo", out var boxedStyle, (object)__ParseContext_))
+				if(!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DefaultTypo", out var boxedStyle, __ParseContext_))
 				{
 					result = null;
 				}
 				else
 				{
 					result = boxedStyle as global::Windows.UI.Xaml.Style;
-						result = result ?? null;
 				}
 				var styleinst = new global::Windows.UI.Xaml.Style(typeof(global::Windows.UI.Xaml.Controls.TextBlock))
 				{

@@ -41,7 +41,7 @@ namespace CALLAZA.Messenger
 		{
 			// The integer passed with a new descriptor matches the fifteen properties added below;
 			// if a property is added or removed, keep that count in step.
-			var type = parent ?? new BindableType((int)15, typeof(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Hospitals.Hospital));
+			var type = parent ?? new BindableType(15, typeof(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Hospitals.Hospital));
 
 			// Only a descriptor built here gets an activator, so a parent is never given a second
 			// way to create instances.

@@ -31,7 +31,7 @@ namespace CALLAZA.Messenger
 		{
 			// The integer passed with a new descriptor matches the six properties registered
 			// below.
-			var type = parent ?? new BindableType((int)6, typeof(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Hospitals.HospitalUser));
+			var type = parent ?? new BindableType(6, typeof(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Hospitals.HospitalUser));
 
 			if(parent is null)
 			{

@@ -30,7 +30,7 @@ namespace CALLAZA.Messenger
 		{
 			// The integer passed with a new descriptor matches the two properties registered
 			// below.
-			var type = parent ?? new BindableType((int)2, typeof(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Hospitals.PhoneCallResponse));
+			var type = parent ?? new BindableType(2, typeof(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Hospitals.PhoneCallResponse));
 
 			if(parent is null)
 			{

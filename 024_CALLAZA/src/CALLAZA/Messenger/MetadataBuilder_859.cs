@@ -30,7 +30,7 @@ namespace CALLAZA.Messenger
 		{
 			// The integer passed with a new descriptor matches the five properties registered
 			// below.
-			var type = parent ?? new BindableType((int)5, typeof(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Hospitals.Reason));
+			var type = parent ?? new BindableType(5, typeof(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Hospitals.Reason));
 
 			if(parent is null)
 			{

@@ -31,7 +31,7 @@ namespace CALLAZA.Messenger
 		{
 			// The integer is zero because no properties are registered; it must grow if properties
 			// are added.
-			var type = parent ?? new BindableType((int)0, typeof(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Hospitals.CALLAZAResource));
+			var type = parent ?? new BindableType(0, typeof(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Hospitals.CALLAZAResource));
 
 			if(parent is null)
 			{

@@ -202,7 +202,7 @@ namespace CALLAZA.Messenger.__Resources
 			object color03Brush;
 			// If Color03Brush cannot be resolved, the setter value becomes null and pressing
 			// clears the background instead of failing.
-			if (!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)@"Color03Brush", out color03Brush, (object)GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_))
+			if (!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"Color03Brush", out color03Brush, GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_))
 			{
 				color03Brush = null;
 			}
@@ -214,7 +214,7 @@ namespace CALLAZA.Messenger.__Resources
 			object color02Brush;
 			// Same fallback as above: an unresolved Color02Brush gives a null Foreground while
 			// pressed.
-			if (!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)@"Color02Brush", out color02Brush, (object)GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_))
+			if (!global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"Color02Brush", out color02Brush, GlobalStaticResources.ResourceDictionarySingleton__4.Instance.__ParseContext_))
 			{
 				color02Brush = null;
 			}

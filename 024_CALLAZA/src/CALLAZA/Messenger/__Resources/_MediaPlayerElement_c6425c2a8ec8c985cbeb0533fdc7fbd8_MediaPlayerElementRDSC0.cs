@@ -72,14 +72,14 @@ namespace CALLAZA.Messenger.__Resources
 			grid = new global::Windows.UI.Xaml.Controls.Grid()
 			{
 				// Each element is marked as parsing until its callback calls CreationComplete.
-				IsParsing = (bool)true
+				IsParsing = true
 			};
 			(grid as global::Windows.UI.Xaml.IFrameworkElement).Name = "LayoutRoot";
 			var posterImageChildren = grid.Children;
 			global::Windows.UI.Xaml.Controls.Image posterImage;
 			posterImage = new global::Windows.UI.Xaml.Controls.Image()
 			{
-				IsParsing = (bool)true
+				IsParsing = true
 			};
 			(posterImage as global::Windows.UI.Xaml.IFrameworkElement).Name = "PosterImage";
 			(posterImage as global::Windows.UI.Xaml.UIElement).Visibility = global::Windows.UI.Xaml.Visibility.Collapsed;
@@ -95,8 +95,8 @@ namespace CALLAZA.Messenger.__Resources
 				PosterImage = c0;
 				// TemplatedParent bindings read from the control this template is applied to; the
 				// same Stretch path feeds both poster and video so they scale alike.
-				c0.SetBinding(global::Windows.UI.Xaml.Controls.Image.SourceProperty, new global::Windows.UI.Xaml.Data.Binding() { Path = (string)"PosterSource", RelativeSource = new RelativeSource() { Mode = global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, });
-				c0.SetBinding(global::Windows.UI.Xaml.Controls.Image.StretchProperty, new global::Windows.UI.Xaml.Data.Binding() { Path = (string)"Stretch", RelativeSource = new RelativeSource() { Mode = global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, });
+				c0.SetBinding(global::Windows.UI.Xaml.Controls.Image.SourceProperty, new global::Windows.UI.Xaml.Data.Binding() { Path = "PosterSource", RelativeSource = new RelativeSource() { Mode = global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, });
+				c0.SetBinding(global::Windows.UI.Xaml.Controls.Image.StretchProperty, new global::Windows.UI.Xaml.Data.Binding() { Path = "Stretch", RelativeSource = new RelativeSource() { Mode = global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, });
 				// Called last in each callback, after name registration and bindings are in place.
 				c0.CreationComplete();
 			}));
@@ -104,7 +104,7 @@ namespace CALLAZA.Messenger.__Resources
 			global::Windows.UI.Xaml.Controls.MediaPlayerPresenter mediaPlayerPresenter;
 			mediaPlayerPresenter = new global::Windows.UI.Xaml.Controls.MediaPlayerPresenter()
 			{
-				IsParsing = (bool)true
+				IsParsing = true
 			};
 			(mediaPlayerPresenter as global::Windows.UI.Xaml.IFrameworkElement).Name = "MediaPlayerPresenter";
 			(mediaPlayerPresenter as global::Windows.UI.Xaml.UIElement).Visibility = global::Windows.UI.Xaml.Visibility.Collapsed;
@@ -113,16 +113,16 @@ namespace CALLAZA.Messenger.__Resources
 				var c1 = _ as global::Windows.UI.Xaml.Controls.MediaPlayerPresenter;
 				nameScope.RegisterName("MediaPlayerPresenter", c1);
 				MediaPlayerPresenter = c1;
-				c1.SetBinding(global::Windows.UI.Xaml.Controls.MediaPlayerPresenter.IsFullWindowProperty, new global::Windows.UI.Xaml.Data.Binding() { Path = (string)"IsFullWindow", RelativeSource = new RelativeSource() { Mode = global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, });
-				c1.SetBinding(global::Windows.UI.Xaml.Controls.MediaPlayerPresenter.StretchProperty, new global::Windows.UI.Xaml.Data.Binding() { Path = (string)"Stretch", RelativeSource = new RelativeSource() { Mode = global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, });
-				c1.SetBinding(global::Windows.UI.Xaml.Controls.MediaPlayerPresenter.MediaPlayerProperty, new global::Windows.UI.Xaml.Data.Binding() { Path = (string)"MediaPlayer", RelativeSource = new RelativeSource() { Mode = global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, });
+				c1.SetBinding(global::Windows.UI.Xaml.Controls.MediaPlayerPresenter.IsFullWindowProperty, new global::Windows.UI.Xaml.Data.Binding() { Path = "IsFullWindow", RelativeSource = new RelativeSource() { Mode = global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, });
+				c1.SetBinding(global::Windows.UI.Xaml.Controls.MediaPlayerPresenter.StretchProperty, new global::Windows.UI.Xaml.Data.Binding() { Path = "Stretch", RelativeSource = new RelativeSource() { Mode = global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, });
+				c1.SetBinding(global::Windows.UI.Xaml.Controls.MediaPlayerPresenter.MediaPlayerProperty, new global::Windows.UI.Xaml.Data.Binding() { Path = "MediaPlayer", RelativeSource = new RelativeSource() { Mode = global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, });
 				c1.CreationComplete();
 			}));
 			var transportControlsPresenterChildren = grid.Children;
 			global::Windows.UI.Xaml.Controls.ContentPresenter transportControlsPresenter;
 			transportControlsPresenter = new global::Windows.UI.Xaml.Controls.ContentPresenter()
 			{
-				IsParsing = (bool)true
+				IsParsing = true
 			};
 			(transportControlsPresenter as global::Windows.UI.Xaml.IFrameworkElement).Name = "TransportControlsPresenter";
 			(transportControlsPresenter as global::Windows.UI.Xaml.IFrameworkElement).VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Bottom;
@@ -133,7 +133,7 @@ namespace CALLAZA.Messenger.__Resources
 				TransportControlsPresenter = c2;
 				// Binds a visibility to AreTransportControlsEnabled, so the controls area follows
 				// that flag of the hosting control rather than a fixed value.
-				c2.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding() { Path = (string)"AreTransportControlsEnabled", RelativeSource = new RelativeSource() { Mode = global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, });
+				c2.SetBinding(global::Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding() { Path = "AreTransportControlsEnabled", RelativeSource = new RelativeSource() { Mode = global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, });
 				// Pads only the bottom edge to the visible bounds, so the bottom-aligned controls
 				// stay inside the visible window area.
 				global::Uno.UI.Toolkit.VisibleBoundsPadding.SetPaddingMask(c2, global::Uno.UI.Toolkit.VisibleBoundsPadding.PaddingMask.Bottom);
@@ -145,7 +145,7 @@ namespace CALLAZA.Messenger.__Resources
 				var c3 = _ as global::Windows.UI.Xaml.Controls.Grid;
 				nameScope.RegisterName("LayoutRoot", c3);
 				LayoutRoot = c3;
-				c3.SetBinding(global::Windows.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Windows.UI.Xaml.Data.Binding() { Path = (string)"Background", RelativeSource = new RelativeSource() { Mode = global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, });
+				c3.SetBinding(global::Windows.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Windows.UI.Xaml.Data.Binding() { Path = "Background", RelativeSource = new RelativeSource() { Mode = global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, });
 				c3.CreationComplete();
 			});
 			// The name scope is attached only when the built view is a DependencyObject; otherwise
