@@ -5,8 +5,7 @@ namespace Uno.Serialization.Json
 	public static class JsonReaderExtension
 	{
 		/// <summary>
-		/// What OpenCollection found. The generated code names each kind in several ways; the names of one kind share
-		/// its value.
+		/// What OpenCollection found.
 		/// </summary>
 		public enum CollectionType
 		{
@@ -15,20 +14,9 @@ namespace Uno.Serialization.Json
 
 			/// <summary>A single value where a collection was expected: overChar holds its first char.</summary>
 			Single = 1,
-			SingleItem = Single, SingleValue = Single, SingleElement = Single, SingleValueCollection = Single,
-			SingleLineCollection = Single, PrefetchedSingleItem = Single, PrimitiveType = Single, ElementAsArray = Single,
-			ArrayWithItems = Single, ArrayWithValues = Single, ImmutableArray = Single, Empty = Single,
-			EmptyCollection = Single, NewEmptyCollection = Single, Object = Single, Generic = Single, ListStart = Single,
-			StartItem = Single,
 
 			/// <summary>A JSON array: MoveToNextCollectionItem walks its items.</summary>
 			Collection = 2,
-			Array = Collection, List = Collection, Multiple = Collection, MultipleItems = Collection,
-			MultipleValues = Collection, MultiValue = Collection, Multiline = Collection, MultiLineCollection = Collection,
-			CollectionBuilder = Collection, CollectionStart = Collection, StartCollection = Collection, Start = Collection,
-			Completed = Collection, ComplexType = Collection, Content = Collection, FirstItem = Collection,
-			JsonArray = Collection, ListContinue = Collection, ListOfElements = Collection, NewNonEmptyCollection = Collection,
-			NonEmpty = Collection, NonEmptyArray = Collection, OpenBracket = Collection, ValueArray = Collection,
 		}
 
 		public static char ReadNonWhiteSpaceChar(JsonReader reader) => reader.ReadNonWhiteSpaceChar();

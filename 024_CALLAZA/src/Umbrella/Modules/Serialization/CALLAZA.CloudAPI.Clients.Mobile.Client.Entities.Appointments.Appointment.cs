@@ -94,7 +94,7 @@ namespace Umbrella.Modules.Serialization
 			var collectionScope = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
 			switch (collectionScope)
 			{
-				case Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleItem:
+				case Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single:
 					{
 						var list = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.AppointmentPatient>();
 						global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.AppointmentPatient item = null;
@@ -103,7 +103,7 @@ namespace Umbrella.Modules.Serialization
 						entity.AppointmentPatients = list;
 						break;
 					}
-				case Uno.Serialization.Json.JsonReaderExtension.CollectionType.MultipleItems:
+				case Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection:
 					{
 						var list = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.AppointmentPatient>();
 						global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.AppointmentPatient item = null;

@@ -110,7 +110,7 @@ public sealed class CALLAZACloudAPIClientsMobileClientEntitiesClients_CALLAZACli
 	private void ReadClientPhonesValue(CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.CALLAZAClientSummary entity, global::Uno.Serialization.Json.JsonReader reader, out char? overChar)
 	{
 		var openCollectionResult = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
-		if (openCollectionResult == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.EmptyCollection)
+		if (openCollectionResult == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 		{
 			var tmpResult = new List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ClientPhone>();
 			global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ClientPhone tmp = default(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ClientPhone);
@@ -118,7 +118,7 @@ public sealed class CALLAZACloudAPIClientsMobileClientEntitiesClients_CALLAZACli
 			tmpResult.Add(tmp);
 			entity.ClientPhones = tmpResult.ToArray();
 		}
-		else if (openCollectionResult == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.OpenBracket)
+		else if (openCollectionResult == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 		{
 			var tmpResult = new List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ClientPhone>();
 			global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ClientPhone tmp = default(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ClientPhone);
@@ -142,7 +142,7 @@ public sealed class CALLAZACloudAPIClientsMobileClientEntitiesClients_CALLAZACli
 	private void ReadClientEmailsValue(CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.CALLAZAClientSummary entity, global::Uno.Serialization.Json.JsonReader reader, out char? overChar)
 	{
 		var openCollectionResult = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
-		if (openCollectionResult == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.EmptyCollection)
+		if (openCollectionResult == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 		{
 			var tmpResult = new List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ClientEmail>();
 			global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ClientEmail tmp = default(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ClientEmail);
@@ -150,7 +150,7 @@ public sealed class CALLAZACloudAPIClientsMobileClientEntitiesClients_CALLAZACli
 			tmpResult.Add(tmp);
 			entity.ClientEmails = tmpResult.ToArray();
 		}
-		else if (openCollectionResult == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.OpenBracket)
+		else if (openCollectionResult == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 		{
 			var tmpResult = new List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ClientEmail>();
 			global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ClientEmail tmp = default(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ClientEmail);
@@ -169,7 +169,7 @@ public sealed class CALLAZACloudAPIClientsMobileClientEntitiesClients_CALLAZACli
 	private void ReadPetsValue(CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.CALLAZAClientSummary entity, global::Uno.Serialization.Json.JsonReader reader, out char? overChar)
 	{
 		var openCollectionResult = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
-		if (openCollectionResult == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.EmptyCollection)
+		if (openCollectionResult == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 		{
 			var tmpResult = new List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.Patient>();
 			global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.Patient tmp = default(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.Patient);
@@ -177,7 +177,7 @@ public sealed class CALLAZACloudAPIClientsMobileClientEntitiesClients_CALLAZACli
 			tmpResult.Add(tmp);
 			entity.Pets = tmpResult.ToArray();
 		}
-		else if (openCollectionResult == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.OpenBracket)
+		else if (openCollectionResult == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 		{
 			var tmpResult = new List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.Patient>();
 			global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.Patient tmp = default(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.Patient);

@@ -74,7 +74,7 @@ namespace Umbrella.Modules.Serialization
 					item.Add (item_inner);
 					entity.Answers = item;
 					break;
-				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Multiple:
+				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection:
 					var item2 = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CustomersAuthentication.ChallengeAnswer> ();
 					global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CustomersAuthentication.ChallengeAnswer item2_inner = null;
 					// An empty array never enters the loop and leaves Answers as an empty list,

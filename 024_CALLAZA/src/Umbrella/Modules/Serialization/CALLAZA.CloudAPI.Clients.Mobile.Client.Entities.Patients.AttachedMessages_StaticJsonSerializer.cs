@@ -43,7 +43,7 @@ namespace Umbrella.Modules.Serialization
 				case JsonReaderExtension.CollectionType.Null:
 					return;
 					return;
-				case JsonReaderExtension.CollectionType.Start:
+				case JsonReaderExtension.CollectionType.Collection:
 					{
 						var c = new List<int>();
 
@@ -58,7 +58,7 @@ namespace Umbrella.Modules.Serialization
 						entity.MessageIds = c.ToArray();
 					}
 					break;
-				case JsonReaderExtension.CollectionType.SingleItem:
+				case JsonReaderExtension.CollectionType.Single:
 					{
 						var c = new List<int>();
 						var item = reader.ReadInteger(overChar.Value, out overChar);

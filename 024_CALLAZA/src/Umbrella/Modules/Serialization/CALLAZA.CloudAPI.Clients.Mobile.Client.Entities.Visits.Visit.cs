@@ -100,7 +100,7 @@ namespace Umbrella.Modules.Serialization
 		private void ReadInvoiceItemsValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits.Visit entity, global::Uno.Serialization.Json.JsonReader reader, out char? overChar)
 		{
 			var collectionType = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
-			if (collectionType == JsonReaderExtension.CollectionType.ArrayWithValues)
+			if (collectionType == JsonReaderExtension.CollectionType.Single)
 			{
 				var list = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits.VisitInvoiceItem>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits.VisitInvoiceItem item = null;
@@ -108,7 +108,7 @@ namespace Umbrella.Modules.Serialization
 				list.Add(item);
 				entity.InvoiceItems = list;
 			}
-			else if (collectionType == JsonReaderExtension.CollectionType.Array)
+			else if (collectionType == JsonReaderExtension.CollectionType.Collection)
 			{
 				var list = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits.VisitInvoiceItem>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits.VisitInvoiceItem item = null;

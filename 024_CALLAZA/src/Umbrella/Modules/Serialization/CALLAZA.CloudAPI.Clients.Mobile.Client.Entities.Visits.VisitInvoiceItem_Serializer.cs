@@ -143,7 +143,7 @@ namespace Umbrella.Modules.Serialization
 		private void ReadNotesValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits.VisitInvoiceItem entity, global::Uno.Serialization.Json.JsonReader reader, out char? overChar)
 		{
 			var collectionType = global::Uno.Serialization.Json.JsonReaderExtension.OpenCollection(reader, global::Uno.Serialization.Json.JsonReaderExtension.ReadNonWhiteSpaceChar(reader), out overChar);
-			if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleItem)
+			if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var collection = new List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits.Note>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits.Note item = default;
@@ -151,7 +151,7 @@ namespace Umbrella.Modules.Serialization
 				collection.Add(item);
 				entity.Notes = collection;
 			}
-			else if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.MultipleItems)
+			else if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 			{
 				var collection = new List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits.Note>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits.Note item = default;
@@ -192,7 +192,7 @@ namespace Umbrella.Modules.Serialization
 		private void ReadRecentVaccineInfosValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits.VisitInvoiceItem entity, global::Uno.Serialization.Json.JsonReader reader, out char? overChar)
 		{
 			var collectionType = global::Uno.Serialization.Json.JsonReaderExtension.OpenCollection(reader, global::Uno.Serialization.Json.JsonReaderExtension.ReadNonWhiteSpaceChar(reader), out overChar);
-			if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleItem)
+			if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var collection = new List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits.Vaccine>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits.Vaccine item = default;
@@ -200,7 +200,7 @@ namespace Umbrella.Modules.Serialization
 				collection.Add(item);
 				entity.RecentVaccineInfos = collection;
 			}
-			else if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.MultipleItems)
+			else if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 			{
 				var collection = new List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits.Vaccine>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits.Vaccine item = default;
@@ -222,7 +222,7 @@ namespace Umbrella.Modules.Serialization
 		private void ReadVaccineManufacturersValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits.VisitInvoiceItem entity, global::Uno.Serialization.Json.JsonReader reader, out char? overChar)
 		{
 			var collectionType = global::Uno.Serialization.Json.JsonReaderExtension.OpenCollection(reader, global::Uno.Serialization.Json.JsonReaderExtension.ReadNonWhiteSpaceChar(reader), out overChar);
-			if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleItem)
+			if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var collection = new List<string>();
 				string item = default;
@@ -230,7 +230,7 @@ namespace Umbrella.Modules.Serialization
 				collection.Add(item);
 				entity.VaccineManufacturers = collection;
 			}
-			else if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.MultipleItems)
+			else if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 			{
 				var collection = new List<string>();
 				string item = default;

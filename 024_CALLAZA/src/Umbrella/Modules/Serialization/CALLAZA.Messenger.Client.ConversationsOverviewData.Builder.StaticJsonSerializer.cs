@@ -100,7 +100,7 @@ namespace Umbrella.Modules.Serialization
 			// IfCollectionIEnumerableOfModel
 			// IfCollectionListBase
 			var open = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
-			if(open == JsonReaderExtension.CollectionType.Empty)
+			if(open == JsonReaderExtension.CollectionType.Single)
 			{
 				var builder = global::System.Collections.Immutable.ImmutableList<global::CALLAZA.Messenger.Client.MessageData>.Empty.ToBuilder();
 				
@@ -113,7 +113,7 @@ namespace Umbrella.Modules.Serialization
 				entity.Messages = builder.ToImmutable();
 				
 			}
-			else if(open == JsonReaderExtension.CollectionType.FirstItem)
+			else if(open == JsonReaderExtension.CollectionType.Collection)
 			{
 				var builder = global::System.Collections.Immutable.ImmutableList<global::CALLAZA.Messenger.Client.MessageData>.Empty.ToBuilder();
 				

@@ -67,7 +67,7 @@ namespace Umbrella.Modules.Serialization
 			// IfCollectionIEnumerableOfModel
 			// IfCollectionListBase
 			var open = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
-			if(open == JsonReaderExtension.CollectionType.Empty)
+			if(open == JsonReaderExtension.CollectionType.Single)
 			{
 				var builder = global::System.Collections.Immutable.ImmutableList<global::CALLAZA.Messenger.Client.DoNotDisturbData>.Empty.ToBuilder();
 				
@@ -80,7 +80,7 @@ namespace Umbrella.Modules.Serialization
 				entity.DoNotDisturbs = builder.ToImmutable();
 				
 			}
-			else if(open == JsonReaderExtension.CollectionType.FirstItem)
+			else if(open == JsonReaderExtension.CollectionType.Collection)
 			{
 				var builder = global::System.Collections.Immutable.ImmutableList<global::CALLAZA.Messenger.Client.DoNotDisturbData>.Empty.ToBuilder();
 				

@@ -223,7 +223,7 @@ namespace Umbrella.Modules.Serialization
 			// IfPropertyNotStringBased
 			// IfCollectionListStandardType
 			var open = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
-			if(open == JsonReaderExtension.CollectionType.Empty)
+			if(open == JsonReaderExtension.CollectionType.Single)
 			{
 				var builder = global::System.Collections.Immutable.ImmutableList<global::System.DayOfWeek>.Empty.ToBuilder();
 				
@@ -240,7 +240,7 @@ namespace Umbrella.Modules.Serialization
 				entity.DaysOfWeek = builder.ToImmutable();
 				
 			}
-			else if(open == JsonReaderExtension.CollectionType.FirstItem)
+			else if(open == JsonReaderExtension.CollectionType.Collection)
 			{
 				// The items are collected in a builder and frozen once, so DaysOfWeek is assigned
 				// a single immutable list after the whole array has been read.

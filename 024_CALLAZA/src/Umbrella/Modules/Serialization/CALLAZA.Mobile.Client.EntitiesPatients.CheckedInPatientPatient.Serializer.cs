@@ -160,7 +160,7 @@ namespace Umbrella.Modules.Serialization
         {
             var ConcernsTemp_a20632c7bf35443084f1b7b2d24e5e19 = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
 
-            if (ConcernsTemp_a20632c7bf35443084f1b7b2d24e5e19 == JsonReaderExtension.CollectionType.SingleValue)
+            if (ConcernsTemp_a20632c7bf35443084f1b7b2d24e5e19 == JsonReaderExtension.CollectionType.Single)
             {
                 var ConcernsTemp_8bb541058e1f46fbbbbbfdced4c4e332temp2 = new global::System.Collections.Generic.List<string>();
                 string ConcernsTemp_9cb98596087c4c6bbe841d987b93649f = default;
@@ -168,7 +168,7 @@ namespace Umbrella.Modules.Serialization
                 ConcernsTemp_8bb541058e1f46fbbbbbfdced4c4e332temp2.Add(ConcernsTemp_9cb98596087c4c6bbe841d987b93649f);
                 entity.Concerns = ConcernsTemp_8bb541058e1f46fbbbbbfdced4c4e332temp2.ToArray();
             }
-            else if (ConcernsTemp_a20632c7bf35443084f1b7b2d24e5e19 == JsonReaderExtension.CollectionType.MultiValue)
+            else if (ConcernsTemp_a20632c7bf35443084f1b7b2d24e5e19 == JsonReaderExtension.CollectionType.Collection)
             {
                 var ConcernsTemp_8bb541058e1f46fbbbbbfdced4c4e332temp2 = new global::System.Collections.Generic.List<string>();
                 string ConcernsTemp_9cb98596087c4c6bbe841d987b93649f = default;

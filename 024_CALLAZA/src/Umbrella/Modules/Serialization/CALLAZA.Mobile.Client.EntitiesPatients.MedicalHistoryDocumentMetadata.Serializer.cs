@@ -51,7 +51,7 @@ namespace Umbrella.Modules.Serialization
         {
             var ConcernIdsTemp_c49c9f87d0c3491ebbd4d0a53e2ca23a = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
 
-            if (ConcernIdsTemp_c49c9f87d0c3491ebbd4d0a53e2ca23a == JsonReaderExtension.CollectionType.SingleValue)
+            if (ConcernIdsTemp_c49c9f87d0c3491ebbd4d0a53e2ca23a == JsonReaderExtension.CollectionType.Single)
             {
                 var ConcernIdsTemp_9a4c2cb56b154d3b953ad51ff3c17a39temp2 = new global::System.Collections.Generic.List<long>();
                 long ConcernIdsTemp_f168fccbb8ab4a7f93128dab7885908b = default;
@@ -59,7 +59,7 @@ namespace Umbrella.Modules.Serialization
                 ConcernIdsTemp_9a4c2cb56b154d3b953ad51ff3c17a39temp2.Add(ConcernIdsTemp_f168fccbb8ab4a7f93128dab7885908b);
                 entity.ConcernIds = ConcernIdsTemp_9a4c2cb56b154d3b953ad51ff3c17a39temp2.ToArray();
             }
-            else if (ConcernIdsTemp_c49c9f87d0c3491ebbd4d0a53e2ca23a == JsonReaderExtension.CollectionType.MultiValue)
+            else if (ConcernIdsTemp_c49c9f87d0c3491ebbd4d0a53e2ca23a == JsonReaderExtension.CollectionType.Collection)
             {
                 var ConcernIdsTemp_9a4c2cb56b154d3b953ad51ff3c17a39temp2 = new global::System.Collections.Generic.List<long>();
                 long ConcernIdsTemp_f168fccbb8ab4a7f93128dab7885908b = default;

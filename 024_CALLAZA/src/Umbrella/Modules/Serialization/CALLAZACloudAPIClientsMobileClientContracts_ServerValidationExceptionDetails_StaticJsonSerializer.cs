@@ -43,7 +43,7 @@ namespace Umbrella.Modules.Serialization
 			// Errors can be an array or one bare error object; a bare object is wrapped into a
 			// one-element array.
 			var arrayType = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
-			if (arrayType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleItem)
+			if (arrayType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var items = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Contracts.ValidationError>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Contracts.ValidationError item = null;
@@ -53,7 +53,7 @@ namespace Umbrella.Modules.Serialization
 				items.Add(item);
 				entity.Errors = items.ToArray();
 			}
-			else if (arrayType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			else if (arrayType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 			{
 				var items = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Contracts.ValidationError>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Contracts.ValidationError item = null;

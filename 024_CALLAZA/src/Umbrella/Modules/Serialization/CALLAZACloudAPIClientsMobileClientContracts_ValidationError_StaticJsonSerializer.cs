@@ -69,7 +69,7 @@ namespace Umbrella.Modules.Serialization
 			JsonReaderExtension.CollectionType __collSwitch = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
 			// A single string where an array is expected becomes a one-element array. For example,
 			// "Messages": "Required" yields ["Required"].
-			if(__collSwitch == JsonReaderExtension.CollectionType.StartItem)
+			if(__collSwitch == JsonReaderExtension.CollectionType.Single)
 			{
 				System.Collections.Generic.List<string> __arr = new global::System.Collections.Generic.List<string>();
 				string __value = null;
@@ -81,7 +81,7 @@ namespace Umbrella.Modules.Serialization
 
 				entity.Messages = __arr.ToArray();
 			}
-			else if(__collSwitch == JsonReaderExtension.CollectionType.StartCollection)
+			else if(__collSwitch == JsonReaderExtension.CollectionType.Collection)
 			{
 				System.Collections.Generic.List<string> __arr = new global::System.Collections.Generic.List<string>();
 				string __value = null;

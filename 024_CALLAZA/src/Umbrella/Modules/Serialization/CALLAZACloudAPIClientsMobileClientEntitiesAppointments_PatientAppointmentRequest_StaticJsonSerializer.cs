@@ -71,7 +71,7 @@ namespace Umbrella.Modules.Serialization
 				(entity).Statuses = valueList.ToArray();
 		
 			}
-			else if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Multiple)
+			else if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 			{
 				var valueList = new List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.PatientAppointmentStatus>() { };
 				var valueListItem = default(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.PatientAppointmentStatus);

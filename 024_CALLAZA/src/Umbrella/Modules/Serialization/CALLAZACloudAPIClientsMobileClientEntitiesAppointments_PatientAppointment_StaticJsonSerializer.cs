@@ -154,7 +154,7 @@ namespace Umbrella.Modules.Serialization
             // OpenCollection consumes the opening character. If the result is neither SingleItem
             // nor Multiline, BoardingResources keeps its previous value.
             var openCollection = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
-            if (openCollection == Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleItem)
+            if (openCollection == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
             {
                 var inlineArray = new global::System.Collections.Generic.List<string>();
                 string item = null;
@@ -165,7 +165,7 @@ namespace Umbrella.Modules.Serialization
                 entity.BoardingResources = inlineArray.ToArray();
                 return;
             }
-            else if (openCollection == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Multiline)
+            else if (openCollection == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
             {
                 var inlineArray = new global::System.Collections.Generic.List<string>();
                 string item = null;
@@ -186,7 +186,7 @@ namespace Umbrella.Modules.Serialization
         void ReadReasonsValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.PatientAppointment entity, Uno.Serialization.Json.JsonReader reader, out char? overChar)
         {
             var openCollection = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
-            if (openCollection == Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleItem)
+            if (openCollection == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
             {
                 var inlineArray = new global::System.Collections.Generic.List<string>();
                 string item = null;
@@ -195,7 +195,7 @@ namespace Umbrella.Modules.Serialization
                 entity.Reasons = inlineArray.ToArray();
                 return;
             }
-            else if (openCollection == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Multiline)
+            else if (openCollection == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
             {
                 var inlineArray = new global::System.Collections.Generic.List<string>();
                 string item = null;
@@ -214,7 +214,7 @@ namespace Umbrella.Modules.Serialization
         void ReadAppointmentTypesValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.PatientAppointment entity, Uno.Serialization.Json.JsonReader reader, out char? overChar)
         {
             var openCollection = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
-            if (openCollection == Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleItem)
+            if (openCollection == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
             {
                 var inlineArray = new global::System.Collections.Generic.List<string>();
                 string item = null;
@@ -223,7 +223,7 @@ namespace Umbrella.Modules.Serialization
                 entity.AppointmentTypes = inlineArray.ToArray();
                 return;
             }
-            else if (openCollection == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Multiline)
+            else if (openCollection == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
             {
                 var inlineArray = new global::System.Collections.Generic.List<string>();
                 string item = null;
@@ -240,7 +240,7 @@ namespace Umbrella.Modules.Serialization
         void ReadPetAppointmentIdsValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.PatientAppointment entity, Uno.Serialization.Json.JsonReader reader, out char? overChar)
         {
             var openCollection = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
-            if (openCollection == Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleItem)
+            if (openCollection == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
             {
                 var inlineArray = new global::System.Collections.Generic.List<long>();
                 long item = 0;
@@ -249,7 +249,7 @@ namespace Umbrella.Modules.Serialization
                 entity.PetAppointmentIds = inlineArray.ToArray();
                 return;
             }
-            else if (openCollection == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Multiline)
+            else if (openCollection == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
             {
                 var inlineArray = new global::System.Collections.Generic.List<long>();
                 long item = 0;

@@ -145,7 +145,7 @@ namespace Umbrella.Modules.Serialization
 					break;
 				}
 
-				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Multiple:
+				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection:
 				{
 					var tmpList = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.Phone>();
 					global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.Phone tmp = null;
@@ -183,7 +183,7 @@ namespace Umbrella.Modules.Serialization
 					break;
 				}
 
-				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Multiple:
+				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection:
 				{
 					var tmpList = new global::System.Collections.Generic.List<string>();
 					string tmp = null;

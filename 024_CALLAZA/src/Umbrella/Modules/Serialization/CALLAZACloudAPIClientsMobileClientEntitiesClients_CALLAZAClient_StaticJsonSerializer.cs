@@ -232,7 +232,7 @@ namespace Umbrella.Modules.Serialization
 			var type = global::Uno.Serialization.Json.JsonReaderExtension.OpenCollection(reader, global::Uno.Serialization.Json.JsonReaderExtension.ReadNonWhiteSpaceChar(reader), out overChar);
 			// A single object, not wrapped in an array, becomes a one-element array. For example,
 			// {"Street":...} gives ClientAddresses.Length == 1.
-			if (type == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleValue)
+			if (type == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var builder = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ClientAddress>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ClientAddress item = null;
@@ -242,7 +242,7 @@ namespace Umbrella.Modules.Serialization
 				builder.Add(item);
 				entity.ClientAddresses = builder.ToArray();
 			}
-			else if (type == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			else if (type == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 			{
 				var builder = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ClientAddress>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ClientAddress item = null;
@@ -298,7 +298,7 @@ namespace Umbrella.Modules.Serialization
 		private void ReadInactivatedClientsValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.CALLAZAClient entity, global::Uno.Serialization.Json.JsonReader reader, out char? overChar)
 		{
 			var type = global::Uno.Serialization.Json.JsonReaderExtension.OpenCollection(reader, global::Uno.Serialization.Json.JsonReaderExtension.ReadNonWhiteSpaceChar(reader), out overChar);
-			if (type == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleValue)
+			if (type == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var builder = new global::System.Collections.Generic.List<long>();
 				long item = default;
@@ -306,7 +306,7 @@ namespace Umbrella.Modules.Serialization
 				builder.Add(item);
 				entity.InactivatedClients = builder.ToArray();
 			}
-			else if (type == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			else if (type == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 			{
 				var builder = new global::System.Collections.Generic.List<long>();
 				long item = default;
@@ -352,7 +352,7 @@ namespace Umbrella.Modules.Serialization
 		private void ReadCommunicationSourcesValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.CALLAZAClient entity, global::Uno.Serialization.Json.JsonReader reader, out char? overChar)
 		{
 			var type = global::Uno.Serialization.Json.JsonReaderExtension.OpenCollection(reader, global::Uno.Serialization.Json.JsonReaderExtension.ReadNonWhiteSpaceChar(reader), out overChar);
-			if (type == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleValue)
+			if (type == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var builder = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CommunicationTasks.CommunicationSource>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CommunicationTasks.CommunicationSource item = null;
@@ -360,7 +360,7 @@ namespace Umbrella.Modules.Serialization
 				builder.Add(item);
 				entity.CommunicationSources = builder.ToArray();
 			}
-			else if (type == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			else if (type == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 			{
 				var builder = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CommunicationTasks.CommunicationSource>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CommunicationTasks.CommunicationSource item = null;
@@ -435,7 +435,7 @@ namespace Umbrella.Modules.Serialization
 		private void ReadClientPhonesValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.CALLAZAClient entity, global::Uno.Serialization.Json.JsonReader reader, out char? overChar)
 		{
 			var type = global::Uno.Serialization.Json.JsonReaderExtension.OpenCollection(reader, global::Uno.Serialization.Json.JsonReaderExtension.ReadNonWhiteSpaceChar(reader), out overChar);
-			if (type == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleValue)
+			if (type == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var builder = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ClientPhone>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ClientPhone item = null;
@@ -445,7 +445,7 @@ namespace Umbrella.Modules.Serialization
 				builder.Add(item);
 				(entity as global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.CALLAZAClientSummary).ClientPhones = builder.ToArray();
 			}
-			else if (type == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			else if (type == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 			{
 				var builder = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ClientPhone>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ClientPhone item = null;
@@ -461,7 +461,7 @@ namespace Umbrella.Modules.Serialization
 		private void ReadClientEmailsValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.CALLAZAClient entity, global::Uno.Serialization.Json.JsonReader reader, out char? overChar)
 		{
 			var type = global::Uno.Serialization.Json.JsonReaderExtension.OpenCollection(reader, global::Uno.Serialization.Json.JsonReaderExtension.ReadNonWhiteSpaceChar(reader), out overChar);
-			if (type == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleValue)
+			if (type == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var builder = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ClientEmail>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ClientEmail item = null;
@@ -469,7 +469,7 @@ namespace Umbrella.Modules.Serialization
 				builder.Add(item);
 				(entity as global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.CALLAZAClientSummary).ClientEmails = builder.ToArray();
 			}
-			else if (type == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			else if (type == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 			{
 				var builder = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ClientEmail>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ClientEmail item = null;
@@ -485,7 +485,7 @@ namespace Umbrella.Modules.Serialization
 		private void ReadPetsValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.CALLAZAClient entity, global::Uno.Serialization.Json.JsonReader reader, out char? overChar)
 		{
 			var type = global::Uno.Serialization.Json.JsonReaderExtension.OpenCollection(reader, global::Uno.Serialization.Json.JsonReaderExtension.ReadNonWhiteSpaceChar(reader), out overChar);
-			if (type == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleValue)
+			if (type == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var builder = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.Patient>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.Patient item = null;
@@ -493,7 +493,7 @@ namespace Umbrella.Modules.Serialization
 				builder.Add(item);
 				(entity as global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.CALLAZAClientSummary).Pets = builder.ToArray();
 			}
-			else if (type == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			else if (type == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 			{
 				var builder = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.Patient>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.Patient item = null;

@@ -75,7 +75,7 @@ namespace Umbrella.Modules.Serialization
 			var firstChar = reader.ReadNonWhiteSpaceChar();
 			switch (reader.OpenCollection(firstChar, out overChar))
 			{
-				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleValueCollection:
+				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single:
 					{
 						var items = new global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.MembershipReminder>();
 						global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.MembershipReminder value = null;
@@ -111,7 +111,7 @@ namespace Umbrella.Modules.Serialization
 			var firstChar = reader.ReadNonWhiteSpaceChar();
 			switch (reader.OpenCollection(firstChar, out overChar))
 			{
-				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleValueCollection:
+				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single:
 					{
 						var items = new global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ServiceReminder>();
 						global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ServiceReminder value = null;
@@ -147,7 +147,7 @@ namespace Umbrella.Modules.Serialization
 			var firstChar = reader.ReadNonWhiteSpaceChar();
 			switch (reader.OpenCollection(firstChar, out overChar))
 			{
-				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleValueCollection:
+				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single:
 					{
 						var items = new global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.AppointmentReminder>();
 						global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.AppointmentReminder value = null;
@@ -183,7 +183,7 @@ namespace Umbrella.Modules.Serialization
 			var firstChar = reader.ReadNonWhiteSpaceChar();
 			switch (reader.OpenCollection(firstChar, out overChar))
 			{
-				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleValueCollection:
+				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single:
 					{
 						var items = new global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.DosingReminder>();
 						global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.DosingReminder value = null;
@@ -219,7 +219,7 @@ namespace Umbrella.Modules.Serialization
 			var firstChar = reader.ReadNonWhiteSpaceChar();
 			switch (reader.OpenCollection(firstChar, out overChar))
 			{
-				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleValueCollection:
+				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single:
 					{
 						var items = new global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.MedicationReminder>();
 						global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.MedicationReminder value = null;
@@ -255,7 +255,7 @@ namespace Umbrella.Modules.Serialization
 			var firstChar = reader.ReadNonWhiteSpaceChar();
 			switch (reader.OpenCollection(firstChar, out overChar))
 			{
-				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleValueCollection:
+				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single:
 					{
 						var items = new global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.NutritionReminder>();
 						global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.NutritionReminder value = null;
@@ -291,7 +291,7 @@ namespace Umbrella.Modules.Serialization
 			var firstChar = reader.ReadNonWhiteSpaceChar();
 			switch (reader.OpenCollection(firstChar, out overChar))
 			{
-				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleValueCollection:
+				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single:
 					{
 						var items = new global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.WellnessReminder>();
 						global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.WellnessReminder value = null;

@@ -57,7 +57,7 @@ namespace Umbrella.Modules.Serialization
 		private void ReadFrequenciesValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.MedicationTypeFrequencies entity, JsonReader reader, out char? overChar)
 		{
 			var collectionType = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
-			if (collectionType == JsonReaderExtension.CollectionType.SingleValue)
+			if (collectionType == JsonReaderExtension.CollectionType.Single)
 			{
 				var propertyItem = new List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.MedicationFrequency>();
 				var collectionValue = CALLAZACloudAPIClientsMobileClientEntitiesClients_MedicationFrequency_StaticJsonSerializer.Instance.Deserialize(reader, overChar.Value, out overChar);

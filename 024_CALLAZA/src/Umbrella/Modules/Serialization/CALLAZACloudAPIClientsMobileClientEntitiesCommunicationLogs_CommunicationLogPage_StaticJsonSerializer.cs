@@ -60,7 +60,7 @@ namespace Umbrella.Modules.Serialization
 		private void ReadItemsValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CommunicationLogs.CommunicationLogPage entity, Uno.Serialization.Json.JsonReader reader, out char? overChar)
 		{
 			var collectionType = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
-			if (collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Object)
+			if (collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var itemsList = new List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CommunicationLogs.CommunicationLogItem?>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CommunicationLogs.CommunicationLogItem? item = null;
@@ -69,7 +69,7 @@ namespace Umbrella.Modules.Serialization
 				
 				entity.Items = itemsList.ToArray();
 			}
-			else if (collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			else if (collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 			{
 				var itemsList = new List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CommunicationLogs.CommunicationLogItem?>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CommunicationLogs.CommunicationLogItem? item = null;

@@ -87,7 +87,7 @@ namespace Umbrella.Modules.Serialization
 		private void ReadChoicesValue( CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CustomersAuthentication.MultipleChoiceChallenge entity , Uno.Serialization.Json.JsonReader reader , out char? val )
 		{
 			var collectionType = reader.OpenCollection( reader.ReadNonWhiteSpaceChar() , out val );
-			if ( collectionType == JsonReaderExtension.CollectionType.ListStart )
+			if ( collectionType == JsonReaderExtension.CollectionType.Single )
 			{
 				var list = new System.Collections.Generic.List<System.String>();
 				System.String item = default;
@@ -95,7 +95,7 @@ namespace Umbrella.Modules.Serialization
 				list.Add( item );
 				entity.Choices = (System.Collections.Generic.IReadOnlyList<System.String>)list;
 			}
-			else if ( collectionType == JsonReaderExtension.CollectionType.ListContinue )
+			else if ( collectionType == JsonReaderExtension.CollectionType.Collection )
 			{
 				var list0 = new System.Collections.Generic.List<System.String>();
 				System.String item0 = default;

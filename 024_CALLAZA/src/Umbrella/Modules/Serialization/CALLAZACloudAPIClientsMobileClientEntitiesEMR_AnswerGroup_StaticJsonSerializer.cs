@@ -49,7 +49,7 @@ namespace Umbrella.Modules.Serialization {
 		}
 		void ReadOrdinalAnswersValue(CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.AnswerGroup entity, Uno.Serialization.Json.JsonReader reader, out char? overChar) {
 			switch (reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar)) {
-				case Uno.Serialization.Json.JsonReaderExtension.CollectionType.Empty: {
+				case Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single: {
 					var arr0 = new List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.OrdinalAnswer>();
 					CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.OrdinalAnswer item0 = default;
 					item0 = CALLAZACloudAPIClientsMobileClientEntitiesEMR_OrdinalAnswer_StaticJsonSerializer.Instance.Deserialize(reader, overChar.Value, out overChar);
@@ -57,7 +57,7 @@ namespace Umbrella.Modules.Serialization {
 					entity.OrdinalAnswers = arr0.ToArray();
 					break;
 				}
-				case Uno.Serialization.Json.JsonReaderExtension.CollectionType.NonEmpty: {
+				case Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection: {
 					var arr1 = new List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.OrdinalAnswer>();
 					CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.OrdinalAnswer item1 = default;
 					while (reader.MoveToNextCollectionItem(ref overChar)) {

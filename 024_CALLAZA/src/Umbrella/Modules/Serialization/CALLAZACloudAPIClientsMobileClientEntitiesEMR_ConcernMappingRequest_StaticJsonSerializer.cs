@@ -97,7 +97,7 @@ namespace Umbrella.Modules.Serialization
 				_items.Add(_item);
 				entity.PatientConcernIds = _items.ToArray();
 			}
-			else if (_collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.List)
+			else if (_collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 			{
 				var _items = new List<long>();
 				long _item = default(long);

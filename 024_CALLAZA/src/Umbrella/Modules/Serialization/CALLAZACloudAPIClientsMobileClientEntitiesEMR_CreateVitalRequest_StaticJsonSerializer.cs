@@ -54,7 +54,7 @@ public sealed class CALLAZACloudAPIClientsMobileClientEntitiesEMR_CreateVitalReq
 	{
 		switch (reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar))
 		{
-		case Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleValue:
+		case Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single:
 		{
 			System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientVitalFindingRequest> item_0 = new System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientVitalFindingRequest>();
 			CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientVitalFindingRequest value0 = default;

@@ -34,7 +34,7 @@ public sealed class CALLAZACloudAPIClientsMobileClientEntitiesEMR_DeleteVitalsRe
 	{
 		switch (reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar))
 		{
-		case Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleValue:
+		case Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single:
 		{
 			System.Collections.Generic.List<long> item_0 = new System.Collections.Generic.List<long>();
 			long value0 = default;

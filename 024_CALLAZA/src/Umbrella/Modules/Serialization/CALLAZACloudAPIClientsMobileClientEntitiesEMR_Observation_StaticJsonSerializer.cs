@@ -186,13 +186,13 @@ namespace Umbrella.Modules.Serialization
         private void ReadPropertyMeasureUnitsValue(CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.Observation entity, JsonReader reader, out char? overChar) 
         {
             var collectionType = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
-            if (collectionType == JsonReaderExtension.CollectionType.SingleItem)
+            if (collectionType == JsonReaderExtension.CollectionType.Single)
             {
                 System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PropertyMeasureUnit> collectionValue = new System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PropertyMeasureUnit>();
                 collectionValue.Add(CALLAZACloudAPIClientsMobileClientEntitiesEMR_PropertyMeasureUnit_StaticJsonSerializer.Instance.Deserialize(reader, overChar.Value, out overChar));
                 entity.PropertyMeasureUnits = collectionValue.ToArray();
             }
-            else if (collectionType == JsonReaderExtension.CollectionType.MultipleItems)
+            else if (collectionType == JsonReaderExtension.CollectionType.Collection)
             {
                 System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PropertyMeasureUnit> collectionValue = new System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PropertyMeasureUnit>();
                 while (reader.MoveToNextCollectionItem(ref overChar))

@@ -121,7 +121,7 @@ namespace Umbrella.Modules.Serialization
 		private void ReadPatientConcernsValue(CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientFindingRequest entity, Uno.Serialization.Json.JsonReader reader, out char? overChar)
 		{
 		Uno.Serialization.Json.JsonReaderExtension.CollectionType patientConcernsJsonReaderExtensionCollectionType = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
-			if (patientConcernsJsonReaderExtensionCollectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Empty)
+			if (patientConcernsJsonReaderExtensionCollectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientConcernDetail> items = new List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientConcernDetail>();
 				CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientConcernDetail item = null;
@@ -129,7 +129,7 @@ namespace Umbrella.Modules.Serialization
 				items.Add(item);
 				entity.PatientConcerns = items.ToArray();
 			}
-			else if (patientConcernsJsonReaderExtensionCollectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Content)
+			else if (patientConcernsJsonReaderExtensionCollectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 			{
 				List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientConcernDetail> items = new List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientConcernDetail>();
 				CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientConcernDetail item = null;

@@ -236,7 +236,7 @@ namespace Umbrella.Modules.Serialization
 				_items.Add(_item);
 				entity.PatientConcerns = _items.ToArray();
 			}
-			else if (_collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.List)
+			else if (_collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 			{
 				var _items = new List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientConcernDetail>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientConcernDetail _item = default(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientConcernDetail);

@@ -57,13 +57,13 @@ namespace Umbrella.Modules.Serialization
         private void ReadVitalsValue(CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientVitalFindingDetail entity, JsonReader reader, out char? overChar) 
         {
             var collectionType = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
-            if (collectionType == JsonReaderExtension.CollectionType.SingleItem)
+            if (collectionType == JsonReaderExtension.CollectionType.Single)
             {
                 System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientVitalFinding> collectionValue = new System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientVitalFinding>();
                 collectionValue.Add(CALLAZACloudAPIClientsMobileClientEntitiesEMR_PatientVitalFinding_StaticJsonSerializer.Instance.Deserialize(reader, overChar.Value, out overChar));
                 entity.Vitals = collectionValue.ToArray();
             }
-            else if (collectionType == JsonReaderExtension.CollectionType.MultipleItems)
+            else if (collectionType == JsonReaderExtension.CollectionType.Collection)
             {
                 System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientVitalFinding> collectionValue = new System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientVitalFinding>();
                 while (reader.MoveToNextCollectionItem(ref overChar))

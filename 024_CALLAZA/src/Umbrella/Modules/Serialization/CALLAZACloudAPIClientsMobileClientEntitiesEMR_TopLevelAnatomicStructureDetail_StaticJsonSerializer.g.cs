@@ -87,7 +87,7 @@ namespace Umbrella.Modules.Serialization
 		private void ReadSuggestedAnatomicStructuresValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.TopLevelAnatomicStructureDetail entity, JsonReader reader, out char? overChar)
 		{
 			var collectionType = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
-			if (collectionType == JsonReaderExtension.CollectionType.Object)
+			if (collectionType == JsonReaderExtension.CollectionType.Single)
 			{
 				var list = new List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.SuggestedAnatomicStructureDetail>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.SuggestedAnatomicStructureDetail item = null;
@@ -95,7 +95,7 @@ namespace Umbrella.Modules.Serialization
 				list.Add(item);
 				entity.SuggestedAnatomicStructures = list.ToArray();
 			}
-			else if (collectionType == JsonReaderExtension.CollectionType.Array)
+			else if (collectionType == JsonReaderExtension.CollectionType.Collection)
 			{
 				var list = new List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.SuggestedAnatomicStructureDetail>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.SuggestedAnatomicStructureDetail item = null;

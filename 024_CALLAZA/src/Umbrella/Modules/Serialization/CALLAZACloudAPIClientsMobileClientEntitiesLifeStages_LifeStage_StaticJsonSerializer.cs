@@ -104,7 +104,7 @@ namespace Umbrella.Modules.Serialization
 			{
 				// The single-object case passes overChar.Value, so OpenCollection has already read
 				// the object's first character into it.
-				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleItem:
+				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single:
 				{
 					var col = new System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.LifeStages.SubArticle>();
 					global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.LifeStages.SubArticle subElt = null;

@@ -41,7 +41,7 @@ namespace Umbrella.Modules.Serialization
         {
 			switch(reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar))
 			{
-				case JsonReaderExtension.CollectionType.PrefetchedSingleItem:
+				case JsonReaderExtension.CollectionType.Single:
 					var __itemsSingle = new List<MasterConfigDetail>();
 					MasterConfigDetail __itemsSingleItem;
 					__itemsSingleItem = CALLAZACloudAPIClientsMobileClientEntitiesMaster_MasterConfigDetail_StaticJsonSerializer.Instance.Deserialize(reader, overChar.Value, out overChar);

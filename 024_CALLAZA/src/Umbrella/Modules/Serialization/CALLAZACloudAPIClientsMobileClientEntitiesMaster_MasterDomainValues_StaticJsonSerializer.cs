@@ -44,7 +44,7 @@ namespace Umbrella.Modules.Serialization
         {
 			switch(reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar))
 			{
-				case JsonReaderExtension.CollectionType.PrefetchedSingleItem:
+				case JsonReaderExtension.CollectionType.Single:
 					var __statesSingle = new List<State>();
 					State __statesSingleItem;
 					__statesSingleItem = CALLAZACloudAPIClientsMobileClientEntitiesMaster_State_StaticJsonSerializer.Instance.Deserialize(reader, overChar.Value, out overChar);
@@ -69,7 +69,7 @@ namespace Umbrella.Modules.Serialization
         {
 			switch(reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar))
 			{
-				case JsonReaderExtension.CollectionType.PrefetchedSingleItem:
+				case JsonReaderExtension.CollectionType.Single:
 					var __countriesSingle = new List<Country>();
 					Country __countriesSingleItem;
 					__countriesSingleItem = CALLAZACloudAPIClientsMobileClientEntitiesMaster_Country_StaticJsonSerializer.Instance.Deserialize(reader, overChar.Value, out overChar);

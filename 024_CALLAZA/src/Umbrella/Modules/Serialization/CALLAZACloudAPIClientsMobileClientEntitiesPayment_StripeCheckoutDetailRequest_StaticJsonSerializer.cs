@@ -100,7 +100,7 @@ namespace Umbrella.Modules.Serialization
 			var cType = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
 			// A single bare number is wrapped in a one-element array; overChar already holds its
 			// first character, so it is passed on instead of reading again.
-			if (cType == JsonReaderExtension.CollectionType.SingleItem)
+			if (cType == JsonReaderExtension.CollectionType.Single)
 			{
 				var list = new List<Int64>();
 				var val = default(Int64);

@@ -93,7 +93,7 @@ namespace Umbrella.Modules.Serialization
             var coll1 = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
             switch (coll1)
             {
-            case JsonReaderExtension.CollectionType.SingleValue:
+            case JsonReaderExtension.CollectionType.Single:
                 {
                     var list1 = new global::System.Collections.Generic.List<string>();
                     var collValue1 = default(string);
@@ -102,7 +102,7 @@ namespace Umbrella.Modules.Serialization
                     entity.StaffNames = list1.ToArray();
                 }
                 break;
-            case JsonReaderExtension.CollectionType.CollectionStart:
+            case JsonReaderExtension.CollectionType.Collection:
                 {
                     var list2 = new global::System.Collections.Generic.List<string>();
                     var collValue2 = default(string);
@@ -128,7 +128,7 @@ namespace Umbrella.Modules.Serialization
             var coll1 = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
             switch (coll1)
             {
-            case JsonReaderExtension.CollectionType.SingleValue:
+            case JsonReaderExtension.CollectionType.Single:
                 {
                     var list1 = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Sharestory.FeedbackCategory>();
                     var collValue1 = default(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Sharestory.FeedbackCategory);
@@ -137,7 +137,7 @@ namespace Umbrella.Modules.Serialization
                     entity.Categories = list1.ToArray();
                 }
                 break;
-            case JsonReaderExtension.CollectionType.CollectionStart:
+            case JsonReaderExtension.CollectionType.Collection:
                 {
                     var list2 = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Sharestory.FeedbackCategory>();
                     var collValue2 = default(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Sharestory.FeedbackCategory);

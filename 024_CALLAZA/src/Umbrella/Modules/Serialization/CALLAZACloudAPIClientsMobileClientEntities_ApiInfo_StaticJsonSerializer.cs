@@ -84,7 +84,7 @@ namespace Umbrella.Modules.Serialization
 			// Services may arrive as an array or as a single object; either way the result is an
 			// array, a lone object giving a one-element array.
 			var arrayType = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
-			if (arrayType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleItem)
+			if (arrayType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var items = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.ApiServiceInfo>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.ApiServiceInfo item = null;
@@ -94,7 +94,7 @@ namespace Umbrella.Modules.Serialization
 				items.Add(item);
 				entity.Services = items.ToArray();
 			}
-			else if (arrayType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			else if (arrayType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 			{
 				var items = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.ApiServiceInfo>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.ApiServiceInfo item = null;

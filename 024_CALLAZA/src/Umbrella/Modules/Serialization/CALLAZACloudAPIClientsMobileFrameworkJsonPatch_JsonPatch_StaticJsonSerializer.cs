@@ -45,7 +45,7 @@ namespace Umbrella.Modules.Serialization
                     entity.Operations = list1;
                 }
                 break;
-            case JsonReaderExtension.CollectionType.Multiple:
+            case JsonReaderExtension.CollectionType.Collection:
                 {
                     var list2 = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Framework.JsonPatch.Operation>();
                     var collValue2 = default(global::CALLAZA.CloudAPI.Clients.Mobile.Framework.JsonPatch.Operation);

@@ -120,7 +120,7 @@ namespace Umbrella.Modules.Serialization
 						colVal.Add(colValue);
 						col[key] = colVal.ToImmutable();
 					}
-					else if (collectionType == JsonReaderExtension.CollectionType.Multiple)
+					else if (collectionType == JsonReaderExtension.CollectionType.Collection)
 					{
 						var colVal = ImmutableList.CreateBuilder<global::CALLAZA.Messenger.Client.MessageData>();
 						global::CALLAZA.Messenger.Client.MessageData colValue = null;
@@ -149,7 +149,7 @@ namespace Umbrella.Modules.Serialization
 				col.Add(colVal);
 				entity.UsernamesRequestedPasscodeReset = col.ToImmutable();
 			}
-			else if (collectionType == JsonReaderExtension.CollectionType.Multiple)
+			else if (collectionType == JsonReaderExtension.CollectionType.Collection)
 			{
 				var col = ImmutableList.CreateBuilder<string>();
 				string colVal = null;

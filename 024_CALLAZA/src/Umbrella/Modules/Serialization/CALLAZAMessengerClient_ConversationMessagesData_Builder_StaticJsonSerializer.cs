@@ -63,7 +63,7 @@ namespace Umbrella.Modules.Serialization
 				col.Add(colVal);
 				entity.Messages = col.ToImmutable();
 			}
-			else if (collectionType == JsonReaderExtension.CollectionType.Multiple)
+			else if (collectionType == JsonReaderExtension.CollectionType.Collection)
 			{
 				var col = ImmutableList.CreateBuilder<global::CALLAZA.Messenger.Client.MessageData>();
 				global::CALLAZA.Messenger.Client.MessageData colVal = null;

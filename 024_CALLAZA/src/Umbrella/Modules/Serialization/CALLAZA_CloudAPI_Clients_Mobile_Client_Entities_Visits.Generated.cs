@@ -190,7 +190,7 @@ namespace Umbrella.Modules.Serialization
 				items.Add(item);
 				entity.InvoiceNotes = items;
 			}
-			else if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Multiple)
+			else if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 			{
 				var items = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits.VisitInvoiceItemNote>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits.VisitInvoiceItemNote item = default;
@@ -220,7 +220,7 @@ namespace Umbrella.Modules.Serialization
 				items.Add(item);
 				entity.GroupSubItemList = items;
 			}
-			else if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Multiple)
+			else if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 			{
 				var items = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits.VisitInvoiceItemDetails>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits.VisitInvoiceItemDetails item = default;
@@ -247,7 +247,7 @@ namespace Umbrella.Modules.Serialization
 				items.Add(item);
 				entity.AssociatedOrderDiscounts = items;
 			}
-			else if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Multiple)
+			else if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 			{
 				var items = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits.VisitInvoiceItemDetails>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits.VisitInvoiceItemDetails item = default;

@@ -68,7 +68,7 @@ namespace Umbrella.Modules.Serialization
 			// OpenCollection accepts either a JSON array or a lone object; a lone object becomes a
 			// one-element array, so {"AppointmentPatients":{...}} reads like [{...}].
 			var arrayType = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
-			if (arrayType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleItem)
+			if (arrayType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var items = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.AppointmentPatientCreation>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.AppointmentPatientCreation item = null;
@@ -78,7 +78,7 @@ namespace Umbrella.Modules.Serialization
 				items.Add(item);
 				entity.AppointmentPatients = items.ToArray();
 			}
-			else if (arrayType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			else if (arrayType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 			{
 				var items = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.AppointmentPatientCreation>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.AppointmentPatientCreation item = null;

@@ -60,14 +60,14 @@ namespace Umbrella.Modules.Serialization
             var type = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
             switch (type)
             {
-                case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.ImmutableArray:
+                case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single:
                     var immutableArrayResult = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.ConcernMappingRequest>();
                     global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.ConcernMappingRequest immutableArrayElem = default;
                     immutableArrayElem = CALLAZACloudAPIClientsMobileClientEntitiesEMR_ConcernMappingRequest_StaticJsonSerializer.Instance.Deserialize(reader, overChar.Value, out overChar);
                     immutableArrayResult.Add(immutableArrayElem);
                     entity.Items = immutableArrayResult;
                     break;
-                case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.CollectionBuilder:
+                case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection:
                     var collectionBuilderResult = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.ConcernMappingRequest>();
                     global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.ConcernMappingRequest collectionBuilderElem = default;
                     // The loop runs once per array element and ends at the closing bracket. An

@@ -59,14 +59,14 @@ namespace Umbrella.Modules.Serialization
             var type = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
             switch (type)
             {
-                case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.ImmutableArray:
+                case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single:
                     var immutableArrayResult = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.Concern>();
                     global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.Concern immutableArrayElem = default;
                     immutableArrayElem = CALLAZACloudAPIClientsMobileClientEntitiesEMR_Concern_StaticJsonSerializer.Instance.Deserialize(reader, overChar.Value, out overChar);
                     immutableArrayResult.Add(immutableArrayElem);
                     entity.Items = immutableArrayResult;
                     break;
-                case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.CollectionBuilder:
+                case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection:
                     var collectionBuilderResult = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.Concern>();
                     global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.Concern collectionBuilderElem = default;
                     // This advances past commas between elements and returns false at the closing

@@ -58,7 +58,7 @@ namespace Umbrella.Modules.Serialization
 			var collectionType = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
 			switch(collectionType)
 			{
-				case  JsonReaderExtension.CollectionType.SingleItem:
+				case  JsonReaderExtension.CollectionType.Single:
 				{
 					var list = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.SuggestedAnatomicStructure>();
 					var item = default(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.SuggestedAnatomicStructure);
@@ -68,7 +68,7 @@ namespace Umbrella.Modules.Serialization
 					break;
 				}
 
-				case  JsonReaderExtension.CollectionType.Array:
+				case  JsonReaderExtension.CollectionType.Collection:
 				{
 					var list = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.SuggestedAnatomicStructure>();
 					var item = default(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.SuggestedAnatomicStructure);

@@ -51,7 +51,7 @@ namespace Umbrella.Modules.Serialization
 				collection.Add(item);
 				entity.Items = collection;
 			}
-			else if (kind == JsonReaderExtension.CollectionType.Array)
+			else if (kind == JsonReaderExtension.CollectionType.Collection)
 			{
 				var collection = new List<HospitalSSID>();
 

@@ -36,7 +36,7 @@ namespace Umbrella.Modules.Serialization
 		private void ReadItemsValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CollectionResult<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Sharestory.FeedbackCategory> entity, Uno.Serialization.Json.JsonReader reader, out char? overChar)
 		{
 			var collectionType = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
-			if (collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Object)
+			if (collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var itemsList = new List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Sharestory.FeedbackCategory?>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Sharestory.FeedbackCategory? item = null;
@@ -45,7 +45,7 @@ namespace Umbrella.Modules.Serialization
 				
 				entity.Items = itemsList;
 			}
-			else if (collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			else if (collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 			{
 				var itemsList = new List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Sharestory.FeedbackCategory?>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Sharestory.FeedbackCategory? item = null;

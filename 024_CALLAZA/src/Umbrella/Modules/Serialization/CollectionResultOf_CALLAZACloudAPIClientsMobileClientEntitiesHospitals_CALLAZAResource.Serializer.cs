@@ -67,7 +67,7 @@ namespace Umbrella.Modules.Serialization
                     }
                     break;
                 // If neither case matches, Items is left as it was before the read.
-                case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Multiple:
+                case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection:
                     {
                         // Collection Items
                         var __collection = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Hospitals.CALLAZAResource>();

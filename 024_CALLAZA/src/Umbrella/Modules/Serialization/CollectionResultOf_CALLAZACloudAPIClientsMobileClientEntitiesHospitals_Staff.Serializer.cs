@@ -62,7 +62,7 @@ namespace Umbrella.Modules.Serialization
                         entity.Items = __collection;
                     }
                     break;
-                case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Multiple:
+                case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection:
                     {
                         // Collection Items
                         var __collection = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Hospitals.Staff>();

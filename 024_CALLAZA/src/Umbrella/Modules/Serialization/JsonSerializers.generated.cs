@@ -121,7 +121,7 @@ namespace Umbrella.Modules.Serialization
 				entity.Assessment = array.ToArray();
 				return;
 			}
-			if (collection == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.List)
+			if (collection == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 			{
 				var list = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.Assessment>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.Assessment item = null;
@@ -373,7 +373,7 @@ namespace Umbrella.Modules.Serialization
 				entity.PatientConcern = array.ToArray();
 				return;
 			}
-			if (collection == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.List)
+			if (collection == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 			{
 				var list = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientConcernDetail>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientConcernDetail item = null;

@@ -83,7 +83,7 @@ namespace Umbrella.Modules.Serialization
 
             // A bare string is accepted in place of an array and becomes a one-element array, so
             // "NotificationTypes": "x" reads as ["x"].
-            if(collection == Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleItem)
+            if(collection == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
             {
                 var collectionInstance = new global::System.Collections.Generic.List<string>();
                 string instance = null;
@@ -98,7 +98,7 @@ namespace Umbrella.Modules.Serialization
                 // neither branch and NotificationTypes is left unchanged.
                 entity.NotificationTypes = collectionInstance.ToArray();
             }
-            else if (collection == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+            else if (collection == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
             {
                 var collectionInstance = new global::System.Collections.Generic.List<string>();
                 string instance = null;

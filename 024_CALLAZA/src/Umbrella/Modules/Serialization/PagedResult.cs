@@ -91,7 +91,7 @@ namespace Umbrella.Modules.Serialization
 
             // A single object where an array was expected is accepted and wrapped into a
             // one-element list, so {"Items": {...}} reads like {"Items": [{...}]}.
-            if(collection == Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleItem)
+            if(collection == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
             {
                 var collectionInstance = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ClientRewardsTransaction>();
                 global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ClientRewardsTransaction instance = null;
@@ -105,7 +105,7 @@ namespace Umbrella.Modules.Serialization
 
                 ((global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CollectionResult<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ClientRewardsTransaction>)entity).Items = collectionInstance;
             }
-            else if (collection == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+            else if (collection == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
             {
                 var collectionInstance = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ClientRewardsTransaction>();
                 global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ClientRewardsTransaction instance = null;

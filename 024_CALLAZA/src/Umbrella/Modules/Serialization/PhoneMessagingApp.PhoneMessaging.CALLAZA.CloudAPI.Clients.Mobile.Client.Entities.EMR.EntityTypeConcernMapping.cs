@@ -41,14 +41,14 @@ namespace Umbrella.Modules.Serialization {
         private void ReadItemsValue(CollectionResult<EntityTypeConcernMapping> entity, JsonReader reader, out char? overChar) {
             var localCollectionType = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
             switch (localCollectionType) {
-                case JsonReaderExtension.CollectionType.SingleItem :
+                case JsonReaderExtension.CollectionType.Single :
                 var localCollection048fd929 = new List<EntityTypeConcernMapping>();
                 EntityTypeConcernMapping localCollectionItem048fd929 = null;
                 localCollectionItem048fd929 = CALLAZACloudAPIClientsMobileClientEntitiesEMR_EntityTypeConcernMapping_StaticJsonSerializer.Instance.Deserialize(reader, overChar.Value, out overChar);
                 localCollection048fd929.Add(localCollectionItem048fd929);
                 entity.Items = localCollection048fd929;
                 break;
-                case JsonReaderExtension.CollectionType.MultipleItems :
+                case JsonReaderExtension.CollectionType.Collection :
                 var localCollection1cda7393 = new List<EntityTypeConcernMapping>();
                 EntityTypeConcernMapping localCollectionItem1cda7393 = null;
                 while (reader.MoveToNextCollectionItem(ref overChar)) {

@@ -41,14 +41,14 @@ namespace Umbrella.Modules.Serialization {
         private void ReadItemsValue(CollectionResult<TopLevelAnatomicStructure> entity, JsonReader reader, out char? overChar) {
             var localCollectionType = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
             switch (localCollectionType) {
-                case JsonReaderExtension.CollectionType.SingleItem :
+                case JsonReaderExtension.CollectionType.Single :
                 var localCollection51da48d6 = new List<TopLevelAnatomicStructure>();
                 TopLevelAnatomicStructure localCollectionItem4a3bd473 = null;
                 localCollectionItem4a3bd473 = CALLAZACloudAPIClientsMobileClientEntitiesEMR_TopLevelAnatomicStructure_StaticJsonSerializer.Instance.Deserialize(reader, overChar.Value, out overChar);
                 localCollection51da48d6.Add(localCollectionItem4a3bd473);
                 entity.Items = localCollection51da48d6;
                 break;
-                case JsonReaderExtension.CollectionType.MultipleItems :
+                case JsonReaderExtension.CollectionType.Collection :
                 var localCollection51dd79b1 = new List<TopLevelAnatomicStructure>();
                 TopLevelAnatomicStructure localCollectionItem6977ecb9 = null;
                 while (reader.MoveToNextCollectionItem(ref overChar)) {

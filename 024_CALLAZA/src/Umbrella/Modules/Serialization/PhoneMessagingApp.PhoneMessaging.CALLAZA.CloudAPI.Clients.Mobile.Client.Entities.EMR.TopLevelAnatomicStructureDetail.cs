@@ -41,14 +41,14 @@ namespace Umbrella.Modules.Serialization {
         private void ReadItemsValue(CollectionResult<TopLevelAnatomicStructureDetail> entity, JsonReader reader, out char? overChar) {
             var localCollectionType = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
             switch (localCollectionType) {
-                case JsonReaderExtension.CollectionType.SingleItem :
+                case JsonReaderExtension.CollectionType.Single :
                 var localCollectione0f26423 = new List<TopLevelAnatomicStructureDetail>();
                 TopLevelAnatomicStructureDetail localCollectionItemace3ec8a = null;
                 localCollectionItemace3ec8a = CALLAZACloudAPIClientsMobileClientEntitiesEMR_TopLevelAnatomicStructureDetail_StaticJsonSerializer.Instance.Deserialize(reader, overChar.Value, out overChar);
                 localCollectione0f26423.Add(localCollectionItemace3ec8a);
                 entity.Items = localCollectione0f26423;
                 break;
-                case JsonReaderExtension.CollectionType.MultipleItems :
+                case JsonReaderExtension.CollectionType.Collection :
                 var localCollection3445825f = new List<TopLevelAnatomicStructureDetail>();
                 TopLevelAnatomicStructureDetail localCollectionItem381cde7c = null;
                 while (reader.MoveToNextCollectionItem(ref overChar)) {

@@ -41,14 +41,14 @@ namespace Umbrella.Modules.Serialization {
         private void ReadItemsValue(CollectionResult<Department> entity, JsonReader reader, out char? overChar) {
             var localCollectionType = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
             switch (localCollectionType) {
-                case JsonReaderExtension.CollectionType.SingleItem :
+                case JsonReaderExtension.CollectionType.Single :
                 var localCollection74e135e5 = new List<Department>();
                 Department localCollectionItem74e135e5 = null;
                 localCollectionItem74e135e5 = CALLAZACloudAPIClientsMobileClientEntitiesHospitals_Department_StaticJsonSerializer.Instance.Deserialize(reader, overChar.Value, out overChar);
                 localCollection74e135e5.Add(localCollectionItem74e135e5);
                 entity.Items = localCollection74e135e5;
                 break;
-                case JsonReaderExtension.CollectionType.MultipleItems :
+                case JsonReaderExtension.CollectionType.Collection :
                 var localCollection9c7be60a = new List<Department>();
                 Department localCollectionItem9c7be60a = null;
                 while (reader.MoveToNextCollectionItem(ref overChar)) {

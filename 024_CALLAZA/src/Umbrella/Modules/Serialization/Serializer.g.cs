@@ -117,7 +117,7 @@ namespace Umbrella.Modules.Serialization
 			var collectionType = reader.OpenCollection(nextChar, out overChar);
 			switch(collectionType)
 			{
-				case Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleElement:
+				case Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single:
 				{
 					var tmp = new List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Hospitals.HospitalPhone>();
 					global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Hospitals.HospitalPhone item;
@@ -126,7 +126,7 @@ namespace Umbrella.Modules.Serialization
 					entity.HospitalPhones = tmp;
 					break;
 				}
-				case Uno.Serialization.Json.JsonReaderExtension.CollectionType.JsonArray:
+				case Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection:
 				{
 					var tmp = new List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Hospitals.HospitalPhone>();
 					global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Hospitals.HospitalPhone item = null;

@@ -81,7 +81,7 @@ namespace Umbrella.Modules.Serialization
 			global::Uno.Serialization.Json.JsonReaderExtension.CollectionType collectionType = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
 			switch (collectionType)
 			{
-				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.ArrayWithItems:
+				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single:
 					{
 						global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits.VisitInvoiceItemDetails> invoiceItemsCollection3 = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits.VisitInvoiceItemDetails>();
 						global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits.VisitInvoiceItemDetails value1 = null;
@@ -90,7 +90,7 @@ namespace Umbrella.Modules.Serialization
 						entity.InvoiceItems = invoiceItemsCollection3;
 						break;
 					}
-				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.NonEmptyArray:
+				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection:
 					{
 						global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits.VisitInvoiceItemDetails> invoiceItemsCollection4 = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits.VisitInvoiceItemDetails>();
 						global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits.VisitInvoiceItemDetails value2 = null;
@@ -310,7 +310,7 @@ namespace Umbrella.Modules.Serialization
 			global::Uno.Serialization.Json.JsonReaderExtension.CollectionType collectionType = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
 			switch (collectionType)
 			{
-				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.ArrayWithItems:
+				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single:
 					{
 						global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits.VisitPlanDetail> visitPlanDetailsCollection9 = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits.VisitPlanDetail>();
 						global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits.VisitPlanDetail value1 = null;
@@ -321,7 +321,7 @@ namespace Umbrella.Modules.Serialization
 						entity.VisitPlanDetails = visitPlanDetailsCollection9;
 						break;
 					}
-				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.NonEmptyArray:
+				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection:
 					{
 						global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits.VisitPlanDetail> visitPlanDetailsCollection10 = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits.VisitPlanDetail>();
 						global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits.VisitPlanDetail value2 = null;

@@ -82,7 +82,7 @@ namespace Umbrella.Modules.Serialization
     			
     			entity.PatientConcerns = list_4.ToArray();
     		}
-    		else if(collectionType_4 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.List)
+    		else if(collectionType_4 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
     		{
     			var list_4 = new System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientConcernRequest>();
     			CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientConcernRequest obj_4 = null;
@@ -307,7 +307,7 @@ namespace Umbrella.Modules.Serialization
     			
     			entity.MedicalPlanNotes = list_8.ToArray();
     		}
-    		else if(collectionType_8 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.List)
+    		else if(collectionType_8 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
     		{
     			var list_8 = new System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.MedicalPlanNote>();
     			CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.MedicalPlanNote obj_8 = null;
@@ -520,7 +520,7 @@ namespace Umbrella.Modules.Serialization
     			
     			entity.PatientConcerns = list_4.ToArray();
     		}
-    		else if(collectionType_4 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.List)
+    		else if(collectionType_4 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
     		{
     			var list_4 = new System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientConcernRequest>();
     			CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientConcernRequest obj_4 = null;

@@ -125,7 +125,7 @@ namespace Umbrella.Modules.Serialization
 				localEntity.Add(itemEntity);
 				entity.AuthenticationMethod = localEntity;
 			}
-			else if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.List)
+			else if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 			{
 				var localEntity = new global::System.Collections.Generic.List<string>();
 				string itemEntity = null;

@@ -114,7 +114,7 @@ namespace Umbrella.Modules.Serialization
 			// so a JSON null keeps whatever value the entity already had.
 			switch(reader.OpenCollection( reader.ReadNonWhiteSpaceChar(), out overChar ))
 			{
-				case JsonReaderExtension.CollectionType.ElementAsArray:
+				case JsonReaderExtension.CollectionType.Single:
 				{
 					var list = new List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientConcernDetail>();
 					global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientConcernDetail item = default( global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientConcernDetail );
@@ -127,7 +127,7 @@ namespace Umbrella.Modules.Serialization
 					entity.PatientConcerns = list.ToArray();
 					break;
 				}
-				case JsonReaderExtension.CollectionType.ListOfElements:
+				case JsonReaderExtension.CollectionType.Collection:
 				{
 					var list = new List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientConcernDetail>();
 					global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientConcernDetail item = default( global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientConcernDetail );

@@ -46,7 +46,7 @@ namespace Umbrella.Modules.Serialization
 
 			switch (collectionType)
 			{
-				case Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleItem:
+				case Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single:
 				{
 					var missing = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.CALLAZAClientSummary>();
 					
@@ -163,7 +163,7 @@ namespace Umbrella.Modules.Serialization
 
 			switch (collectionType)
 			{
-				case Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleItem:
+				case Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single:
 				{
 					var missing = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.CALLAZAClient>();
 					
@@ -280,7 +280,7 @@ namespace Umbrella.Modules.Serialization
 
 			switch (collectionType)
 			{
-				case Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleItem:
+				case Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single:
 				{
 					var missing = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ClientInvoice>();
 					
@@ -397,7 +397,7 @@ namespace Umbrella.Modules.Serialization
 
 			switch (collectionType)
 			{
-				case Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleItem:
+				case Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single:
 				{
 					var missing = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.PatientAppointment>();
 					

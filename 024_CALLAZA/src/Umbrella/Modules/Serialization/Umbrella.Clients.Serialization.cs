@@ -76,7 +76,7 @@ namespace Umbrella.Modules.Serialization
 			var ct = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
 			// For a lone value, overChar already holds the first character read, so it is passed
 			// on with .Value instead of reading again.
-			if (ct == JsonReaderExtension.CollectionType.SingleValue)
+			if (ct == JsonReaderExtension.CollectionType.Single)
 			{
 				var collection = new List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.SuggestedStructure>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.SuggestedStructure newOneInCollection = null;
@@ -89,7 +89,7 @@ namespace Umbrella.Modules.Serialization
 			}
 			// If the value is neither a single value nor an array, for example JSON null,
 			// SuggestedAnatomicStructures is left unchanged.
-			if (ct == JsonReaderExtension.CollectionType.MultipleValues)
+			if (ct == JsonReaderExtension.CollectionType.Collection)
 			{
 				var collection = new List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.SuggestedStructure>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.SuggestedStructure newOneInCollection = null;
@@ -238,7 +238,7 @@ namespace Umbrella.Modules.Serialization
 			// Like SuggestedAnatomicStructures, PatientFindings accepts an array or a single
 			// object; any other value leaves the property untouched.
 			var ct = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
-			if (ct == JsonReaderExtension.CollectionType.SingleValue)
+			if (ct == JsonReaderExtension.CollectionType.Single)
 			{
 				var collection = new List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientFinding>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientFinding newOneInCollection = null;
@@ -247,7 +247,7 @@ namespace Umbrella.Modules.Serialization
 				entity.PatientFindings = collection.ToArray();
 				return;
 			}
-			if (ct == JsonReaderExtension.CollectionType.MultipleValues)
+			if (ct == JsonReaderExtension.CollectionType.Collection)
 			{
 				var collection = new List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientFinding>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientFinding newOneInCollection = null;

@@ -57,7 +57,7 @@ namespace Umbrella.Modules.Serialization
 				// array. For example, "Subsystems":"auth" reads as ["auth"]. OpenCollection has
 				// already consumed the string's first character, and overChar.Value hands that
 				// character on, so it is not lost.
-				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleItem:
+				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single:
 				{
 					var items = new global::System.Collections.Generic.List<string>();
 					string item = default(string);
@@ -66,7 +66,7 @@ namespace Umbrella.Modules.Serialization
 					entity.Subsystems = items.ToArray();
 					break;
 				}
-				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.ValueArray:
+				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection:
 				{
 					var items = new global::System.Collections.Generic.List<string>();
 					string item = default(string);
@@ -100,7 +100,7 @@ namespace Umbrella.Modules.Serialization
 			switch(global::Uno.Serialization.Json.JsonReaderExtension.OpenCollection(reader, global::Uno.Serialization.Json.JsonReaderExtension.ReadNonWhiteSpaceChar(reader), out overChar))
 			{
 				// As with Subsystems, a single string is read as a one-element Messages array.
-				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleItem:
+				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single:
 				{
 					var items = new global::System.Collections.Generic.List<string>();
 					string item = default(string);
@@ -109,7 +109,7 @@ namespace Umbrella.Modules.Serialization
 					entity.Messages = items.ToArray();
 					break;
 				}
-				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.ValueArray:
+				case global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection:
 				{
 					var items = new global::System.Collections.Generic.List<string>();
 					string item = default(string);

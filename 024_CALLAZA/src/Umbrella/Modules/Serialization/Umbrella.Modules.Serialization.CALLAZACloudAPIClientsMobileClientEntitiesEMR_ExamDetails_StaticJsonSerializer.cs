@@ -167,7 +167,7 @@ namespace Umbrella.Modules.Serialization
 			// A single JSON object where an array is expected is accepted and wrapped as a
 			// one-element array; the object's opening character is already in overChar, so Value
 			// is passed on rather than reading a new character.
-			if (collectionType_0 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Object)
+			if (collectionType_0 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var collection_0 = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.MedicalNoteAppointment>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.MedicalNoteAppointment collectionItem_0 = null;
@@ -175,7 +175,7 @@ namespace Umbrella.Modules.Serialization
 				collection_0.Add(collectionItem_0);
 				entity.AppointmentDetails = collection_0.ToArray();
 			}
-			else if (collectionType_0 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			else if (collectionType_0 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 			{
 				var collection_1 = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.MedicalNoteAppointment>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.MedicalNoteAppointment collectionItem_1 = null;
@@ -195,7 +195,7 @@ namespace Umbrella.Modules.Serialization
 			var collectionType_0 = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
 			// Same rule as AppointmentDetails: a lone object becomes a one-element Vitals array,
 			// an array is read item by item.
-			if (collectionType_0 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Object)
+			if (collectionType_0 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var collection_0 = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientVitalFinding>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientVitalFinding collectionItem_0 = null;
@@ -203,7 +203,7 @@ namespace Umbrella.Modules.Serialization
 				collection_0.Add(collectionItem_0);
 				entity.Vitals = collection_0.ToArray();
 			}
-			else if (collectionType_0 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			else if (collectionType_0 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 			{
 				var collection_1 = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientVitalFinding>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.PatientVitalFinding collectionItem_1 = null;
@@ -220,7 +220,7 @@ namespace Umbrella.Modules.Serialization
 			var collectionType_0 = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
 			// A lone object becomes a one-element PatientHistory array; an array is read item by
 			// item.
-			if (collectionType_0 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Object)
+			if (collectionType_0 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var collection_0 = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.TopLevelStructure>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.TopLevelStructure collectionItem_0 = null;
@@ -228,7 +228,7 @@ namespace Umbrella.Modules.Serialization
 				collection_0.Add(collectionItem_0);
 				entity.PatientHistory = collection_0.ToArray();
 			}
-			else if (collectionType_0 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			else if (collectionType_0 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 			{
 				var collection_1 = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.TopLevelStructure>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.TopLevelStructure collectionItem_1 = null;
@@ -245,7 +245,7 @@ namespace Umbrella.Modules.Serialization
 			var collectionType_0 = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
 			// A lone object becomes a one-element ExamFindings array; an array is read item by
 			// item.
-			if (collectionType_0 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Object)
+			if (collectionType_0 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var collection_0 = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.TopLevelStructure>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.TopLevelStructure collectionItem_0 = null;
@@ -253,7 +253,7 @@ namespace Umbrella.Modules.Serialization
 				collection_0.Add(collectionItem_0);
 				entity.ExamFindings = collection_0.ToArray();
 			}
-			else if (collectionType_0 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			else if (collectionType_0 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 			{
 				var collection_1 = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.TopLevelStructure>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.TopLevelStructure collectionItem_1 = null;
@@ -270,7 +270,7 @@ namespace Umbrella.Modules.Serialization
 			var collectionType_0 = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
 			// A lone object becomes a one-element Assessments array; an array is read item by
 			// item.
-			if (collectionType_0 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Object)
+			if (collectionType_0 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var collection_0 = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.Assessment>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.Assessment collectionItem_0 = null;
@@ -278,7 +278,7 @@ namespace Umbrella.Modules.Serialization
 				collection_0.Add(collectionItem_0);
 				entity.Assessments = collection_0.ToArray();
 			}
-			else if (collectionType_0 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			else if (collectionType_0 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 			{
 				var collection_1 = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.Assessment>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.Assessment collectionItem_1 = null;
@@ -295,7 +295,7 @@ namespace Umbrella.Modules.Serialization
 			var collectionType_0 = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
 			// A lone object becomes a one-element MedicalPlanNotes array; an array is read item by
 			// item.
-			if (collectionType_0 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Object)
+			if (collectionType_0 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var collection_0 = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.MedicalPlanNote>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.MedicalPlanNote collectionItem_0 = null;
@@ -303,7 +303,7 @@ namespace Umbrella.Modules.Serialization
 				collection_0.Add(collectionItem_0);
 				entity.MedicalPlanNotes = collection_0.ToArray();
 			}
-			else if (collectionType_0 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			else if (collectionType_0 == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 			{
 				var collection_1 = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.MedicalPlanNote>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.EMR.MedicalPlanNote collectionItem_1 = null;

@@ -93,7 +93,7 @@ namespace Umbrella.Modules.Serialization
 				__value.Add(__newValue);
 				entity.VisitDetails = __value;
 			}
-			else if (collectionType == JsonReaderExtension.CollectionType.Multiple)
+			else if (collectionType == JsonReaderExtension.CollectionType.Collection)
 			{
 				var __value = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits.VisitDetail>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Visits.VisitDetail __newValue = default;
@@ -142,7 +142,7 @@ namespace Umbrella.Modules.Serialization
 				__value.Add(__newValue);
 				entity.ClientEmails = __value;
 			}
-			else if (collectionType == JsonReaderExtension.CollectionType.Multiple)
+			else if (collectionType == JsonReaderExtension.CollectionType.Collection)
 			{
 				var __value = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ClientEmail>();
 				global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ClientEmail __newValue = default;

@@ -43,7 +43,7 @@ namespace Umbrella.Modules.Serialization
         private void ReadItemsValue(CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CollectionResult<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.AppointmentSummary> entity, Uno.Serialization.Json.JsonReader reader, out System.Nullable<char> overChar)
         {
             global::Uno.Serialization.Json.JsonReaderExtension.CollectionType collectionType = global::Uno.Serialization.Json.JsonReaderExtension.OpenCollection(reader, global::Uno.Serialization.Json.JsonReaderExtension.ReadNonWhiteSpaceChar(reader), out overChar);
-            if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.PrimitiveType)
+            if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
             {
                 global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.AppointmentSummary> list1 = new global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.AppointmentSummary>();
                 CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.AppointmentSummary view = null;
@@ -51,7 +51,7 @@ namespace Umbrella.Modules.Serialization
                 list1.Add(view);
                 entity.Items = list1;
             }
-            else if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.ComplexType)
+            else if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
             {
                 global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.AppointmentSummary> list2 = new global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.AppointmentSummary>();
                 CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.AppointmentSummary view = null;
@@ -153,7 +153,7 @@ namespace Umbrella.Modules.Serialization
         private void ReadItemsValue(CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CollectionResult<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.AppointmentSlot> entity, Uno.Serialization.Json.JsonReader reader, out System.Nullable<char> overChar)
         {
             global::Uno.Serialization.Json.JsonReaderExtension.CollectionType collectionType = global::Uno.Serialization.Json.JsonReaderExtension.OpenCollection(reader, global::Uno.Serialization.Json.JsonReaderExtension.ReadNonWhiteSpaceChar(reader), out overChar);
-            if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.PrimitiveType)
+            if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
             {
                 global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.AppointmentSlot> list1 = new global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.AppointmentSlot>();
                 CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.AppointmentSlot view = null;
@@ -161,7 +161,7 @@ namespace Umbrella.Modules.Serialization
                 list1.Add(view);
                 entity.Items = list1;
             }
-            else if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.ComplexType)
+            else if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
             {
                 global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.AppointmentSlot> list2 = new global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.AppointmentSlot>();
                 CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Appointments.AppointmentSlot view = null;
@@ -263,7 +263,7 @@ namespace Umbrella.Modules.Serialization
         private void ReadItemsValue(CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.CollectionResult<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.ConcernDocument> entity, Uno.Serialization.Json.JsonReader reader, out System.Nullable<char> overChar)
         {
             global::Uno.Serialization.Json.JsonReaderExtension.CollectionType collectionType = global::Uno.Serialization.Json.JsonReaderExtension.OpenCollection(reader, global::Uno.Serialization.Json.JsonReaderExtension.ReadNonWhiteSpaceChar(reader), out overChar);
-            if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.PrimitiveType)
+            if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
             {
                 global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.ConcernDocument> list1 = new global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.ConcernDocument>();
                 CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.ConcernDocument view = null;
@@ -271,7 +271,7 @@ namespace Umbrella.Modules.Serialization
                 list1.Add(view);
                 entity.Items = list1;
             }
-            else if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.ComplexType)
+            else if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
             {
                 global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.ConcernDocument> list2 = new global::System.Collections.Generic.List<CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.ConcernDocument>();
                 CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.ConcernDocument view = null;

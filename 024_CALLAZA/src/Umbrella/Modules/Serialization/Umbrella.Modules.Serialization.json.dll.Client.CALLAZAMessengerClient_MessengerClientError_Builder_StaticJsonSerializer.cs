@@ -77,7 +77,7 @@ namespace Umbrella.Modules.Serialization
                     global::Uno.Serialization.Json.JsonReaderExtension.CollectionType type = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
                     // A single string, rather than an array, is accepted and stored as a
                     // one-element array. For example, {"email":"bad"} becomes email → ["bad"].
-                    if (type == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleLineCollection)
+                    if (type == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
                     {
                         global::System.Collections.Generic.List<string> values = new global::System.Collections.Generic.List<string>();
                         string value;
@@ -88,7 +88,7 @@ namespace Umbrella.Modules.Serialization
                     else
                     {
                         // Values that are neither form add no entry for that key.
-                        if (type == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.MultiLineCollection)
+                        if (type == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
                         {
                             global::System.Collections.Generic.List<string> list0 = new global::System.Collections.Generic.List<string>();
                             string item0 = null;

@@ -103,7 +103,7 @@ namespace Umbrella.Modules.Serialization
 			private void ReadBreedsValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.Patient entity, global::Uno.Serialization.Json.JsonReader reader, out char? overChar)
 			{
 				var collectionType = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
-				if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.NewEmptyCollection)
+				if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 				{
 					var tmp_0 = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.PatientBreed>();
 					global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.PatientBreed item_0 = null;
@@ -111,7 +111,7 @@ namespace Umbrella.Modules.Serialization
 					tmp_0.Add(item_0);
 					entity.Breeds = tmp_0.ToArray();
 				}
-				else if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.NewNonEmptyCollection)
+				else if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 				{
 					var tmp_0 = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.PatientBreed>();
 					global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.PatientBreed item_0 = null;
@@ -136,7 +136,7 @@ namespace Umbrella.Modules.Serialization
 			private void ReadAppearancesValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.Patient entity, global::Uno.Serialization.Json.JsonReader reader, out char? overChar)
 			{
 				var collectionType = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
-				if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.NewEmptyCollection)
+				if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 				{
 					var tmp_0 = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.Appearance>();
 					global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.Appearance item_0 = null;
@@ -144,7 +144,7 @@ namespace Umbrella.Modules.Serialization
 					tmp_0.Add(item_0);
 					entity.Appearances = tmp_0.ToArray();
 				}
-				else if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.NewNonEmptyCollection)
+				else if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 				{
 					var tmp_0 = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.Appearance>();
 					global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.Appearance item_0 = null;
@@ -234,7 +234,7 @@ namespace Umbrella.Modules.Serialization
 			private void ReadMicrochipsValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.Patient entity, global::Uno.Serialization.Json.JsonReader reader, out char? overChar)
 			{
 				var collectionType = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
-				if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.NewEmptyCollection)
+				if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 				{
 					var tmp_0 = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.PatientMicrochipHistory>();
 					global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.PatientMicrochipHistory item_0 = null;
@@ -242,7 +242,7 @@ namespace Umbrella.Modules.Serialization
 					tmp_0.Add(item_0);
 					entity.Microchips = tmp_0.ToArray();
 				}
-				else if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.NewNonEmptyCollection)
+				else if (collectionType == global::Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 				{
 					var tmp_0 = new global::System.Collections.Generic.List<global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.PatientMicrochipHistory>();
 					global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Patients.PatientMicrochipHistory item_0 = null;

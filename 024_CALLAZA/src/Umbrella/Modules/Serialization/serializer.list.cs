@@ -132,7 +132,7 @@ namespace Umbrella.Modules.Serialization
 		private void ReadDepartmentIdsValue(global::CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Hospitals.HospitalResource entity, Uno.Serialization.Json.JsonReader reader, out char? overChar)
 		{
 			var collectionType = reader.OpenCollection(reader.ReadNonWhiteSpaceChar(), out overChar);
-			if (collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.SingleValue)
+			if (collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Single)
 			{
 				var list = new global::System.Collections.Generic.List<int>();
 				var item_0 = default(int);
@@ -141,7 +141,7 @@ namespace Umbrella.Modules.Serialization
 				entity.DepartmentIds = list;
 				return;
 			}
-			if (collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Array)
+			if (collectionType == Uno.Serialization.Json.JsonReaderExtension.CollectionType.Collection)
 			{
 				var list = new global::System.Collections.Generic.List<int>();
 				var item_0 = default(int);
