@@ -12,9 +12,7 @@ namespace Umbrella.View.MessageDialog
 	public enum MessageDialogResult
 	{
 		Cancel = 0,
-		CANCEL = Cancel,
 		Ok = 1,
-		OK = Ok,
 		// The accept command answers OK: the app checks an AcceptCommand's answer against OK as well as Accept.
 		Accept = Ok,
 	}

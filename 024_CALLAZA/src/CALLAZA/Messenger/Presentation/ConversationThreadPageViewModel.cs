@@ -129,11 +129,11 @@ namespace CALLAZA.Messenger.Presentation
 				.ShowMessage(ct, mb => mb
 						.TitleResource("Photo_Edit_Dialog_Title")
 						.ContentResource("Photo_Edit_Dialog_Message")
-						.CommandResource(MessageDialogResult.CANCEL, "Photo_Edit_Dialog_Cancel")
+						.CommandResource(MessageDialogResult.Cancel, "Photo_Edit_Dialog_Cancel")
 						.AcceptCommand("Photo_Edit_Dialog_Confirm"),
-				defaultValue: MessageDialogResult.CANCEL);
+				defaultValue: MessageDialogResult.Cancel);
 
-			if (editMediaDialogResult == MessageDialogResult.OK)
+			if (editMediaDialogResult == MessageDialogResult.Ok)
 			{
 				IsLoadingImageEditor.Value.OnNext(true);
 
@@ -213,7 +213,7 @@ namespace CALLAZA.Messenger.Presentation
 					.ShowMessage(ct2, mb => mb
 					.TitleResource("FailedMultiple_Messages_Title")
 					.ContentResource("FailedMultiple_Messages_Body")
-					.OkCommand(), defaultValue: MessageDialogResult.CANCEL);
+					.OkCommand(), defaultValue: MessageDialogResult.Cancel);
 				});
 			}
 

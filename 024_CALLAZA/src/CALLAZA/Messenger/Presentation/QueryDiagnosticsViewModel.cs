@@ -245,10 +245,10 @@ namespace CALLAZA.Messenger.Presentation
 					.Title("Diagnostics")
 					.Content("Are you sure you want to clear the cache?")
 					.CancelCommand()
-					.Command(Umbrella.View.MessageDialog.MessageDialogResult.OK, "Clear")
+					.Command(Umbrella.View.MessageDialog.MessageDialogResult.Ok, "Clear")
 				);
 
-				if (result != Umbrella.View.MessageDialog.MessageDialogResult.OK)
+				if (result != Umbrella.View.MessageDialog.MessageDialogResult.Ok)
 				{
 					return;
 				}
