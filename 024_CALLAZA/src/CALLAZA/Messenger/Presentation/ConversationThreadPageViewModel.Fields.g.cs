@@ -1,4 +1,4 @@
-// The backing fields of the generated halves of ConversationThreadPageViewModel (.g.cs, .2.g.cs, .s.cs), which
+// The backing fields of the generated halves of ConversationThreadPageViewModel (.g.cs, .InitializeFeeds.g.cs, .Initialize.cs), which
 // declare them nowhere: the feed store's id, scheduler and state, the lifecycle flags, and the feed and intent of
 // each method wrapped as one.
 namespace CALLAZA.Messenger.Presentation

@@ -55,9 +55,9 @@ namespace CALLAZA.Messenger.AppFramework.PhotoEditor
 
             using (ct.Register(() =>
             {
-                // Request code 1 matches the code used in StartActivityForResult below, so
+                // The request code matches the one used in StartActivityForResult below, so
                 // cancelling closes the editor.
-                Uno.UI.BaseActivity.Current.FinishActivity(1);
+                Uno.UI.BaseActivity.Current.FinishActivity(MainActivity.EDITOR_ACTIVITY_REQUEST);
                 _waitForEditorTask.TrySetCanceled();
             }))
             {
