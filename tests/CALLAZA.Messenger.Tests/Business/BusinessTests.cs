@@ -50,6 +50,17 @@ namespace CALLAZA.Messenger.Tests.Business
 			Assert.Equal(Uno.Equality.KeyEqualityComparer.Default.GetHashCode(shown), Uno.Equality.KeyEqualityComparer.Default.GetHashCode(copy));
 		}
 
+		/// <summary>A phone saved with its type unchanged keeps its mobile flag, so messages still go to it.</summary>
+		[Fact]
+		public async Task A_phone_saved_with_its_type_unchanged_stays_a_mobile_number()
+		{
+			var phone = new CALLAZA.CloudAPI.Clients.Mobile.Client.Entities.Clients.ClientPhone { Id = 9001, PhoneLabel = "Mobile", PhoneNumber = "5125550101", PhoneTypeId = 1, IsMobileNumber = true };
+
+			var saved = await new CALLAZA.Messenger.Presentation.ClientPhoneItemViewModel(phone, null).GetUpdatedPhone(_ct);
+
+			Assert.True(saved.IsMobileNumber);
+		}
+
 		[Fact]
 		public async Task A_media_the_server_no_longer_has_is_a_download_error()
 		{

@@ -93,6 +93,7 @@ namespace CALLAZA.Messenger.Tests.Start
 			var saved = _server.Store.Clients.Single(client => client.Id == contact.Entity.Client.Id).Phones;
 			await Until(() => saved.Count == 1 && (int)saved[0]["PhoneTypeId"] == label.Id ? saved : null);
 			Assert.Equal(phones[0].Entity.Id, (long)saved[0]["Id"]);
+			Assert.Equal(label.IsMobileNumber, (bool)saved[0]["IsMobileNumber"]);
 			await UI.Run(AndroidHost.Back);
 			await Opened<ContactsPageViewModel>(navigation);
 			await ShowTab(navigation, "ActivateSettings");

@@ -6,7 +6,7 @@ namespace CALLAZA.Messenger.Business
     {
         /// <summary>
         /// Keeps the Id, extension, primary flag and opt-in state, so the result updates the same
-        /// record; only number, type id and label change.
+        /// record; only number, type id, label and mobile flag change.
         /// </summary>
         public static ClientPhone ToNewClientPhone(this ClientPhone clientPhone, ClientPhoneType newPhoneType, string newNumber)
         {
@@ -20,7 +20,7 @@ namespace CALLAZA.Messenger.Business
                 PhoneTypeId = newPhoneType.Id,
                 OptInStatusId = clientPhone.OptInStatusId,
                 OptInStatusChangedDate = clientPhone.OptInStatusChangedDate,
-                IsMobileNumber = clientPhone.IsMobileNumber
+                IsMobileNumber = newPhoneType.IsMobileNumber
             };
         }
 
@@ -29,7 +29,8 @@ namespace CALLAZA.Messenger.Business
             return new ClientPhoneType
             {
                 Id = clientPhone.PhoneTypeId ?? default,
-                DisplayName = clientPhone.PhoneLabel
+                DisplayName = clientPhone.PhoneLabel,
+                IsMobileNumber = clientPhone.IsMobileNumber
             };
         }
     }
